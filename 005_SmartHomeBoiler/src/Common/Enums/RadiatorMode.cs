@@ -1,0 +1,11 @@
+namespace SmartHome.Boiler.Common.Enums
+{
+    /// <summary>
+    /// Manual is the default for an unset RadiatorMode.
+    /// </summary>
+    public enum RadiatorMode
+    {
+        Manual,
+        Scheduled
+    }
+}

@@ -1,0 +1,9 @@
+namespace SmartHome.Boiler.Models
+{
+    /// <summary>
+    /// Represents report info.
+    /// </summary>
+    public class ReportInfo
+    {
+    }
+}

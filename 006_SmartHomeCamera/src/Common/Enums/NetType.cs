@@ -1,0 +1,8 @@
+namespace SmartHome.Camera.Common.Enums
+{
+    public enum NetType
+    {
+        Wired = 0x00,
+        Wifi = 0x01
+    }
+}

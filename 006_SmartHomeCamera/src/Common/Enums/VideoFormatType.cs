@@ -1,0 +1,8 @@
+namespace SmartHome.Camera.Common.Enums
+{
+    public enum VideoFormatType
+    {
+        NTSC,
+        PAL
+    }
+}

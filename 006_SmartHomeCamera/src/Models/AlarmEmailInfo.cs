@@ -1,0 +1,8 @@
+namespace SmartHome.Camera.Models
+{
+    public class AlarmEmailInfo
+    {
+        public int Result { get; set; }
+        public string Email { get; set; }
+    }
+}

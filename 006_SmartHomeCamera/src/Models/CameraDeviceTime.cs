@@ -1,0 +1,7 @@
+namespace SmartHome.Camera.Models
+{
+    public class CameraDeviceTime
+    {
+        public string Time { get; set; }
+    }
+}

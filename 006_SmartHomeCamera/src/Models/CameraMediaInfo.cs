@@ -1,0 +1,6 @@
+namespace SmartHome.Camera.Models
+{
+    public class CameraMediaInfo
+    {
+    }
+}

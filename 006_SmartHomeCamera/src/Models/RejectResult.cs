@@ -1,0 +1,8 @@
+namespace SmartHome.Camera.Models
+{
+    public class RejectResult
+    {
+        public string DeviceId { get; set; }
+        public int ReasonCode { get; set; }
+    }
+}

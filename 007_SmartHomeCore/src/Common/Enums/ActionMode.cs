@@ -1,0 +1,9 @@
+namespace SmartHome.Core.Common.Enums
+{
+    public enum ActionMode
+    {
+        Any,
+        Armed,
+        Disarmed
+    }
+}

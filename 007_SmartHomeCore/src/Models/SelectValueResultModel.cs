@@ -1,0 +1,9 @@
+namespace SmartHome.Core.Models
+{
+	public class SelectValueResultModel
+	{
+		public float? FirstValue { get; set; }
+
+		public float? SecondValue { get; set; }
+	}
+}

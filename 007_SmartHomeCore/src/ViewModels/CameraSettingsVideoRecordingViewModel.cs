@@ -1,0 +1,361 @@
+using SmartHome.Camera.Abstractions;
+using SmartHome.Camera.Common;
+using SmartHome.Camera.Common.Enums;
+using SmartHome.Core.Abstractions;
+using SmartHome.Core.Models;
+using System;
+using System.Collections.Generic;
+using MvvmCross.Core.ViewModels;
+
+namespace SmartHome.Core.ViewModels
+{
+    /// <summary>
+    /// Screen for a camera's recording options. Each change is sent as a peer-to-peer command, and
+    /// a successful acknowledgement resends the current value. A timeout clears the matching busy
+    /// flag.
+    /// </summary>
+    public class CameraSettingsVideoRecordingViewModel : BaseViewModel
+    {
+        private readonly ICameraService cameraService;
+        private readonly IP2PService p2pService;
+
+        private CameraModel camera;
+        private IEnumerable<VideoRecordTypeModel> videoRecordTypeList;
+        private VideoRecordTypeModel selectedVideoRecordType;
+        private IEnumerable<VideoRecordTimeModel> videoRecordTimeList;
+        private VideoRecordTimeModel selectedVideoRecordTime;
+        private bool? remoteRecordValue;
+        private bool? preRecordValue;
+        private string scheduleTime;
+
+        /// <summary>
+        /// Passed with every SD card capacity request, both on resume and when the capacity
+        /// acknowledgement arrives.
+        /// </summary>
+        private readonly string SD_COMMAND = "80000";
+
+        private bool recordingInProccess;
+        private bool remoteRecordInProccess;
+        private bool recordTimeInProccess;
+        private bool preRecordInProccess;
+        private bool scheduleTimeInProccess;
+
+        #region Properties
+
+        public IEnumerable<VideoRecordTypeModel> VideoRecordTypeList
+        {
+            get => videoRecordTypeList;
+            set => SetProperty(ref videoRecordTypeList, value);
+        }
+
+        public VideoRecordTypeModel SelectedVideoRecordType
+        {
+            get => selectedVideoRecordType;
+            set
+            {
+                // The first assignment, while the field is still null, only records the value the
+                // camera reported. Only later assignments send a command.
+                if (selectedVideoRecordType != null)
+                    ChangeVideoRecording(value);
+                SetProperty(ref selectedVideoRecordType, value);
+            }
+        }
+
+        public IEnumerable<VideoRecordTimeModel> VideoRecordTimeList
+        {
+            get => videoRecordTimeList;
+            set => SetProperty(ref videoRecordTimeList, value);
+        }
+
+        public VideoRecordTimeModel SelectedVideoRecordTime
+        {
+            get => selectedVideoRecordTime;
+            set
+            {
+                // Same rule as the record type: the first assignment from the camera's report
+                // sends nothing, later ones send the new interval.
+                if (selectedVideoRecordTime != null)
+                    ChangeVideoRecordTime(value);
+                SetProperty(ref selectedVideoRecordTime, value);
+            }
+        }
+
+        public bool? RemoteRecordValue
+        {
+            get => remoteRecordValue;
+            set
+            {
+                // Null means the camera has not reported a state yet, so the first assignment
+                // sends nothing.
+                if (remoteRecordValue != null)
+                    ChangeRemoteRecord(value);
+                SetProperty(ref remoteRecordValue, value);
+            }
+        }
+
+        public bool? PreRecordValue
+        {
+            get => preRecordValue;
+            set
+            {
+                // As with remote recording, a null field means no change has been made yet, so
+                // nothing is sent.
+                if (preRecordValue != null)
+                    ChangePreRecord(value);
+                SetProperty(ref preRecordValue, value);
+            }
+        }
+
+        public bool RecordingInProccess
+        {
+            get => recordingInProccess;
+            set => SetProperty(ref recordingInProccess, value);
+        }
+
+        public bool RemoteRecordInProccess
+        {
+            get => remoteRecordInProccess;
+            set => SetProperty(ref remoteRecordInProccess, value);
+        }
+
+        public bool RecordTimeInProccess
+        {
+            get => recordTimeInProccess;
+            set => SetProperty(ref recordTimeInProccess, value);
+        }
+
+        public bool PreRecordInProccess
+        {
+            get => preRecordInProccess;
+            set => SetProperty(ref preRecordInProccess, value);
+        }
+
+        public bool ScheduleTimeInProccess
+        {
+            get => scheduleTimeInProccess;
+            set
+            {
+                // The save command's can-execute depends on this flag, so it must be re-evaluated
+                // after every change or the button stays in its old state.
+                SetProperty(ref scheduleTimeInProccess, value);
+                SaveScheduleCommand.RaiseCanExecuteChanged();
+            }
+        }
+
+        #endregion
+
+        #region Commands
+
+        private IMvxCommand saveScheduleCommand;
+
+        public IMvxCommand SaveScheduleCommand => saveScheduleCommand ??
+            (saveScheduleCommand = new MvxCommand(() => OnSaveScheduleTime(), () => !ScheduleTimeInProccess));
+
+        #endregion
+
+        #region Constructor
+
+        public CameraSettingsVideoRecordingViewModel(ICameraService cameraService)
+        {
+            this.cameraService = cameraService ?? throw new ArgumentNullException(nameof(cameraService));
+            this.p2pService = this.cameraService.P2PService;
+
+            VideoRecordTypeList = new List<VideoRecordTypeModel>
+            {
+                new VideoRecordTypeModel(VideoRecordType.AllDay),
+                new VideoRecordTypeModel(VideoRecordType.Alarm),
+                new VideoRecordTypeModel(VideoRecordType.Plan)
+            };
+
+            VideoRecordTimeList = new List<VideoRecordTimeModel>
+            {
+                new VideoRecordTimeModel(VideoRecordTimeType.Time2sPerFrame),
+                new VideoRecordTimeModel(VideoRecordTimeType.Time4sPerFrame),
+                new VideoRecordTimeModel(VideoRecordTimeType.Time30sPerFrame),
+            };
+        }
+
+        #endregion
+
+        public override void OnResume()
+        {
+            base.OnResume();
+            this.InitializeHandlers();
+
+            // Marks the record type as busy until the camera's settings response arrives through
+            // OnRecordTypeUpdate or OnRecordTimeUpdate.
+            this.RecordingInProccess = true;
+            this.RecordingSettingsUpdate();
+        }
+
+        public override void OnPause()
+        {
+            base.OnPause();
+            // Unsubscribing here stops a paused screen from reacting to acknowledgements meant for
+            // other screens.
+            this.DeinitializeHandlers();
+        }
+
+        protected override void InitFromBundle(IMvxBundle parameters)
+        {
+            base.InitFromBundle(parameters);
+            // Every command needs the camera's id and password, so this screen must always be
+            // opened with a CameraModel.
+            this.camera = parameters.Read<CameraModel>();
+        }
+
+        private void InitializeHandlers()
+        {
+            this.p2pService.SettingsListener.AckResult += OnAckResult;
+            this.p2pService.SettingsListener.RecordTypeUpdated += OnRecordTypeUpdate;
+            this.p2pService.SettingsListener.RecordTimeUpdated += OnRecordTimeUpdate;
+        }
+
+        private void DeinitializeHandlers()
+        {
+            this.p2pService.SettingsListener.AckResult -= OnAckResult;
+            this.p2pService.SettingsListener.RecordTypeUpdated -= OnRecordTypeUpdate;
+            this.p2pService.SettingsListener.RecordTimeUpdated -= OnRecordTimeUpdate;
+        }
+
+        private void RecordingSettingsUpdate()
+        {
+            this.p2pService.GetNpcSettings(this.camera.CameraIdString, this.camera.Password);
+            this.p2pService.GetSdCardCapacity(this.camera.CameraIdString, this.camera.Password, SD_COMMAND);
+        }
+
+        /// <summary>
+        /// On success each known message type resends its request with the value currently held. On
+        /// timeout only the matching busy flag is cleared and nothing is resent. Any other result
+        /// is ignored.
+        /// </summary>
+        private void OnAckResult(object sender, AckResult e)
+        {
+            if ((int)e.Result == (int)ErrorCode.NoError)
+            {
+                switch (e.Message)
+                {
+                    case MessageType.GET_NPC_SETTINGS_RESP:
+                        this.p2pService.GetNpcSettings(this.camera.CameraIdString, this.camera.Password);
+                        break;
+                    case MessageType.DEV_SD_CARD_CAPACITY_RESP:
+                        this.p2pService.GetSdCardCapacity(this.camera.CameraIdString, this.camera.Password, SD_COMMAND);
+                        break;
+                    case MessageType.SET_RECORD_TYPE_RESP:
+                        ChangeVideoRecording(this.selectedVideoRecordType);
+                        break;
+                    case MessageType.SET_RECORD_TIME_RESP:
+                        ChangeVideoRecordTime(this.selectedVideoRecordTime);
+                        break;
+                    case MessageType.SET_RECORD_PLAN_TIME_RESP:
+                        OnSaveScheduleTime();
+                        break;
+                    case MessageType.SET_RECORD_PRE_RECORD_RESP:
+                        ChangePreRecord(this.preRecordValue);
+                        break;
+                    case MessageType.SET_REMOTE_RECORD_RESP:
+                        ChangeRemoteRecord(this.remoteRecordValue);
+                        break;
+                }
+            }
+            else if ((int)e.Result == (int)ErrorCode.Timeout)
+            {
+                // After a timeout the flag is cleared but the value shown stays at what the user
+                // picked, even if the camera never applied it.
+                switch (e.Message)
+                {
+                    case MessageType.SET_RECORD_TYPE_RESP:
+                        this.RecordingInProccess = false;
+                        break;
+                    case MessageType.SET_RECORD_TIME_RESP:
+                        this.RecordTimeInProccess = false;
+                        break;
+                    case MessageType.SET_RECORD_PLAN_TIME_RESP:
+                        this.ScheduleTimeInProccess = false;
+                        break;
+                    case MessageType.SET_RECORD_PRE_RECORD_RESP:
+                        this.PreRecordInProccess = false;
+                        break;
+                    case MessageType.SET_REMOTE_RECORD_RESP:
+                        this.RemoteRecordInProccess = false;
+                        break;
+                }
+            }
+        }
+
+        private void OnRecordTypeUpdate(object sender, int type)
+        {
+            // Parsing the number's text accepts any integer, including one that matches no named
+            // member. Such a value is still assigned.
+            if (Enum.TryParse(type.ToString(), out VideoRecordType recordType))
+            {
+                // Clears the busy flag before assigning, because the assignment below goes through
+                // the setter and can send a new command.
+                RecordingInProccess = false; // falsed of command in process
+                // After the first report this goes through the setter, so a reported value is also
+                // sent back to the camera as a set command.
+                SelectedVideoRecordType = new VideoRecordTypeModel(recordType);
+            }
+        }
+
+        private void OnRecordTimeUpdate(object sender, int time)
+        {
+            if (Enum.TryParse(time.ToString(), out VideoRecordTimeType recordTimeType))
+            {
+                // This clears the record type flag, not RecordTimeInProccess.
+                RecordingInProccess = false; // falsed of command in process
+                SelectedVideoRecordTime = new VideoRecordTimeModel(recordTimeType);
+            }
+        }
+
+        private void ChangeRemoteRecord(bool? value)
+        {
+            if (value.HasValue)
+            {
+                RemoteRecordInProccess = true;
+                // The camera expects 1 for on and 0 for off.
+                p2pService.SetRemoteRecord(camera.CameraIdString, camera.Password, value.Value ? 1 : 0);
+            }
+        }
+
+        private void ChangePreRecord(bool? value)
+        {
+            if (value.HasValue)
+            {
+                PreRecordInProccess = true;
+                p2pService.SetPreRecord(camera.CameraIdString, camera.Password, value.Value ? 1 : 0);
+            }
+        }
+
+        private void ChangeVideoRecording(VideoRecordTypeModel value)
+        {
+            if (value != null)
+            {
+                RecordingInProccess = true;
+                // The enum's integer value is the code sent to the camera.
+                p2pService.SetRecordType(camera.CameraIdString, camera.Password, (int)value.Type);
+            }
+        }
+
+        private void ChangeVideoRecordTime(VideoRecordTimeModel value)
+        {
+            if (value != null)
+            {
+                RecordTimeInProccess = true;
+                p2pService.SetRecordTime(camera.CameraIdString, camera.Password, (int)value.Type);
+            }
+        }
+
+        private void OnSaveScheduleTime()
+        {
+            // A null or blank schedule is never sent, and the busy flag stays unchanged.
+            if (!string.IsNullOrWhiteSpace(this.scheduleTime))
+            {
+                ScheduleTimeInProccess = true;
+                this.p2pService.SetRecordPlanTime(this.camera.CameraIdString, this.camera.Password, this.scheduleTime);
+            }
+        }
+
+
+    }
+}
