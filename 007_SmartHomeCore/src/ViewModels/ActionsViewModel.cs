@@ -109,16 +109,16 @@ namespace SmartHome.Core.ViewModels
         {
             // With no network or a null result the current list is kept and only a notification is
             // shown.
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText(nameof(Strings.NoInternetConnectionString)));
+                applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.NoInternetConnectionString)));
                 return;
             }
 
             var actions = await tlsManager.GetActionsAsync();
             if (actions == null)
             {
-                wm.ShowNotification(TextSource.GetText(nameof(Strings.CanNotGetActionsString)));
+                applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.CanNotGetActionsString)));
                 return;
             }
 
@@ -166,7 +166,7 @@ namespace SmartHome.Core.ViewModels
         }
 
         void OnAddAction() =>
-            wn.Navigate<Actions.ActionAddInfoViewModel>(null);
+            navigationService.Navigate<Actions.ActionAddInfoViewModel>(null);
 
 
         void OnActionClicked(ActionModel action)
@@ -196,11 +196,11 @@ namespace SmartHome.Core.ViewModels
                 return;
             }
 
-            wm.DialogManager.ShowYesNoMessage(TextSource.GetText(nameof(Strings.DoYouWantRemoveActionMessageString)), async result =>
+            applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText(nameof(Strings.DoYouWantRemoveActionMessageString)), async result =>
             {
                 if (result == DialogResult.Yes)
                 {
-                    wm.DialogManager.ShowProgress(TextSource.GetText(nameof(Strings.PleaseWaitingString)));
+                    applicationManager.DialogManager.ShowProgress(TextSource.GetText(nameof(Strings.PleaseWaitingString)));
                     var value = await tlsManager.RemoveActionAsync(action);
                     if (value)
                     {
@@ -222,10 +222,10 @@ namespace SmartHome.Core.ViewModels
                     }
                     else
                     {
-                        wm.ShowNotification(TextSource.GetText(nameof(Strings.CanNotRemoveActionString)));
+                        applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.CanNotRemoveActionString)));
                     }
 
-                    wm.DialogManager.CloseDialog();
+                    applicationManager.DialogManager.CloseDialog();
                 }
 
                 // Runs for both Yes and No, so even a cancelled delete reloads the list.

@@ -107,9 +107,9 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         public virtual async Task ReloadData()
         {
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 
@@ -142,10 +142,10 @@ namespace SmartHome.Core.ViewModels
 
             if (device != null)
             {
-                var progressDialog = wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                var progressDialog = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
                 Mvx.TaggedTrace(nameof(BaseDevicesViewModel), $"[OnDeviceClicked] deviceId: {device.Id}");
 
-                await DeviceInfoViewModel.Navigate(wn, device);
+                await DeviceInfoViewModel.Navigate(navigationService, device);
 
                 progressDialog.Close();
             }
@@ -163,7 +163,7 @@ namespace SmartHome.Core.ViewModels
             {
                 if (await tlsManager.AddWidgetByDeveice(device))
                 {
-                    wm.ShowNotification(TextSource.GetText("AddedToHomeString"));
+                    applicationManager.ShowNotification(TextSource.GetText("AddedToHomeString"));
                     device.IsWidget = true;
                 }
             }
@@ -171,7 +171,7 @@ namespace SmartHome.Core.ViewModels
             {
                 if (await tlsManager.RemoveWidgetByDeveice(device))
                 {
-                    wm.ShowNotification(TextSource.GetText("RemovedFromHomeString"));
+                    applicationManager.ShowNotification(TextSource.GetText("RemovedFromHomeString"));
                     device.IsWidget = false;
                 }
             }

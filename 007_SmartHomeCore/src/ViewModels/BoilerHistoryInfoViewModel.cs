@@ -2,7 +2,6 @@ using MvvmCross.Core.Navigation;
 using MvvmCross.Core.ViewModels;
 using SmartHome.Boiler.Abstractions;
 using SmartHome.Boiler.Models;
-using SmartHome.Core.Resources;
 using System;
 using System.Collections.Generic;
 

@@ -221,7 +221,7 @@ namespace SmartHome.Core.ViewModels
                 }
             };
 
-            var result = await wn.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(controller);
+            var result = await navigationService.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(controller);
 
             // Writes only to the local model and assumes the navigation returned a result.
             boilerInfo.SetRadiatorTemperature = result.FirstValue.Value;
@@ -242,7 +242,7 @@ namespace SmartHome.Core.ViewModels
                 }
             };
 
-            var result = await wn.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(controller);
+            var result = await navigationService.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(controller);
 
             boilerInfo.SetWaterTemperature = result.FirstValue.Value;
         }

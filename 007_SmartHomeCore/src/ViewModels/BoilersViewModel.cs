@@ -111,9 +111,9 @@ namespace SmartHome.Core.ViewModels
         public virtual async Task ReloadData()
         {
             // With no network the list is left as it was, not cleared.
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 
@@ -125,7 +125,7 @@ namespace SmartHome.Core.ViewModels
 
             if (boilerList == null)
             {
-                wm.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
                 return;
             }
 

@@ -130,7 +130,7 @@ namespace SmartHome.Core.ViewModels
                     Password = this.cameraPassword
                 });
 
-                await wn.Close(this);
+                await navigationService.Close(this);
             }
         }
         

@@ -90,7 +90,7 @@ namespace SmartHome.Core.ViewModels
         {
             backHandler.IsHandle = true;
 
-            wm.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantExitFromCameraConfigurationString"), (result) =>
+            applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantExitFromCameraConfigurationString"), (result) =>
             {
                 if (result == DialogResult.Yes)
                 {
@@ -120,7 +120,7 @@ namespace SmartHome.Core.ViewModels
         private async void OnSuccess()
         {
             await dataProvider.AddOrUpdateCameraAsync(camera);
-            wm.ShowNotification("Success");
+            applicationManager.ShowNotification("Success");
             Close(this);
         }
 

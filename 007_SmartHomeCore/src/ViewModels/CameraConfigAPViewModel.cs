@@ -120,7 +120,7 @@ namespace SmartHome.Core.ViewModels
             PrintStatus($"[OnResume] this.configState: {configState}");
             InitializeHandlers();
 
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
                 InProgress = HasInternetConnection = false;
                 return;
@@ -212,7 +212,7 @@ namespace SmartHome.Core.ViewModels
         {
             if (IsValid())
             {
-                wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
                 connectionErrorCount = 0;
                 if (targetAccessPoint.Ssid == wifiManager.GetConnectedSSID())
                 {
@@ -299,8 +299,8 @@ namespace SmartHome.Core.ViewModels
                 else
                 {
                     PrintStatus("[OnAccessPointChanged] Can't connect to AP");
-                    wm.ShowNotification("Can't connect to AP");
-                    wm.DialogManager.CloseDialog();
+                    applicationManager.ShowNotification("Can't connect to AP");
+                    applicationManager.DialogManager.CloseDialog();
                 }
             }
             else if (configState == APConfigState.ConnectToAP)
@@ -310,11 +310,11 @@ namespace SmartHome.Core.ViewModels
                 if (ssid.Contains(selectedAccessPoint.Ssid))
                 {
                     configState = APConfigState.ConnectedToAp;
-                    wm.DialogManager.CloseDialog();
+                    applicationManager.DialogManager.CloseDialog();
                     if (camera != null)
                     {
                         Close(this);
-                        await wn.Navigate<CameraConfigAPLastStepViewModel, CameraModel>(camera);
+                        await navigationService.Navigate<CameraConfigAPLastStepViewModel, CameraModel>(camera);
                     }
                 }
             }
@@ -372,9 +372,9 @@ namespace SmartHome.Core.ViewModels
 
         private void OnRefresh()
         {
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 HasInternetConnection = false;
                 return;
             }
@@ -422,8 +422,8 @@ namespace SmartHome.Core.ViewModels
                     else
                     {
                         PrintStatus("[SendAPSettingsAsync] AP info send Failed");
-                        wm.ShowNotification("Some error");
-                        wm.DialogManager.CloseDialog();
+                        applicationManager.ShowNotification("Some error");
+                        applicationManager.DialogManager.CloseDialog();
                     }
                 }
             }
@@ -440,8 +440,8 @@ namespace SmartHome.Core.ViewModels
                     PrintStatus("[SendAPSettingsAsync] Send error...");
                     PrintStatus("[SendAPSettingsAsync]Error message: "+ex.Message);
                     PrintStatus("[SendAPSettingsAsync]Error trace: " + ex.StackTrace);
-                    wm.ShowNotification("Network error");
-                    wm.DialogManager.CloseDialog();
+                    applicationManager.ShowNotification("Network error");
+                    applicationManager.DialogManager.CloseDialog();
                 }
             }
         }

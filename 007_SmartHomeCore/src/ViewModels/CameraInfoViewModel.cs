@@ -127,14 +127,14 @@ namespace SmartHome.Core.ViewModels
 
         private void InitializeHandlers()
         {
-            wm.OrientationChanged += OnOrientationChanged;
+            applicationManager.OrientationChanged += OnOrientationChanged;
             cameraService.P2PService.P2PListener.Accept += OnCameraAccept;
             cameraService.P2PService.P2PListener.Reject += OnCameraReject;
         }
 
         private void DeinitializeHandlers()
         {
-            wm.OrientationChanged -= OnOrientationChanged;
+            applicationManager.OrientationChanged -= OnOrientationChanged;
             cameraService.P2PService.P2PListener.Accept -= OnCameraAccept;
             cameraService.P2PService.P2PListener.Reject -= OnCameraReject;
         }
@@ -171,22 +171,22 @@ namespace SmartHome.Core.ViewModels
 
         private void OnLeft()
         {
-            cameraService.SendRotationCommand(Camera.Common.Enums.RotationType.Left);
+            cameraService.SendRotationCommand(SmartHome.Camera.Common.Enums.RotationType.Left);
         }
 
         private void OnRight()
         {
-            cameraService.SendRotationCommand(Camera.Common.Enums.RotationType.Right);
+            cameraService.SendRotationCommand(SmartHome.Camera.Common.Enums.RotationType.Right);
         }
 
         private void OnUp()
         {
-            cameraService.SendRotationCommand(Camera.Common.Enums.RotationType.Up);
+            cameraService.SendRotationCommand(SmartHome.Camera.Common.Enums.RotationType.Up);
         }
 
         private void OnDown()
         {
-            cameraService.SendRotationCommand(Camera.Common.Enums.RotationType.Down);
+            cameraService.SendRotationCommand(SmartHome.Camera.Common.Enums.RotationType.Down);
         }
 
         private void OnFullscreen()
@@ -214,7 +214,7 @@ namespace SmartHome.Core.ViewModels
             // A successful connection resets the error count and ends the progress state.
             cameraErrorCounter = 0;
             InProgress = false;
-            wm.ShowNotification("Camera Accept");
+            applicationManager.ShowNotification("Camera Accept");
         }
 
         private async void OnCameraReject(object sender, RejectResult e)
@@ -314,7 +314,7 @@ namespace SmartHome.Core.ViewModels
 
                 // Uses the backing field, which already holds the text just assigned through
                 // ErrorMessage.
-                wm.ShowNotification(errorMessage);
+                applicationManager.ShowNotification(errorMessage);
             }
         }
     }

@@ -3,7 +3,6 @@ using MvvmCross.Localization;
 
 using SmartHome.Core.Models;
 
-using SmartHome.Common.Localization;
 
 namespace SmartHome.Core.ViewModels
 {

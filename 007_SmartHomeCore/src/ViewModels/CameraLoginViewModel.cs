@@ -8,7 +8,6 @@ using SmartHome.Core.Models;
 using SmartHome.Core.Abstractions;
 using SmartHome.Camera.Abstractions;
 using SmartHome.Camera.Models;
-using SmartHome.Common.Localization;
 
 namespace SmartHome.Core.ViewModels
 {
@@ -70,9 +69,9 @@ namespace SmartHome.Core.ViewModels
         {
             // The network check comes before validation, so offline taps leave earlier field
             // errors untouched.
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 

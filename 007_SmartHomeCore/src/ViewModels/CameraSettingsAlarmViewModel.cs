@@ -10,7 +10,6 @@ namespace SmartHome.Core.ViewModels
     using SmartHome.Camera.Common.Enums;
     using SmartHome.Camera.Models;
     using SmartHome.Core.Models;
-    using SmartHome.Localization.Resources;
 
     /// <summary>
     /// Shows and changes the camera's alarm settings: whether this account receives alarms, motion

@@ -230,7 +230,7 @@ namespace SmartHome.Core.ViewModels
 
         private void OnDeviceNotSupported()
         {
-            wm.ShowNotification
+            applicationManager.ShowNotification
                 (
                 TextSource.GetText("DeviceNotSupportedString")
                 );
@@ -293,7 +293,7 @@ namespace SmartHome.Core.ViewModels
                                 break;
                         }
 
-                        wm.ShowNotification
+                        applicationManager.ShowNotification
                             (
                             TextSource.GetText("SuccessfullyClearedString")
                             );
@@ -330,7 +330,7 @@ namespace SmartHome.Core.ViewModels
                                     break;
                             }
 
-                            this.wm.ShowNotification
+                            this.applicationManager.ShowNotification
                                 (
                                 TextSource.GetText("SuccessfullyAddedString")
                                 );
@@ -339,7 +339,7 @@ namespace SmartHome.Core.ViewModels
                 }
                 else if (e.Result == 30)
                 {
-                    this.wm.ShowNotification
+                    this.applicationManager.ShowNotification
                         (
                         TextSource.GetText("SuccessfullyClearedString")
                         );
@@ -349,7 +349,7 @@ namespace SmartHome.Core.ViewModels
                     DefenceAreaModel model = this.FindSensor(e.Group, e.Item);
                     if (model != null)
                     {
-                        this.wm.ShowNotification
+                        this.applicationManager.ShowNotification
                             (
                             TextSource.GetText("AddedString")
                             );
@@ -361,7 +361,7 @@ namespace SmartHome.Core.ViewModels
                 }
                 else
                 {
-                    this.wm.ShowNotification
+                    this.applicationManager.ShowNotification
                         (
                         TextSource.GetText("OperationFailedString")
                         );
@@ -617,7 +617,7 @@ namespace SmartHome.Core.ViewModels
 
         private void OnRenameDefenceArea(DefenceAreaModel defenceArea)
         {
-            this.wm.ShowNotification("rename notification");
+            this.applicationManager.ShowNotification("rename notification");
         }
 
         private void OnClearDefenceArea(DefenceAreaModel defenceArea)

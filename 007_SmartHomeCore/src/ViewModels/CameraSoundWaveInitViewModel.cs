@@ -16,7 +16,7 @@ namespace SmartHome.Core.ViewModels
 
         private void OnNext()
         {
-            Navigation.Navigate<CameraSoundWaveViewModel>();
+            navigationService.Navigate<CameraSoundWaveViewModel>();
         }
 
 

@@ -101,7 +101,7 @@ namespace SmartHome.Core.ViewModels
             InitializeHandlers();
 
             // With no network, the progress indicator is cleared and the list is not loaded.
-            if (!PlatformService.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
                 InProgress = HasInternetConnection = false;
                 return;
@@ -197,16 +197,16 @@ namespace SmartHome.Core.ViewModels
             // the next step.
             SelectedAccessPoint.Password = this.password;
 
-            this.Navigation.Navigate<CameraSoundWaveLastStepViewModel, AccessPointModel>(SelectedAccessPoint);
+            this.navigationService.Navigate<CameraSoundWaveLastStepViewModel, AccessPointModel>(SelectedAccessPoint);
         }
 
         private void OnRefresh()
         {
-            if (!PlatformService.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
                 // Unlike OnResume, a refresh without a network also shows a notification and
                 // leaves InProgress as it was.
-                PlatformService.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 HasInternetConnection = false;
                 return;
             }

@@ -8,14 +8,12 @@ using MvvmCross.Core.ViewModels;
 using SmartHome.Core.Common;
 using SmartHome.Core.Common.Enums;
 using SmartHome.Core.Models;
-using SmartHome.Core.Models.Messages;
 using SmartHome.Core.Abstractions;
 using SmartHome.Core.ViewModels.Camera;
 using SmartHome.Camera.Abstractions;
 using SmartHome.Camera.Models;
 using Newtonsoft.Json;
 
-using wn = SmartHome.Core.Managers.WindowsNavigator;
 using SmartHome.Camera.Common;
 using SmartHome.Camera.Common.Enums;
 
@@ -179,7 +177,7 @@ namespace SmartHome.Core.ViewModels
 
             // The progress dialog is shown before the server check and closed after it on every
             // path, including failure, where the screen is also closed.
-            wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
             #endregion
 
@@ -190,19 +188,19 @@ namespace SmartHome.Core.ViewModels
                     if (!await this.cameraService.ConnectToServerAsync(new ServerLoginModel(login, password)))
                     {
                         this.Close(this);
-                        wm.ShowNotification("ProblemWithCameraServerString");
+                        applicationManager.ShowNotification("ProblemWithCameraServerString");
                     }
                 }
                 catch (Exception)
                 {
-                    wm.ShowNotification("CanNotShowCamerasString");
+                    applicationManager.ShowNotification("CanNotShowCamerasString");
                     this.Close(this);
                 }
             }
 
             #region Close progress
 
-            wm.DialogManager.CloseDialog();
+            applicationManager.DialogManager.CloseDialog();
 
             #endregion
         }
@@ -303,14 +301,14 @@ namespace SmartHome.Core.ViewModels
             // A camera with no name has not been stored yet (discovered, or reset by OnRemove), so
             // it opens the add screen instead of the info screen.
             if (string.IsNullOrEmpty(camera.Name))
-                wn.Navigate<CameraAddViewModel, CameraModel>(camera);
+                navigationService.Navigate<CameraAddViewModel, CameraModel>(camera);
             else
                 ShowViewModel<CameraInfoViewModel>(camera);
         }
 
         private void OnAddCamera()
         {
-            wn.Navigate<CameraChooseConnectionViewModel>();
+            navigationService.Navigate<CameraChooseConnectionViewModel>();
         }
 
         private void OnCameraAdded(object sender, CameraModel camera)
@@ -349,15 +347,15 @@ namespace SmartHome.Core.ViewModels
                 switch (e.Result)
                 {
                     case ResultType.ACK_RET_SET_REMOTE_DEFENCE_SUCCESS:
-                        wm.DialogManager.CloseDialog();
+                        applicationManager.DialogManager.CloseDialog();
                         break;
                     case ResultType.ACK_RET_SET_REMOTE_DEFENCE_FAIL:
                         // Each failure retries the password check for the selected camera, up to 6
                         // attempts in total, and then gives up with a notification.
                         if ((++passwordFailCount) >= 6)
                         {
-                            wm.DialogManager.CloseDialog();
-                            wm.ShowNotification(TextSource.GetText("DeviceNotAvailableString"));
+                            applicationManager.DialogManager.CloseDialog();
+                            applicationManager.ShowNotification(TextSource.GetText("DeviceNotAvailableString"));
                         }
                         else
                         {
@@ -365,11 +363,11 @@ namespace SmartHome.Core.ViewModels
                         }
                         break;
                     case ResultType.ACK_RET_CHECK_PASSWORD_SUCCESS:
-                        wm.DialogManager.CloseDialog();
+                        applicationManager.DialogManager.CloseDialog();
                         ShowViewModel<CameraSettingsViewModel>(selectedCamera);
                         break;
                     default:
-                        wm.DialogManager.CloseDialog();
+                        applicationManager.DialogManager.CloseDialog();
                         break;
                 }
             }
@@ -399,7 +397,7 @@ namespace SmartHome.Core.ViewModels
                 // later in OnAckResult and opens settings for selectedCamera.
                 passwordFailCount = 0;
                 selectedCamera = camera;
-                wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
                 cameraService.P2PService.CheckPassword(camera.CameraId.ToString(), camera.Password);
             }
         }
@@ -434,13 +432,13 @@ namespace SmartHome.Core.ViewModels
 
         private void OnRemove(CameraModel camera)
         {
-            wm.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveString"), async (result) =>
+            applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveString"), async (result) =>
             {
                 if (result == DialogResult.Yes)
                 {
                     #region Progress
 
-                    var progressDialog = wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                    var progressDialog = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
                     #endregion
 
@@ -457,11 +455,11 @@ namespace SmartHome.Core.ViewModels
                             camerasList.Remove(item);
                             RaisePropertyChanged(nameof(IsEmpty));
                         }
-                        wm.ShowNotification(TextSource.GetText("DeleteSuccessString"));
+                        applicationManager.ShowNotification(TextSource.GetText("DeleteSuccessString"));
                     }
                     else
                     {
-                        wm.ShowNotification(TextSource.GetText("DeleteFailedString"));
+                        applicationManager.ShowNotification(TextSource.GetText("DeleteFailedString"));
                     }
 
                     #region Close progress
@@ -478,7 +476,7 @@ namespace SmartHome.Core.ViewModels
 
         private async void OnEdit(CameraModel camera)
         {
-            await wn.Navigate<CameraAddViewModel, CameraModel>(camera);
+            await navigationService.Navigate<CameraAddViewModel, CameraModel>(camera);
         }
 
         /// <summary>

@@ -88,7 +88,7 @@ namespace SmartHome.Core.ViewModels
         private void OnAllowedPhones()
         {
             IMvxBundle bundle = null;
-            ma.Navigate<ControllerSettingsAllowedPhonesViewModel>(bundle);
+            navigationService.Navigate<ControllerSettingsAllowedPhonesViewModel>(bundle);
         }
 
         private async void OnSaveSettings()
@@ -102,15 +102,15 @@ namespace SmartHome.Core.ViewModels
 
                 if (await tlsManager.SaveControllerSmsParamsAsync(parameter))
                 {
-                    lz.ShowNotification("SettingsSavedString");
-                    lz.HideVirtualKeyboard();
+                    applicationManager.ShowNotification("SettingsSavedString");
+                    applicationManager.HideVirtualKeyboard();
                     // The screen closes only after a confirmed save; on failure it stays open with
                     // the entered values.
                     base.Close(this);
                 }
                 else
                 {
-                    lz.ShowNotification("CanNotSaveSettingsString");
+                    applicationManager.ShowNotification("CanNotSaveSettingsString");
                 }
             }
         }

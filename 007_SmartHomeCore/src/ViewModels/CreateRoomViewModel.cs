@@ -6,7 +6,6 @@ using SmartHome.Core.Models;
 using MvvmCross.Core.Navigation;
 using MvvmCross.Core.ViewModels;
 
-using wn = SmartHome.Core.Managers.WindowsNavigator;
 
 namespace SmartHome.Core.ViewModels
 {

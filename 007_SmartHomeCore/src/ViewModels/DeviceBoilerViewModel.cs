@@ -1,6 +1,4 @@
 using SmartHome.Core.Abstractions;
-using SmartHome.Core.Enums;
-using SmartHome.Core.Localization;
 using SmartHome.Core.Models;
 using System.Threading.Tasks;
 using MvvmCross.Core.ViewModels;
@@ -73,10 +71,10 @@ namespace SmartHome.Core.ViewModels
         public async override Task ReloadDataAsync()
         {
             // Verify internet connection
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
                 // The notice text is looked up by key, so it follows the current localization.
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }             
         }

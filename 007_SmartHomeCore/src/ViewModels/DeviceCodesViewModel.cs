@@ -96,12 +96,12 @@ namespace SmartHome.Core.ViewModels
         public override async Task ReloadDataAsync()
         {
             // Offline only shows a notice; stored codes are still loaded below.
-            if (!this.wm.IsNetworkConnected)
+            if (!this.applicationManager.IsNetworkConnected)
             {
-                this.wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
             }
 
-            dialogProgress = wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
             // Clears before loading so the stored list is rebuilt from scratch on every reload.
             Codes.Clear();
 
@@ -123,7 +123,7 @@ namespace SmartHome.Core.ViewModels
                 var codes = await tlsManager.GetCodesByDeviceAsync(device);
                 if (codes == null)
                 {
-                    this.wm.ShowNotification(TextSource.GetText("CanNotGetCodesString"));
+                    this.applicationManager.ShowNotification(TextSource.GetText("CanNotGetCodesString"));
                 }
                 else
                 {
@@ -136,7 +136,7 @@ namespace SmartHome.Core.ViewModels
                 RemoveOldCodes(updateGuid);
             }
 
-            this.wm.DialogManager.CloseDialog();
+            this.applicationManager.DialogManager.CloseDialog();
         }
 
         /// <summary>
@@ -219,22 +219,22 @@ namespace SmartHome.Core.ViewModels
         {
             if (!code.IsEditMode)
             {
-                this.wm.Vibrate();
+                this.applicationManager.Vibrate();
 
                 if (tlsManager.IsOnline)
                 {
                     if (await tlsManager.SendButtonCodeAsync(device, code))
                     {
-                        this.wm.ShowNotification(TextSource.GetText("CodeSentString"));
+                        this.applicationManager.ShowNotification(TextSource.GetText("CodeSentString"));
                     }
                     else
                     {
-                        this.wm.ShowNotification(TextSource.GetText("CanNotSendCodeString"));
+                        this.applicationManager.ShowNotification(TextSource.GetText("CanNotSendCodeString"));
                     }
                 }
                 else
                 {
-                    wm.DialogManager.ShowYesNoMessage(TextSource.GetText("SendCodeInOfflineModeString"), (result) =>
+                    applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("SendCodeInOfflineModeString"), (result) =>
                     {
                         if (result == DialogResult.Yes)
                         {
@@ -243,11 +243,11 @@ namespace SmartHome.Core.ViewModels
                             if (string.IsNullOrEmpty(Device.Controller.Phone)
                                 || string.IsNullOrEmpty(Device.Controller.SmsPin))
                             {
-                                wm.ShowNotification("Need config sms settings");
+                                applicationManager.ShowNotification("Need config sms settings");
                                 return;
                             }
 
-                            wm.Dispatcher.RunOnMainThread(
+                            applicationManager.Dispatcher.RunOnMainThread(
                                 () => controllerSmsManager.SendCode($"+{Device.Controller.Phone}", Device.Controller.SmsPin, code.ExternalId.ToString()));
                         }
                     });
@@ -301,12 +301,12 @@ namespace SmartHome.Core.ViewModels
             {
                 code.EditName = string.Empty;
                 this.OnCancelCode(code);
-                this.wm.ShowNotification(TextSource.GetText("CodeSaveSuccessString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("CodeSaveSuccessString"));
             }
             else
             {
                 code.Name = tempName;
-                this.wm.ShowNotification(TextSource.GetText("CodeSaveFailedString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("CodeSaveFailedString"));
             }
         }
 
@@ -337,11 +337,11 @@ namespace SmartHome.Core.ViewModels
 
             if (device.Controller == null)
             {
-                this.wm.ShowNotification(TextSource.GetText("CanNotAddNewCodeString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("CanNotAddNewCodeString"));
                 return;
             }
 
-            await wn.Navigate<Codes.CodeAddInfoViewModel, DeviceModel>(device);
+            await navigationService.Navigate<Codes.CodeAddInfoViewModel, DeviceModel>(device);
         }
     }
 }

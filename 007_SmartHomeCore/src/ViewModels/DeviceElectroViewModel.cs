@@ -30,12 +30,12 @@ namespace SmartHome.Core.ViewModels
         {
 
 			// Offline only warns; the load still goes ahead.
-			if (!wm.IsNetworkConnected)
+			if (!applicationManager.IsNetworkConnected)
 			{
-				wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+				applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
 			}
 
-			dialogProgress = wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+			dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
 			var logs = await tlsManager.GetElectroLogsByPeriodAsync(device, 1);
 
@@ -140,7 +140,7 @@ namespace SmartHome.Core.ViewModels
 
 			}
 
-			wm.DialogManager.CloseDialog();
+			applicationManager.DialogManager.CloseDialog();
 		}
     }
 }

@@ -164,27 +164,27 @@ namespace SmartHome.Core.ViewModels
 
         private Task OnEditDeviceAsync()
         {
-            return this.wn.Navigate<DeviceUpdateViewModel, DeviceModel>(this.device);
+            return this.navigationService.Navigate<DeviceUpdateViewModel, DeviceModel>(this.device);
         }
 
         private Task OnDeleteDeviceAsync()
         {
             // The dialog callback runs later, so this command completes before the user answers.
-            this.wm.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveString"), async (result) =>
+            this.applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveString"), async (result) =>
             {
                 if (result == DialogResult.Yes)
                 {
-                    var dialogProgress = this.wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                    var dialogProgress = this.applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
                     if (await this.tlsManager.RemoveDeviceAsync(this.device))
                     {
-                        this.wm.ShowNotification(TextSource.GetText("DeleteSuccessString"));
+                        this.applicationManager.ShowNotification(TextSource.GetText("DeleteSuccessString"));
                         // The screen closes only after a confirmed server removal; on failure it
                         // stays open.
                         this.Close(this);
                     }
                     else
                     {
-                        this.wm.ShowNotification(TextSource.GetText("DeleteFailedString"));
+                        this.applicationManager.ShowNotification(TextSource.GetText("DeleteFailedString"));
                     }
 
                     // The progress dialog closes on both outcomes, but not if RemoveDeviceAsync

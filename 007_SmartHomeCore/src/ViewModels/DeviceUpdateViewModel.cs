@@ -61,12 +61,12 @@ namespace SmartHome.Core.ViewModels
 
                 if (await tlsManager.UpdateDeviceAsync(device))
                 {
-                    wm.ShowNotification(TextSource.GetText("SaveSuccessString"));
+                    applicationManager.ShowNotification(TextSource.GetText("SaveSuccessString"));
                     Close(this);
                 }
                 else
                 {
-                    wm.ShowNotification(TextSource.GetText("SaveFailedString"));
+                    applicationManager.ShowNotification(TextSource.GetText("SaveFailedString"));
                 }
 
                 InProgress = false;

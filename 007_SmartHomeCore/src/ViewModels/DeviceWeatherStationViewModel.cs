@@ -45,14 +45,14 @@ namespace SmartHome.Core.ViewModels
         {
             // Being offline only shows a warning and does not return, so the fetch below is still
             // attempted.
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
             }
 
             // The progress dialog stays open until CloseDialog at the end of this method, on both
             // the success and the null-result paths.
-            dialogProgress = wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
             IEnumerable<MeteoLogModel> result = await tlsManager.GetMeteoLogsByPeriodAsync(this.device, 1);
 
@@ -301,10 +301,10 @@ namespace SmartHome.Core.ViewModels
             }
             else
             {
-                wm.ShowNotification(TextSource.GetText("CanNotLoadGraphsString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotLoadGraphsString"));
             }
 
-            wm.DialogManager.CloseDialog();
+            applicationManager.DialogManager.CloseDialog();
         }
     }
 }

@@ -109,9 +109,9 @@ namespace SmartHome.Core.ViewModels
 
         public virtual async Task ReloadData()
         {
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 

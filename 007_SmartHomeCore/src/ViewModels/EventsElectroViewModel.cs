@@ -91,9 +91,9 @@ namespace SmartHome.Core.ViewModels
         public virtual async Task ReloadData()
         {
             // When offline the current list is left untouched and only a notification is shown.
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 

@@ -112,8 +112,8 @@ namespace SmartHome.Core.ViewModels
                     // loop simply does nothing.
                     if (controllers.Count() == 0)
                     {
-                        await wn.Close(this);
-                        await wn.Navigate<ControllersViewModel>();
+                        await navigationService.Close(this);
+                        await navigationService.Navigate<ControllersViewModel>();
                     }
 
                     foreach (var controller in controllers)
@@ -124,8 +124,8 @@ namespace SmartHome.Core.ViewModels
             }
             else
             {
-                await wn.Close(this);
-                await wn.Navigate<ControllersViewModel>();
+                await navigationService.Close(this);
+                await navigationService.Navigate<ControllersViewModel>();
             }
         }
 
@@ -163,13 +163,13 @@ namespace SmartHome.Core.ViewModels
             if (widget != null)
             {
                 var deviceModel = await tlsManager.GetDeviceAsync(widget);
-                await DeviceInfoViewModel.Navigate(wn, deviceModel);
+                await DeviceInfoViewModel.Navigate(navigationService, deviceModel);
             }
         }
 
         private void OnRemoveClicked(BaseWidget widget)
         {
-            wm.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveWidgetMessageString"), async result =>
+            applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveWidgetMessageString"), async result =>
             {
                 if (result == DialogResult.Yes)
                 {
@@ -256,10 +256,10 @@ namespace SmartHome.Core.ViewModels
             logger.Trace($"[HomeViewModel][OnWidgetDateUpdateAsync] Start...");
 
             // A missing network only shows a notice; the pass still continues.
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
                 logger.Trace($"[HomeViewModel][OnWidgetDateUpdateAsync] No internet connection.");
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
             }
 
             // Widget building is skipped while devices are loading, because the list may be half
@@ -410,7 +410,7 @@ namespace SmartHome.Core.ViewModels
         {
             logger.Trace($"[HomeViewModel][OnCodeClick] Start...");
 
-            wm.Vibrate();
+            applicationManager.Vibrate();
 
             logger.Trace($"[HomeViewModel][OnCodeClick] device name: {baseDevice?.Name}");
             logger.Trace($"[HomeViewModel][OnCodeClick] code name: {code?.Name}");
@@ -424,17 +424,17 @@ namespace SmartHome.Core.ViewModels
                     if (await tlsManager.SendButtonCodeAsync(device, code))
                     {
                         logger.Trace($"[HomeViewModel][OnCodeClick] Code sent");
-                        wm.ShowNotification(TextSource.GetText("CodeSentString"));
+                        applicationManager.ShowNotification(TextSource.GetText("CodeSentString"));
                     }
                     else
                     {
                         logger.Trace($"[HomeViewModel][OnCodeClick] Can't send code");
-                        wm.ShowNotification(TextSource.GetText("CanNotSendCodeString"));
+                        applicationManager.ShowNotification(TextSource.GetText("CanNotSendCodeString"));
                     }
                 }
                 else
                 {
-                    wm.DialogManager.ShowYesNoMessage(TextSource.GetText("SendCodeInOfflineModeString"), result =>
+                    applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("SendCodeInOfflineModeString"), result =>
                     {
                         if (result == DialogResult.Yes)
                         {
@@ -442,11 +442,11 @@ namespace SmartHome.Core.ViewModels
                             // them the user is told to configure them.
                             if (string.IsNullOrEmpty(device.Controller.Phone) || string.IsNullOrEmpty(device.Controller.SmsPin))
                             {
-                                wm.ShowNotification("Need config sms settings");
+                                applicationManager.ShowNotification("Need config sms settings");
                                 return;
                             }
 
-                            wm.Dispatcher.RunOnMainThread(() =>
+                            applicationManager.Dispatcher.RunOnMainThread(() =>
                             {
                             });
                         }
@@ -479,7 +479,7 @@ namespace SmartHome.Core.ViewModels
 
         private void OnRemoveWidgetClick(BaseWidget widget)
         {
-            wm.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveWidgetMessageString"), async result =>
+            applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveWidgetMessageString"), async result =>
             {
                 if (result == DialogResult.Yes)
                 {
@@ -499,7 +499,7 @@ namespace SmartHome.Core.ViewModels
                     }
                     else
                     {
-                        wm.ShowNotification(TextSource.GetText("CanNotRemoveWidgetString"));
+                        applicationManager.ShowNotification(TextSource.GetText("CanNotRemoveWidgetString"));
                     }
                 }
             });

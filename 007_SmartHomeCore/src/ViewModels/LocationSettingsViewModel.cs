@@ -61,7 +61,7 @@ namespace SmartHome.Core.ViewModels
             }
             else
             {
-                wm.ShowNotification(TextSource.GetText("CanNotSetControllerLocationString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotSetControllerLocationString"));
             }
         }
 

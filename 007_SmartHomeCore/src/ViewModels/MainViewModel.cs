@@ -18,7 +18,7 @@ namespace SmartHome.Core.ViewModels
 
         #region properties
 
-        public string AppVersion => wm.AppVersion;
+        public string AppVersion => applicationManager.AppVersion;
 
         #endregion
 
@@ -50,15 +50,15 @@ namespace SmartHome.Core.ViewModels
             {
                 logger.Trace($"[MainViewModel][InitFromBundle] can't login.");
 
-                wm.ShowNotification(TextSource.GetText("CanNotLoginString"));
-                await wn.Navigate<LoginViewModel>();
+                applicationManager.ShowNotification(TextSource.GetText("CanNotLoginString"));
+                await navigationService.Navigate<LoginViewModel>();
                 Close(this);
             }
         }
 
         public void ShowMenu()
         {
-            wn.Navigate<MenuViewModel>();
+            navigationService.Navigate<MenuViewModel>();
         }
 
         public override void OnPause()
@@ -117,7 +117,7 @@ namespace SmartHome.Core.ViewModels
 			// The status is assigned and tested in the same expression.
 			if (IsOffline = !tlsManager.IsOnline)
 			{
-				wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+				applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
 			}
 		}
     }

@@ -88,7 +88,7 @@ namespace SmartHome.Core.ViewModels
             switch (menuItem)
             {
                 case ApplicationMenu.Exit:
-                    Core.ExitFromApplication();
+                    applicationManager.ExitFromApplication();
                     return;
             }
 
@@ -96,7 +96,7 @@ namespace SmartHome.Core.ViewModels
             // whatever item was picked.
             if (!IsLogin)
             {
-                Navigation.Navigate<Login.LoginViewModel>();
+                navigationService.Navigate<Login.LoginViewModel>();
                 return;
             }
 
@@ -104,59 +104,59 @@ namespace SmartHome.Core.ViewModels
             switch (menuItem)
             {
                 case ApplicationMenu.Home:
-                    Navigation.Navigate<HomeViewModel>();
+                    navigationService.Navigate<HomeViewModel>();
                     break;
 
                 case ApplicationMenu.Controllers:
-                    Navigation.Navigate<Controllers.ControllersViewModel>();
+                    navigationService.Navigate<Controllers.ControllersViewModel>();
                     break;
 
                 case ApplicationMenu.Climate:
-                    Navigation.Navigate<BoilersViewModel>();
+                    navigationService.Navigate<BoilersViewModel>();
                     break;
 
                 case ApplicationMenu.Cameras:
-                    Navigation.Navigate<CamerasViewModel>();
+                    navigationService.Navigate<CamerasViewModel>();
                     break;
 
                 case ApplicationMenu.Sensors:
-                    Navigation.Navigate<SensorsViewModel>();
+                    navigationService.Navigate<SensorsViewModel>();
                     break;
 
                 case ApplicationMenu.RemoteControls:
-                    Navigation.Navigate<RemoteControlsViewModel>();
+                    navigationService.Navigate<RemoteControlsViewModel>();
                     break;
 
                 case ApplicationMenu.Sockets:
-                    Navigation.Navigate<SocketsViewModel>();
+                    navigationService.Navigate<SocketsViewModel>();
                     break;
 
                 case ApplicationMenu.Taps:
-                    Navigation.Navigate<TapsViewModel>();
+                    navigationService.Navigate<TapsViewModel>();
                     break;
 
                 case ApplicationMenu.Profile:
-                    Navigation.Navigate<UserProfileViewModel>();
+                    navigationService.Navigate<UserProfileViewModel>();
                     break;
 
                 case ApplicationMenu.Messages:
-                    Navigation.Navigate<SmartHome.Core.ViewModels.Messages.MessagesViewModel>();
+                    navigationService.Navigate<SmartHome.Core.ViewModels.Messages.MessagesViewModel>();
                     break;
 
                 case ApplicationMenu.Actions:
-                    Navigation.Navigate<ActionsViewModel>();
+                    navigationService.Navigate<ActionsViewModel>();
                     break;
 
                 case ApplicationMenu.Events:
-                    Navigation.Navigate<EventsViewModel>();
+                    navigationService.Navigate<EventsViewModel>();
                     break;
 
                 case ApplicationMenu.Places:
-                    Navigation.Navigate<PlacesViewModel>();
+                    navigationService.Navigate<PlacesViewModel>();
                     break;
 
                 case ApplicationMenu.Devices:
-                    Navigation.Navigate<Devices.DevicesViewModel>();
+                    navigationService.Navigate<Devices.DevicesViewModel>();
                     break;
             }
         }

@@ -121,16 +121,16 @@ namespace SmartHome.Core.ViewModels
 
         private async Task ReloadData()
         {
-            if (!IAppUtils.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                IAppUtils.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 
             var rooms = await tlsManager.GetRoomsAsync();
             if (rooms == null)
             {
-                IAppUtils.ShowNotification(TextSource.GetText("CanNotGetRoomsString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotGetRoomsString"));
                 return;
             }
 

@@ -108,16 +108,16 @@ namespace SmartHome.Core.ViewModels
 
 		private async Task ReloadData()
 		{
-            if (!Core.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                Core.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 
             var rooms = await tlsManager.GetRoomsAsync();
             if (rooms == null)
             {
-                Core.ShowNotification(TextSource.GetText("CanNotGetPlacesString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotGetPlacesString"));
 				return;
             }
 

@@ -76,9 +76,9 @@ namespace SmartHome.Core.ViewModels
 
         public virtual async Task ReloadData()
         {
-            if (!Core.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                Core.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 
@@ -89,7 +89,7 @@ namespace SmartHome.Core.ViewModels
             var devicesArray = await tlsManager.GetDevicesByRoomAsync(model);
             if (devicesArray == null)
             {
-                Core.ShowNotification(TextSource.GetText("CanNotGetDevicesString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotGetDevicesString"));
                 return;
             }
 
@@ -101,7 +101,7 @@ namespace SmartHome.Core.ViewModels
         {
             if (device != null)
             {
-                await DeviceInfoViewModel.Navigate(Navigation, device);
+                await DeviceInfoViewModel.Navigate(navigationService, device);
             }
         }
         #endregion

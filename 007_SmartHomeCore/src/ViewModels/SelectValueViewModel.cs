@@ -1,6 +1,5 @@
 using MvvmCross.Core.Navigation;
 using MvvmCross.Core.ViewModels;
-using SmartHome.Core.Common.Extensions;
 using SmartHome.Core.Models;
 using System;
 using System.Collections.Generic;

@@ -56,11 +56,11 @@ namespace SmartHome.Core.ViewModels
         {
             if(this.canLogin)
             {
-                NavigationService.Navigate<HomeViewModel>();
+                navigationService.Navigate<HomeViewModel>();
             }
             else
             {
-                NavigationService.Navigate<LoginViewModel>();
+                navigationService.Navigate<LoginViewModel>();
             }
         }
     }

@@ -52,7 +52,7 @@ namespace SmartHome.Core.ViewModels
             set => SetProperty(ref this.userProfile, value);
         }
 
-        public string AppVersion => PlatformService.AppVersion;
+        public string AppVersion => applicationManager.AppVersion;
 
         public IEnumerable<SexTypeModel> SexList
         {
@@ -92,7 +92,7 @@ namespace SmartHome.Core.ViewModels
             // ChangeEmail read its fields.
             if(this.userProfile == null)
             {
-                PlatformService.ShowNotification(this.TextSource.GetText("CanNotGetUserProfileString"));
+                applicationManager.ShowNotification(this.TextSource.GetText("CanNotGetUserProfileString"));
                 this.Close(this);
             }
         }
@@ -105,11 +105,11 @@ namespace SmartHome.Core.ViewModels
                 // whether a task came back, not whether the server saved.
                 if(this.tlsManager.UpdateUserInfoAsync(this.userProfile) != null)
                 {
-                    PlatformService.ShowNotification(this.TextSource.GetText("UserProfileSavedString"));
+                    applicationManager.ShowNotification(this.TextSource.GetText("UserProfileSavedString"));
                 }
                 else
                 {
-                    PlatformService.ShowNotification(this.TextSource.GetText("CanNotSaveUserProfileString"));
+                    applicationManager.ShowNotification(this.TextSource.GetText("CanNotSaveUserProfileString"));
                 }
             }
         }
@@ -118,7 +118,7 @@ namespace SmartHome.Core.ViewModels
         {
             var message = this.TextSource.GetText("DoYouWantLogoutSting");
 
-            this.PlatformService.DialogManager.ShowYesNoMessage(message, async (result) =>
+            this.applicationManager.DialogManager.ShowYesNoMessage(message, async (result) =>
             {
                 if(result == DialogResult.Yes)
                 {
@@ -128,7 +128,7 @@ namespace SmartHome.Core.ViewModels
                     this.dataContainer.AddValue("PasswordKey", string.Empty);
 
                     // The login screen is opened before this one closes.
-                    await this.NavigationService.Navigate<LoginViewModel>();
+                    await this.navigationService.Navigate<LoginViewModel>();
                     this.Close(this);
                 }
             });
@@ -136,13 +136,13 @@ namespace SmartHome.Core.ViewModels
 
         private void OnChangePassword()
         {
-            this.NavigationService.Navigate<UserChangePasswordViewModel>();
+            this.navigationService.Navigate<UserChangePasswordViewModel>();
         }
 
         private void OnChangeEmail()
         {
             // The current email is passed as the parameter of the email screen.
-            this.NavigationService.Navigate<UserChangeEmailViewModel, string>(this.userProfile.Email);
+            this.navigationService.Navigate<UserChangeEmailViewModel, string>(this.userProfile.Email);
         }
 
         /// <summary>

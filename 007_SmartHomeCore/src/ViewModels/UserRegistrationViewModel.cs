@@ -89,9 +89,9 @@ namespace SmartHome.Core.ViewModels
 
         private async void OnRegister()
         {
-            if (!IAppUtils.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                IAppUtils.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 
@@ -102,11 +102,11 @@ namespace SmartHome.Core.ViewModels
                 {
                     dataContainer.AddValue(LoginViewModel.LOGIN_KEY, model.Email);
                     dataContainer.AddValue(LoginViewModel.PASSWORD_KEY, model.Password);
-                    IAppUtils.ShowNotification(TextSource.GetText("UserRegistrationSuccessString"));
+                    applicationManager.ShowNotification(TextSource.GetText("UserRegistrationSuccessString"));
                     ShowViewModel<LoginViewModel>();
                 }
                 else
-                    IAppUtils.ShowNotification(TextSource.GetText("UserRegistrationFailedString"));
+                    applicationManager.ShowNotification(TextSource.GetText("UserRegistrationFailedString"));
                 InProgress = false;
             }
         }

@@ -56,7 +56,7 @@ namespace SmartHome.Core.ViewModels.Actions
                     IsActive = isActive
                 };
 
-                wn.Navigate<ActionAddSourceViewModel, ActionForAddModel>(action);
+                navigationService.Navigate<ActionAddSourceViewModel, ActionForAddModel>(action);
             }
         }
 

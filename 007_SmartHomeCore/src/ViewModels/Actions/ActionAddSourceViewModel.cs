@@ -113,7 +113,7 @@ namespace SmartHome.Core.ViewModels.Actions
 
                 // Navigation happens only after validation passes; a failed check leaves the user
                 // on this page.
-                wn.Navigate<ActionAddTargetViewModel, ActionForAddModel>(action);
+                navigationService.Navigate<ActionAddTargetViewModel, ActionForAddModel>(action);
             }
         }
 
@@ -239,7 +239,7 @@ namespace SmartHome.Core.ViewModels.Actions
         {
             // The current repetitions are passed in and a null result means the picker was
             // cancelled, keeping the old choice.
-            var repetitionList = await wn.Navigate<RepetitionSelectViewModel, IEnumerable<DeviceTypeModel<RepetitionType>>, IEnumerable<DeviceTypeModel<RepetitionType>>>(SourceModel.Repetitions);
+            var repetitionList = await navigationService.Navigate<RepetitionSelectViewModel, IEnumerable<DeviceTypeModel<RepetitionType>>, IEnumerable<DeviceTypeModel<RepetitionType>>>(SourceModel.Repetitions);
 
             if (repetitionList != null)
             {

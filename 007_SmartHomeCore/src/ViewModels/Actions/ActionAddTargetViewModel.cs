@@ -74,7 +74,7 @@ namespace SmartHome.Core.ViewModels.Actions
                 {
                     // Closes the wizard back to the list before navigating to it again.
                     navigationFragmentService.CloseTo<ActionsViewModel>();
-                    await wn.Navigate<ActionsViewModel>();
+                    await navigationService.Navigate<ActionsViewModel>();
                 }
             }
         }

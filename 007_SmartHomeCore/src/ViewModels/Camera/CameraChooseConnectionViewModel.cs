@@ -26,23 +26,23 @@ namespace SmartHome.Core.ViewModels.Camera
 
 		private void OnAccessPointClick()
 		{
-			this.wn.Navigate<CameraConfigAPViewModel>();	
+			this.navigationService.Navigate<CameraConfigAPViewModel>();	
 		}
 
 		private void OnSoundWaveClick()
 		{
-			this.wn.Navigate<CameraSoundWaveInitViewModel>();
+			this.navigationService.Navigate<CameraSoundWaveInitViewModel>();
 		}
 
 		private void OnEthernetClick()
 		{
-			this.wn.Navigate<CameraEthernetConnectionViewModel>();
+			this.navigationService.Navigate<CameraEthernetConnectionViewModel>();
 		}
 
 		private void OnManualClick()
 		{
 			// The manual option opens the generic camera add screen.
-			this.wn.Navigate<CameraAddViewModel>();
+			this.navigationService.Navigate<CameraAddViewModel>();
 		}
 	}
 }

@@ -2,7 +2,6 @@ using MvvmCross.Core.ViewModels;
 using SmartHome.Camera.Abstractions;
 using SmartHome.Core.Common;
 using SmartHome.Core.Models;
-using SmartHome.Core.Utils;
 using System;
 using System.Threading.Tasks;
 
@@ -64,11 +63,11 @@ namespace SmartHome.Core.ViewModels.Camera
 		{
 			if (await this.soundWaveService.SendWaveAsync(this.accessPoint.Ssid, this.accessPoint.Password))
 			{
-                this.wm.ShowNotification(TextSource.GetText("SuccessString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("SuccessString"));
 			}
 			else
 			{
-				this.wm.ShowNotification(TextSource.GetText("FailedString"));
+				this.applicationManager.ShowNotification(TextSource.GetText("FailedString"));
 			}
 
 			// The screen closes after any result, success or failure.
@@ -77,7 +76,7 @@ namespace SmartHome.Core.ViewModels.Camera
 
 		private void OnBack()
 		{
-			this.wm.DialogManager.ShowYesNoMessage(
+			this.applicationManager.DialogManager.ShowYesNoMessage(
 				TextSource.GetText("DoYouWantExitFromCameraConfigurationString"),
 				result =>
 				{

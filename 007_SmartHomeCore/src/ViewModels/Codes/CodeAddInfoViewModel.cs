@@ -4,7 +4,6 @@ using SmartHome.Core.Abstractions;
 using SmartHome.Core.Common;
 using SmartHome.Core.Common.Enums;
 using SmartHome.Core.Models;
-using SmartHome.Core.Utils;
 using SmartHome.Core.ViewModels.Devices;
 
 namespace SmartHome.Core.ViewModels.Codes
@@ -33,13 +32,13 @@ namespace SmartHome.Core.ViewModels.Codes
             backHandler.IsHandle = true;
             // Back is always consumed; on Yes the stack returns to the device list and then
             // reopens this device's info, matching the other code screens.
-            this.wm.DialogManager.ShowYesNoMessage(
+            this.applicationManager.DialogManager.ShowYesNoMessage(
                 TextSource.GetText("DiscardCodeAddingString"), async result =>
                     {
                         if (result == DialogResult.Yes)
                         {
                             this.navigationFragmentService.CloseTo<DevicesViewModel>();
-                            await DeviceInfoViewModel.Navigate(this.wn, this.device);
+                            await DeviceInfoViewModel.Navigate(this.navigationService, this.device);
                         }
 
                         return;
@@ -50,7 +49,7 @@ namespace SmartHome.Core.ViewModels.Codes
 
 	    private void OnStartClick()
 		{
-			this.wn.Navigate<CodeScanViewModel, DeviceModel>(this.device);
+			this.navigationService.Navigate<CodeScanViewModel, DeviceModel>(this.device);
 		}
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using MvvmCross.Core.ViewModels;
 using SmartHome.Core.Models;
 using MvvmCross.Localization;
+using SmartHome.Localization;
 
 namespace SmartHome.Core.ViewModels.Codes
 {
@@ -199,7 +200,7 @@ namespace SmartHome.Core.ViewModels.Codes
 
 			if (string.IsNullOrWhiteSpace(newCodeName))
 			{
-				NewCodeNameError = TextSource.GetText(nameof(SmartHome.Core.String.CodeNameEmptyString));
+				NewCodeNameError = TextSource.GetText(nameof(Strings.CodeNameEmptyString));
 				result = false;
 			}
 

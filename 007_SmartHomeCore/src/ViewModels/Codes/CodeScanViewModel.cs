@@ -7,6 +7,7 @@ using SmartHome.Core.Common.Enums;
 using SmartHome.Core.Models;
 using SmartHome.Core.ViewModels.Devices;
 using SmartHome.Core.Common;
+using SmartHome.Localization;
 
 namespace SmartHome.Core.ViewModels.Codes
 {
@@ -66,12 +67,12 @@ namespace SmartHome.Core.ViewModels.Codes
             // discarding.
             backHandler.IsHandle = true;
 
-			wm.DialogManager.ShowYesNoMessage(TextSource.GetText(nameof(String.DiscardCodeAddingString)), async (result) =>
+			applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText(nameof(Strings.DiscardCodeAddingString)), async (result) =>
 			{
 				if (result == DialogResult.Yes)
 				{
 					navigationFragmentService.CloseTo<DevicesViewModel>();
-					await DeviceInfoViewModel.Navigate(wn, device);
+					await DeviceInfoViewModel.Navigate(navigationService, device);
 				}
 			});
 
@@ -84,9 +85,9 @@ namespace SmartHome.Core.ViewModels.Codes
 			// thread before closing it.
 			var resetEvent = new AutoResetEvent(false);
 
-			wm.Dispatcher.RunOnMainThread(() =>
+			applicationManager.Dispatcher.RunOnMainThread(() =>
 			{
-				wm.DialogManager.ShowProgress(TextSource.GetText(nameof(String.PleaseWaitingString)));
+				applicationManager.DialogManager.ShowProgress(TextSource.GetText(nameof(Strings.PleaseWaitingString)));
 				resetEvent.Set();
 			});
 
@@ -96,11 +97,11 @@ namespace SmartHome.Core.ViewModels.Codes
 
 				if (code != null)
 				{
-                    await wn.Navigate<CodeSuccessAddedViewModel, DeviceModel>(device);
+                    await navigationService.Navigate<CodeSuccessAddedViewModel, DeviceModel>(device);
                 }
 				else
 				{
-					wm.ShowNotification(TextSource.GetText(nameof(SmartHome.Core.String.CanNotAddCodeToDeviceString)));
+					applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.CanNotAddCodeToDeviceString)));
 				}
 			}
 			finally
@@ -108,7 +109,7 @@ namespace SmartHome.Core.ViewModels.Codes
 				// Without this wait, a quick reply could close the dialog before it opens and
 				// leave it on screen.
 				resetEvent.WaitOne();
-				wm.DialogManager.CloseDialog();
+				applicationManager.DialogManager.CloseDialog();
 				// Reset only after the attempt ends, so later codes are ignored while one is being
 				// added.
 				waitForAddCode = false;

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
-using SmartHome.Core.Utils;
 using MvvmCross.Core.ViewModels;
 using SmartHome.Core.Abstractions;
 using SmartHome.Core.Common;
@@ -106,13 +105,13 @@ namespace SmartHome.Core.ViewModels.Codes
 			backHandler.IsHandle = true;
 			// Back is always consumed; leaving goes through a confirmation that returns to the
 			// device list and then opens this device's info.
-			this.wm.DialogManager.ShowYesNoMessage(
+			this.applicationManager.DialogManager.ShowYesNoMessage(
 				TextSource.GetText("DiscardCodeAddingString"), async result =>
 				{
                     if (result == DialogResult.Yes)
                     {
                         this.navigationFragmentService.CloseTo<DevicesViewModel>();
-                        await DeviceInfoViewModel.Navigate(this.wn, this.device);
+                        await DeviceInfoViewModel.Navigate(this.navigationService, this.device);
                     }
 
                     return;
@@ -143,11 +142,11 @@ namespace SmartHome.Core.ViewModels.Codes
 		{
 			if (await this.tlsManager.SendButtonCodeAsync(this.device, code))
 			{
-				this.wm.ShowNotification(TextSource.GetText("CodeSentString"));
+				this.applicationManager.ShowNotification(TextSource.GetText("CodeSentString"));
 			}
 			else
 			{
-				this.wm.ShowNotification(TextSource.GetText("CanNotSendCodeString"));
+				this.applicationManager.ShowNotification(TextSource.GetText("CanNotSendCodeString"));
 			}
 		}
 
@@ -165,11 +164,11 @@ namespace SmartHome.Core.ViewModels.Codes
 						this.codes.Remove(itemToRemove);
 					}
 
-                    this.wm.ShowNotification(TextSource.GetText("CodeRemovedString"));
+                    this.applicationManager.ShowNotification(TextSource.GetText("CodeRemovedString"));
 				}
 				else
 				{
-                    this.wm.ShowNotification(TextSource.GetText("CanNotRemoveCodeString"));
+                    this.applicationManager.ShowNotification(TextSource.GetText("CanNotRemoveCodeString"));
 				}
 			}
 		}
@@ -188,12 +187,12 @@ namespace SmartHome.Core.ViewModels.Codes
 		private async void OnDoneClick()
 		{
 			this.navigationFragmentService.CloseTo<DevicesViewModel>();
-			await DeviceInfoViewModel.Navigate(this.wn, this.device);
+			await DeviceInfoViewModel.Navigate(this.navigationService, this.device);
 		}
 
 		private void OnAddClick()
 		{
-			this.wn.Navigate<CodeScanViewModel, DeviceModel>(this.device);
+			this.navigationService.Navigate<CodeScanViewModel, DeviceModel>(this.device);
 		}
 
 		private async void OnChangeCodeName(CodeModel code, string newName)
@@ -203,11 +202,11 @@ namespace SmartHome.Core.ViewModels.Codes
 			code.Name = newName;
 			if (await this.tlsManager.SaveCodeAsync(code))
 			{
-				this.wm.ShowNotification(TextSource.GetText("CodeSaveSuccessString"));
+				this.applicationManager.ShowNotification(TextSource.GetText("CodeSaveSuccessString"));
 			}
 			else
 			{
-				this.wm.ShowNotification(TextSource.GetText("CodeSaveFailedString"));
+				this.applicationManager.ShowNotification(TextSource.GetText("CodeSaveFailedString"));
 			}
 		}
 	}

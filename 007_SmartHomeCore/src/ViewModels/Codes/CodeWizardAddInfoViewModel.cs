@@ -5,7 +5,6 @@ using SmartHome.Core.Abstractions;
 using SmartHome.Core.Common;
 using SmartHome.Core.Common.Enums;
 using SmartHome.Core.Models;
-using SmartHome.Core.Utils;
 using SmartHome.Core.ViewModels.Devices;
 
 namespace SmartHome.Core.ViewModels.Codes
@@ -54,7 +53,7 @@ namespace SmartHome.Core.ViewModels.Codes
 		public override void OnBackPressed(BackHandler backHandler)
 		{
 			backHandler.IsHandle = true;
-			this.wm.DialogManager.ShowYesNoMessage(
+			this.applicationManager.DialogManager.ShowYesNoMessage(
 				TextSource.GetText("DiscardCodeAddingString"), result =>
 				{
 				    if (result == DialogResult.Yes)
@@ -73,7 +72,7 @@ namespace SmartHome.Core.ViewModels.Codes
 		    // Sensor-type devices are created on the scan screen instead of here.
 		    if (this.IsSensor(this.device.Type.Value))
 		    {
-		        await this.wn.Navigate<CodeWizardScanViewModel, DeviceForAddModel>(this.device);
+		        await this.navigationService.Navigate<CodeWizardScanViewModel, DeviceForAddModel>(this.device);
 
 		        return;
 		    }
@@ -83,7 +82,7 @@ namespace SmartHome.Core.ViewModels.Codes
 
             // The progress dialog is closed in finally so a throwing request never leaves it on
             // screen; the exception still propagates.
-            this.wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            this.applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
             DeviceModel createdDevice = null;
             try
             {
@@ -91,18 +90,18 @@ namespace SmartHome.Core.ViewModels.Codes
             }
             finally
             {
-                this.wm.DialogManager.CloseDialog();
+                this.applicationManager.DialogManager.CloseDialog();
             }
 
             // A null result means the server did not create the device; the user stays here and
             // can press Start again.
             if (createdDevice == null)
             {
-                this.wm.ShowNotification(TextSource.GetText("CanNotCreateDeviceString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("CanNotCreateDeviceString"));
             }
             else
             {
-                await this.wn.Navigate<DeviceLearnViewModel, DeviceModel>(createdDevice);
+                await this.navigationService.Navigate<DeviceLearnViewModel, DeviceModel>(createdDevice);
             }
             
 		}

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using System;
 using SmartHome.Core.Models;
 using MvvmCross.Core.ViewModels;
-using SmartHome.Core.Utils;
 using SmartHome.Core.Common;
 using SmartHome.Core.Common.Enums;
 using SmartHome.Core.ViewModels.Devices;
@@ -53,7 +52,7 @@ namespace SmartHome.Core.ViewModels.Codes
 		public override void OnBackPressed(BackHandler backHandler)
 		{
 			backHandler.IsHandle = true;
-			this.wm.DialogManager.ShowYesNoMessage(
+			this.applicationManager.DialogManager.ShowYesNoMessage(
 				TextSource.GetText("DiscardCodeAddingString"), async result =>
                 {
                     if (result == DialogResult.Yes)
@@ -81,12 +80,12 @@ namespace SmartHome.Core.ViewModels.Codes
 					createdDevice.Controller = this.device.Controller;
 					// This screen closes before navigating, so back from the next screen does not
 					// return here and create a second device.
-					await this.wn.Close(this);
-					await this.wn.Navigate<CodeSuccessAddedViewModel, DeviceModel>(createdDevice);
+					await this.navigationService.Close(this);
+					await this.navigationService.Navigate<CodeSuccessAddedViewModel, DeviceModel>(createdDevice);
 				}
 				else
 				{
-				    this.wm.ShowNotification(TextSource.GetText("CanNotAddDeviceString"));
+				    this.applicationManager.ShowNotification(TextSource.GetText("CanNotAddDeviceString"));
 
 					this.Close(this);
 
@@ -95,7 +94,7 @@ namespace SmartHome.Core.ViewModels.Codes
 			catch
 			{
 				this.Close(this);
-                this.wm.ShowNotification(TextSource.GetText("CanNotAddDeviceString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("CanNotAddDeviceString"));
 			}
 		}
 	}

@@ -97,9 +97,9 @@ namespace SmartHome.Core.ViewModels.Controllers
 
 		private async Task ReloadData()
 		{
-			if (!this.wm.IsNetworkConnected)
+			if (!this.applicationManager.IsNetworkConnected)
 			{
-				this.wm.ShowNotification(this.TextSource.GetText("NoInternetConnectionString"));
+				this.applicationManager.ShowNotification(this.TextSource.GetText("NoInternetConnectionString"));
 				return;
 			}
 
@@ -107,7 +107,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 			// A null result keeps the previous list on screen instead of clearing it.
 			if (actions == null)
 			{
-				this.wm.ShowNotification(this.TextSource.GetText("CanNotGetActionsString"));
+				this.applicationManager.ShowNotification(this.TextSource.GetText("CanNotGetActionsString"));
 				return;
 			}
 
@@ -158,7 +158,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 
 		private void OnAddAction()
         {
-            this.wn.Navigate<ActionAddInfoViewModel>();
+            this.navigationService.Navigate<ActionAddInfoViewModel>();
         }
 
         private void OnActionClicked(ActionModel action)

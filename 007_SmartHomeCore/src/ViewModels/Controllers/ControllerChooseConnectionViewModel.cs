@@ -26,27 +26,27 @@ namespace SmartHome.Core.ViewModels.Controllers
 			this.tlsManager = tlsManager ?? throw new System.ArgumentNullException(nameof(tlsManager));
 		}
 
-		private void OnAccessPointClick() => this.wn.Navigate<PrepareViewModel>();
+		private void OnAccessPointClick() => this.navigationService.Navigate<PrepareViewModel>();
 
 		private async void OnManualClick()
 		{
 			// The dialog is closed only after the navigation completes or the notification is
 			// shown; an exception from the server call would leave it open.
-			this.wm.DialogManager.ShowProgress(this.TextSource.GetText("PleaseWaitingString"));
+			this.applicationManager.DialogManager.ShowProgress(this.TextSource.GetText("PleaseWaitingString"));
 
 			string pin = await this.tlsManager.GetControllerAddInfoAsync();
 			// A null or empty PIN is treated as failure, and the manual add screen is never opened
 			// without one.
 			if (string.IsNullOrEmpty(pin))
 			{
-				this.wm.ShowNotification(this.TextSource.GetText("CanNotAddControllerString"));
+				this.applicationManager.ShowNotification(this.TextSource.GetText("CanNotAddControllerString"));
 			}
 			else
 			{
-				await this.wn.Navigate<ControllerAddViewModel, string>(pin);
+				await this.navigationService.Navigate<ControllerAddViewModel, string>(pin);
 			}
 
-			this.wm.DialogManager.CloseDialog();
+			this.applicationManager.DialogManager.CloseDialog();
 		}
 	}
 }

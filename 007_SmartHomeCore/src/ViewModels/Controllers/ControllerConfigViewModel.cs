@@ -112,7 +112,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 
             // Resuming from Wi-Fi settings in the middle of setup, while connecting to or sending
             // to the device, restarts the connect flow rather than the scan.
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
                 InProgress = HasInternetConnection = false;
             }
@@ -210,7 +210,7 @@ namespace SmartHome.Core.ViewModels.Controllers
         {
             if (IsValid())
             {
-                wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
                 connectionErrorCount = 0;
 
@@ -315,8 +315,8 @@ namespace SmartHome.Core.ViewModels.Controllers
                     else
                     {
                         PrintStatus("[OnAccessPointChanged] Can't connect to AP");
-                        wm.ShowNotification("Can't connect to AP");
-                        wm.DialogManager.CloseDialog();
+                        applicationManager.ShowNotification("Can't connect to AP");
+                        applicationManager.DialogManager.CloseDialog();
                     }
                 }
             }
@@ -331,9 +331,9 @@ namespace SmartHome.Core.ViewModels.Controllers
                     await Task.Delay(500);
 
                     PrintStatus("[OnAccessPointChanged] back to ControllersViewModel");
-                    wm.DialogManager.CloseDialog();
+                    applicationManager.DialogManager.CloseDialog();
                     Close(this);
-                    await wn.Navigate<ControllersViewModel>();
+                    await navigationService.Navigate<ControllersViewModel>();
                     
                 }
             }
@@ -368,9 +368,9 @@ namespace SmartHome.Core.ViewModels.Controllers
 
         private void OnRefresh()
         {
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 HasInternetConnection = false;
             }
             else
@@ -410,15 +410,15 @@ namespace SmartHome.Core.ViewModels.Controllers
                     PrintStatus("[SendAPSettingsAsync]AP info send success");
                     this.configState = APConfigState.ConnectToAP;
                     PrintStatus($"[SendAPSettingsAsync]Connect to prev AP: {SelectedAccessPoint.Ssid}");
-                    wm.ShowNotification("Success");
+                    applicationManager.ShowNotification("Success");
 
                     wifiManager.Connect(new AccessPointModel() { Ssid = SelectedAccessPoint.Ssid, Password = SelectedAccessPoint.Password });
                 }
                 else
                 {
                     PrintStatus("[SendAPSettingsAsync]AP info send Failed");
-                    wm.ShowNotification("Can't send AP info");
-                    wm.DialogManager.CloseDialog();
+                    applicationManager.ShowNotification("Can't send AP info");
+                    applicationManager.DialogManager.CloseDialog();
                 }
             }
             catch (Exception e)
@@ -436,8 +436,8 @@ namespace SmartHome.Core.ViewModels.Controllers
                 {
                     PrintStatus($"[SendAPSettingsAsync]Error message: {e.Message}");
                     PrintStatus($"[SendAPSettingsAsync]Error trace: {e.StackTrace}");
-                    wm.ShowNotification("Network error");
-                    wm.DialogManager.CloseDialog();
+                    applicationManager.ShowNotification("Network error");
+                    applicationManager.DialogManager.CloseDialog();
                 }
             }
         }

@@ -8,6 +8,7 @@ using SmartHome.Core.Common;
 using SmartHome.Core.Common.Enums;
 using SmartHome.Core.Models;
 using SmartHome.Core.ViewModels.Devices;
+using SmartHome.Localization;
 
 namespace SmartHome.Core.ViewModels.Controllers
 {
@@ -141,9 +142,9 @@ namespace SmartHome.Core.ViewModels.Controllers
 
             // This only notifies and does not return, so the calls below still run while the
             // network is down.
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText(nameof(TextString.NoInternetConnectionString)));
+                applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.NoInternetConnectionString)));
             }
 
             var controllerInfo = await tlsManager.GetControllerAsync(controller);
@@ -175,7 +176,7 @@ namespace SmartHome.Core.ViewModels.Controllers
                     // and the whole list is cleared, along with its stored copies.
                     if (devices == null)
                     {
-                        wm.ShowNotification(TextSource.GetText(nameof(TextString.CanNotGetDevicesString)));
+                        applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.CanNotGetDevicesString)));
                     }
                     else
                     {
@@ -285,7 +286,7 @@ namespace SmartHome.Core.ViewModels.Controllers
         {
             base.OnMenuItemSelected(menuItem);
 
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
                 return;
             }
@@ -297,11 +298,11 @@ namespace SmartHome.Core.ViewModels.Controllers
                     // check above has already returned silently when it is down.
                     if (!controller.IsOnline)
                     {
-                        wm.ShowNotification(TextSource.GetText(nameof(TextString.ControllerNotOnlineString)));
+                        applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.ControllerNotOnlineString)));
                         return;
                     }
 
-                    var dialogProgress = wm.DialogManager.ShowProgress(TextSource.GetText(nameof(TextString.PleaseWaitingString)));
+                    var dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText(nameof(Strings.PleaseWaitingString)));
                     // The device list is reloaded only after the controller confirms the update.
                     // On failure the progress dialog is still closed below.
                     if (await tlsManager.UpdateControllerDeviceAsync(controller))
@@ -310,9 +311,9 @@ namespace SmartHome.Core.ViewModels.Controllers
                     }
                     else
                     {
-                        wm.ShowNotification(TextSource.GetText(nameof(TextString.CanNotGetDevicesString)));
+                        applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.CanNotGetDevicesString)));
                     }
-                    wm.DialogManager.CloseDialog();
+                    applicationManager.DialogManager.CloseDialog();
                     break;
             }
         }
@@ -334,7 +335,7 @@ namespace SmartHome.Core.ViewModels.Controllers
             {
                 if (await tlsManager.AddWidgetByDeveice(device))
                 {
-                    wm.ShowNotification(TextSource.GetText(nameof(TextString.AddedToHomeString)));
+                    applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.AddedToHomeString)));
                     device.IsWidget = true;
                 }
             }
@@ -342,7 +343,7 @@ namespace SmartHome.Core.ViewModels.Controllers
             {
                 if (await tlsManager.RemoveWidgetByDeveice(device))
                 {
-                    wm.ShowNotification(TextSource.GetText(nameof(TextString.RemovedFromHomeString)));
+                    applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.RemovedFromHomeString)));
                     device.IsWidget = false;
                 }
             }
@@ -357,13 +358,13 @@ namespace SmartHome.Core.ViewModels.Controllers
                 return;
             }
 
-            var dialogProgress = wm.DialogManager.ShowProgress(TextSource.GetText(nameof(TextString.PleaseWaitingString)));
+            var dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText(nameof(Strings.PleaseWaitingString)));
 
             logger.Debug(nameof(ControllerDevicesViewModel), $"[OnDeviceClicked] deviceId: {device.Id}");
 
             // The progress dialog stays open until navigation completes. If Navigate throws, it is
             // not closed.
-            await DeviceInfoViewModel.Navigate(wn, device);
+            await DeviceInfoViewModel.Navigate(navigationService, device);
 
             dialogProgress.Close();
         }
@@ -385,11 +386,11 @@ namespace SmartHome.Core.ViewModels.Controllers
         {
             if (!controller.IsOnline)
             {
-                wm.ShowNotification(TextSource.GetText(nameof(TextString.ControllerNotOnlineString)));
+                applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.ControllerNotOnlineString)));
                 return;
             }
 
-            wn.Navigate<Devices.DeviceChooseAddViewModel, DeviceForAddModel>(new DeviceForAddModel { Controller = controller });
+            navigationService.Navigate<Devices.DeviceChooseAddViewModel, DeviceForAddModel>(new DeviceForAddModel { Controller = controller });
         }
 
         #endregion

@@ -4,6 +4,7 @@ using SmartHome.Core.Abstractions;
 using SmartHome.Core.Common;
 using SmartHome.Core.Common.Enums;
 using SmartHome.Core.Models;
+using SmartHome.Localization;
 
 namespace SmartHome.Core.ViewModels.Controllers
 {
@@ -55,12 +56,12 @@ namespace SmartHome.Core.ViewModels.Controllers
                 {
                     if (await tlsManager.SaveControllerInfoAsync(controller))
                     {
-                        wm.ShowNotification(TextSource.GetText(nameof(TextString.ControllerInfoSavedString)));
+                        applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.ControllerInfoSavedString)));
                         Close(this);
                     }
                     else
                     {
-                        wm.ShowNotification(TextSource.GetText(nameof(TextString.CanNotSaveInfoString)));
+                        applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.CanNotSaveInfoString)));
                     }
                 }
             }
@@ -133,7 +134,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 
             if (string.IsNullOrEmpty(controller.HostName))
             {
-                HostNameError = TextSource.GetText(nameof(TextString.NameEmptyString));
+                HostNameError = TextSource.GetText(nameof(Strings.NameEmptyString));
                 isValid = false;
             }
 
@@ -143,7 +144,7 @@ namespace SmartHome.Core.ViewModels.Controllers
                 // replaces the length message.
                 if (controller.SmsPin.Length != 4)
                 {
-                    PinError = TextSource.GetText(nameof(TextString.PinWrongLengthString));
+                    PinError = TextSource.GetText(nameof(Strings.PinWrongLengthString));
                     isValid = false;
                 }
                 ulong num;
@@ -151,7 +152,7 @@ namespace SmartHome.Core.ViewModels.Controllers
                 // spaces under the default style.
                 if (!ulong.TryParse(controller.SmsPin, out num))
                 {
-                    PinError = TextSource.GetText(nameof(TextString.PinCanBeDigitsString));
+                    PinError = TextSource.GetText(nameof(Strings.PinCanBeDigitsString));
                     isValid = false;
                 }
             }
@@ -164,7 +165,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 
                 if (phoneNumber.Length != 12 || !isPhoneNumber)
                 {
-                    MobilePhoneError = TextSource.GetText(nameof(TextString.PhoneWrongFormatString));
+                    MobilePhoneError = TextSource.GetText(nameof(Strings.PhoneWrongFormatString));
                     isValid = false;
                 }
             }

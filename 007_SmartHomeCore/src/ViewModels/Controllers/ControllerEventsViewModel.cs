@@ -4,6 +4,7 @@ using MvvmCross.Core.ViewModels;
 using SmartHome.Core.Abstractions;
 using SmartHome.Core.Common;
 using SmartHome.Core.Models;
+using SmartHome.Localization;
 
 namespace SmartHome.Core.ViewModels.Controllers
 {
@@ -97,9 +98,9 @@ namespace SmartHome.Core.ViewModels.Controllers
         /// </summary>
         public virtual async Task ReloadData()
         {
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText(nameof(TextString.NoInternetConnectionString)));
+                applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.NoInternetConnectionString)));
                 return;
             }
             logsList.Clear();

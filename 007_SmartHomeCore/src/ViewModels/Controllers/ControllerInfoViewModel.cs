@@ -76,9 +76,9 @@ namespace SmartHome.Core.ViewModels.Controllers
 			logger.Debug($"[{nameof(ControllerViewModel)}][{nameof(ReloadDataAsync)}] Start...");
 
 			// Offline only shows a notice; the fetch below is still attempted.
-			if (!wm.IsNetworkConnected)
+			if (!applicationManager.IsNetworkConnected)
 			{
-				wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+				applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
 			}
 
 			var newController = await tlsManager.GetControllerAsync(controller);
@@ -103,7 +103,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 			// check.
 			if (!controller.IsOnline)
 			{
-				wm.ShowNotification(TextSource.GetText("ControllerNotOnlineString"));
+				applicationManager.ShowNotification(TextSource.GetText("ControllerNotOnlineString"));
 				return;
 			}
 
@@ -112,11 +112,11 @@ namespace SmartHome.Core.ViewModels.Controllers
 
 		private void OnArmed()
 		{
-			wm.DialogManager.ShowYesNoMessage(TextSource.GetText("ChangeSecurityModeQuestionString"), async (result) =>
+			applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("ChangeSecurityModeQuestionString"), async (result) =>
 			{
 				if (result == DialogResult.Yes)
 				{
-					wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+					applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 					// On failure to arm, the state is not re-read; only a notice is shown.
 					if (await tlsManager.ArmedControllerAsync(controller))
 					{
@@ -128,19 +128,19 @@ namespace SmartHome.Core.ViewModels.Controllers
 							// Only ArmedFlag is copied here, not the other fields
 							// UpdateControllerInfo refreshes.
 							controller.ArmedFlag = newController.ArmedFlag;
-							wm.ShowNotification(controller.IsArmed ? TextSource.GetText("ControllerArmedString") : TextSource.GetText("ControllerDisarmedString"));
+							applicationManager.ShowNotification(controller.IsArmed ? TextSource.GetText("ControllerArmedString") : TextSource.GetText("ControllerDisarmedString"));
 						}
 						else
 						{
-							wm.ShowNotification(TextSource.GetText("CanNotUpdateControllerString"));
+							applicationManager.ShowNotification(TextSource.GetText("CanNotUpdateControllerString"));
 						}
 					}
 					else
 					{
-						wm.ShowNotification(TextSource.GetText("ArmedFailedString"));
+						applicationManager.ShowNotification(TextSource.GetText("ArmedFailedString"));
 					}
 
-					wm.DialogManager.CloseDialog();
+					applicationManager.DialogManager.CloseDialog();
 					return;
 				}
 
@@ -156,7 +156,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 			// command does nothing.
 			if (controller.IsLocal && controller.HomeUrl != null)
 			{
-				wm.OpenUrl(controller.HomeUrl);
+				applicationManager.OpenUrl(controller.HomeUrl);
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 
 		private void OnEditController()
 		{
-			wn.Navigate<ControllerEditViewModel, ControllerModel>(controller);
+			navigationService.Navigate<ControllerEditViewModel, ControllerModel>(controller);
 		}
 	}
 }

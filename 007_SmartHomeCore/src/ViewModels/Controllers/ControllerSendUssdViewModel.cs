@@ -75,13 +75,13 @@ namespace SmartHome.Core.ViewModels.Controllers
 
 			if (String.IsNullOrWhiteSpace(controller.Phone))
 			{
-				wm.ShowNotification(TextSource.GetText("PhoneEmptyString"));
+				applicationManager.ShowNotification(TextSource.GetText("PhoneEmptyString"));
 				result = false;
 			}
 
 			if (String.IsNullOrWhiteSpace(controller.SmsPin))
 			{
-				wm.ShowNotification(TextSource.GetText("PinEmptyString"));
+				applicationManager.ShowNotification(TextSource.GetText("PinEmptyString"));
 				result = false;
 			}
 

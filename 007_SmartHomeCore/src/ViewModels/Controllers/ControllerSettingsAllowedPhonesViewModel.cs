@@ -92,12 +92,12 @@ namespace SmartHome.Core.ViewModels.Controllers
 		{
 			if (Valid())
 			{
-				wm.ShowNotification($"Added {phone}.");
+				applicationManager.ShowNotification($"Added {phone}.");
 				// Duplicates are not checked; the same number can be added twice.
 				phoneList.Add(new PhoneModel(phone, OnRemovePhone));
 				Phone = String.Empty;
 
-				wm.HideVirtualKeyboard();
+				applicationManager.HideVirtualKeyboard();
 			}
 		}
 
@@ -105,11 +105,11 @@ namespace SmartHome.Core.ViewModels.Controllers
 		{
 			// The remove action receives the item itself; the lookup below uses PhoneModel.Equals,
 			// so the first entry with the same number is removed.
-			wm.DialogManager.ShowYesNoMessage(TextSource.GetText("RemoveAllowedPhoneStringFormat", phone?.Phone), (result) =>
+			applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("RemoveAllowedPhoneStringFormat", phone?.Phone), (result) =>
 			 {
 				 if (result == Common.Enums.DialogResult.Yes)
 				 {
-					 wm.ShowNotification($"Removed {phone}.");
+					 applicationManager.ShowNotification($"Removed {phone}.");
 					 var p = phoneList.FirstOrDefault(_ => _ == phone);
 					 if (p != null)
 					 {

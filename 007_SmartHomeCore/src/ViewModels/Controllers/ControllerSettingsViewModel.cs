@@ -4,7 +4,6 @@ using SmartHome.Core.Abstractions;
 using Newtonsoft.Json;
 using Models = SmartHome.Core.Models;
 using MvvmCross.Core.ViewModels;
-using SmartHome.Core.Common.Helpers;
 
 namespace SmartHome.Core.ViewModels.Controllers
 {
@@ -85,7 +84,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 
 		private void OnAllowedPhones()
 		{
-			wn.Navigate<ControllerSettingsAllowedPhonesViewModel>();
+			navigationService.Navigate<ControllerSettingsAllowedPhonesViewModel>();
 		}
 
 		private async void OnSaveSettings()
@@ -99,20 +98,20 @@ namespace SmartHome.Core.ViewModels.Controllers
 				if (await tlsManager.SaveControllerInfoAsync(parameter))
 				{
 					// These are passed as raw text, not looked up through TextSource.
-					wm.ShowNotification("SettingsSavedString");
-					wm.HideVirtualKeyboard();
+					applicationManager.ShowNotification("SettingsSavedString");
+					applicationManager.HideVirtualKeyboard();
 					base.Close(this);
 				}
 				else
 				{
-					wm.ShowNotification("CanNotSaveSettingsString");
+					applicationManager.ShowNotification("CanNotSaveSettingsString");
 				}
 			}
 		}
 
 		private void OnLocationSettings()
 		{
-			wn.Navigate<LocationSettingsViewModel, Models.ControllerModel>(controller);
+			navigationService.Navigate<LocationSettingsViewModel, Models.ControllerModel>(controller);
 		}
 
 		private bool IsValid()

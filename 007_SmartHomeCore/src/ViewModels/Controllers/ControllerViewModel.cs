@@ -40,7 +40,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 			base.OnMenuItemSelected(menuItem);
 
 			// Without a network every menu action is ignored silently.
-			if (!wm.IsNetworkConnected)
+			if (!applicationManager.IsNetworkConnected)
 			{
 				return;
 			}
@@ -49,15 +49,15 @@ namespace SmartHome.Core.ViewModels.Controllers
 			{
 				if (!controller.IsOnline)
 				{
-					wm.ShowNotification(TextSource.GetText("ControllerNotOnlineString"));
+					applicationManager.ShowNotification(TextSource.GetText("ControllerNotOnlineString"));
 					return;
 				}
 
-				wm.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveControllerMessageString"), async (result) =>
+				applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveControllerMessageString"), async (result) =>
 				{
 					if (result == DialogResult.Yes)
 					{
-						wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+						applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 						// The local record is removed only after the remote removal succeeds, so
 						// the two stay in step on failure.
 						if (await tlsManager.RemoveControllerAsync(controller))
@@ -67,10 +67,10 @@ namespace SmartHome.Core.ViewModels.Controllers
 						}
 						else
 						{
-							wm.ShowNotification(TextSource.GetText("CanNotRemoveControllerString"));
+							applicationManager.ShowNotification(TextSource.GetText("CanNotRemoveControllerString"));
 						}
 						// The progress dialog is closed on both outcomes, after Close on success.
-						wm.DialogManager.CloseDialog();
+						applicationManager.DialogManager.CloseDialog();
 					}
 				});
 			}

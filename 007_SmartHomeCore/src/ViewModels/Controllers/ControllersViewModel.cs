@@ -151,7 +151,7 @@ namespace SmartHome.Core.ViewModels.Controllers
             switch (menuItem)
             {
                 case MenuItem.Configure:
-                    wn.Navigate<ControllerConfigViewModel>();
+                    navigationService.Navigate<ControllerConfigViewModel>();
                     break;
             }
         }
@@ -165,10 +165,10 @@ namespace SmartHome.Core.ViewModels.Controllers
         {
             logger.Trace("[ControllersViewModel][ReloadDataAsync] Start...");
 
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
                 logger.Trace("[ControllersViewModel][ReloadDataAsync] No Internet Connection");
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
             }
 
             logger.Trace("[ControllersViewModel][ReloadDataAsync] Get Controllers from dataProvider");
@@ -179,7 +179,7 @@ namespace SmartHome.Core.ViewModels.Controllers
             if (localControllers == null)
             {
                 logger.Trace("[ControllersViewModel][ReloadDataAsync] Controllers not found");
-                wm.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
                 // A null cache aborts the whole reload, so the cloud results are never fetched.
                 return;
             }
@@ -202,7 +202,7 @@ namespace SmartHome.Core.ViewModels.Controllers
             if (result == null)
             {
                 logger.Trace("[ControllersViewModel][ReloadDataAsync] Controllers not found");
-                wm.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
                 // Returning here skips RemoveOldControllers, so cached entries survive whenever
                 // the cloud call fails.
                 return;
@@ -261,17 +261,17 @@ namespace SmartHome.Core.ViewModels.Controllers
                 return;
             }
 
-            wn.Navigate<ControllerViewModel, Tuple<ControllerModel, ControllerViewModel.PageType>>(new Tuple<ControllerModel, ControllerViewModel.PageType>(controller, ControllerViewModel.PageType.Info));
+            navigationService.Navigate<ControllerViewModel, Tuple<ControllerModel, ControllerViewModel.PageType>>(new Tuple<ControllerModel, ControllerViewModel.PageType>(controller, ControllerViewModel.PageType.Info));
         }
 
         private void OnShowDevices(ControllerItemViewModel controllerItem)
         {
-            wn.Navigate<ControllerViewModel, Tuple<ControllerModel, ControllerViewModel.PageType>>(new Tuple<ControllerModel, ControllerViewModel.PageType>(controllerItem.Controller, ControllerViewModel.PageType.Devices));
+            navigationService.Navigate<ControllerViewModel, Tuple<ControllerModel, ControllerViewModel.PageType>>(new Tuple<ControllerModel, ControllerViewModel.PageType>(controllerItem.Controller, ControllerViewModel.PageType.Devices));
         }
 
         private void OnShowEvents(ControllerItemViewModel controllerItem)
         {
-            wn.Navigate<ControllerViewModel, Tuple<ControllerModel, ControllerViewModel.PageType>>(new Tuple<ControllerModel, ControllerViewModel.PageType>(controllerItem.Controller, ControllerViewModel.PageType.Events));
+            navigationService.Navigate<ControllerViewModel, Tuple<ControllerModel, ControllerViewModel.PageType>>(new Tuple<ControllerModel, ControllerViewModel.PageType>(controllerItem.Controller, ControllerViewModel.PageType.Events));
         }
 
         private void InitializeHandlers()
@@ -318,9 +318,9 @@ namespace SmartHome.Core.ViewModels.Controllers
 
                 if (newControllers.Count > 0)
                 {
-                    wm.ShowSnackbar(string.Format(TextSource.GetText("NewControllerFoundStringFormat"), newControllers.Count()), TextSource.GetText("ShowString"), () =>
+                    applicationManager.ShowSnackbar(string.Format(TextSource.GetText("NewControllerFoundStringFormat"), newControllers.Count()), TextSource.GetText("ShowString"), () =>
                     {
-                        wn.Navigate<LocalControllersViewModel, IEnumerable<ControllerDevice>>(newControllers);
+                        navigationService.Navigate<LocalControllersViewModel, IEnumerable<ControllerDevice>>(newControllers);
                     });
                 }
             }
@@ -339,7 +339,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 
         private void AddNewController()
         {
-            wn.Navigate<ControllerChooseConnectionViewModel>();
+            navigationService.Navigate<ControllerChooseConnectionViewModel>();
         }
 
         /// <summary>
@@ -452,11 +452,11 @@ namespace SmartHome.Core.ViewModels.Controllers
 
         private void OnArmed(ControllerModel controller)
         {
-            wm.DialogManager.ShowYesNoMessage(TextSource.GetText("ChangeSecurityModeQuestionString"), async result =>
+            applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("ChangeSecurityModeQuestionString"), async result =>
             {
                 if (result == DialogResult.Yes)
                 {
-                    wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                    applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
                     // The state is read back from the server rather than assumed from the toggle.
                     // The short delay gives the controller time to apply the change first.
@@ -470,24 +470,24 @@ namespace SmartHome.Core.ViewModels.Controllers
 
                             if (controller.IsArmed)
                             {
-                                wm.ShowNotification(TextSource.GetText("ControllerArmedString"));
+                                applicationManager.ShowNotification(TextSource.GetText("ControllerArmedString"));
                             }
                             else
                             {
-                                wm.ShowNotification(TextSource.GetText("ControllerDisarmedString"));
+                                applicationManager.ShowNotification(TextSource.GetText("ControllerDisarmedString"));
                             }
                         }
                         else
                         {
-                            wm.ShowNotification(TextSource.GetText("CanNotUpdateControllerString"));
+                            applicationManager.ShowNotification(TextSource.GetText("CanNotUpdateControllerString"));
                         }
                     }
                     else
                     {
-                        wm.ShowNotification(TextSource.GetText("ArmedFailedString"));
+                        applicationManager.ShowNotification(TextSource.GetText("ArmedFailedString"));
                     }
 
-                    wm.DialogManager.CloseDialog();
+                    applicationManager.DialogManager.CloseDialog();
                 }
                 else
                 {
@@ -503,7 +503,7 @@ namespace SmartHome.Core.ViewModels.Controllers
         /// </summary>
         private void OnRemove(ControllerItemViewModel controller)
         {
-            wm.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveControllerMessageString"), async result =>
+            applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveControllerMessageString"), async result =>
             {
                 if (result == DialogResult.Yes)
                 {
@@ -523,7 +523,7 @@ namespace SmartHome.Core.ViewModels.Controllers
                     }
                     else
                     {
-                        wm.ShowNotification(TextSource.GetText("CanNotRemoveControllerString"));
+                        applicationManager.ShowNotification(TextSource.GetText("CanNotRemoveControllerString"));
                     }
                 }
             });

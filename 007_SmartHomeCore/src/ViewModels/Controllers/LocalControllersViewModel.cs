@@ -61,7 +61,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 
         private async void OnAddLocalController(ControllerLocalModel controller)
         {
-            wm.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
             
             // The pin is fetched before the try block, so a failure here escapes this async void
             // method and the progress dialog is never closed.
@@ -82,16 +82,16 @@ namespace SmartHome.Core.ViewModels.Controllers
             }
             catch
             {
-                wm.ShowNotification("Can't add local controller.");
+                applicationManager.ShowNotification("Can't add local controller.");
             }
 
             // Runs on every path that reaches it, including after Close(this) on success.
-            wm.DialogManager.CloseDialog();
+            applicationManager.DialogManager.CloseDialog();
         }
 
         private void OnControllerClick(ControllerLocalModel controller)
         {
-            wm.OpenUrl(controller.UrlBase);
+            applicationManager.OpenUrl(controller.UrlBase);
         }
     }
 }

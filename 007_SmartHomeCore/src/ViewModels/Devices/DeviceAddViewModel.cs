@@ -86,12 +86,12 @@ namespace SmartHome.Core.ViewModels.Devices
         {
             if (this.DeviceModel.IsWizard)
             {
-                var result = await this.Navigator.Navigate<DeviceSelectWizardTypeViewModel, DeviceTypeModel<DeviceType>>();
+                var result = await this.navigationService.Navigate<DeviceSelectWizardTypeViewModel, DeviceTypeModel<DeviceType>>();
                 this.deviceModel.Type = result?.Type;
             }
             else
             {
-                var result = await this.Navigator.Navigate<DeviceSelectTypeViewModel, DeviceTypeModel<DeviceType>>();
+                var result = await this.navigationService.Navigate<DeviceSelectTypeViewModel, DeviceTypeModel<DeviceType>>();
                 this.deviceModel.Type = result?.Type;
                 this.UpdateSubType();
             }
@@ -145,7 +145,7 @@ namespace SmartHome.Core.ViewModels.Devices
 
         private async void OnSelectDeviceSubTypeClick()
         {
-            var result = await this.Navigator.Navigate<DeviceSelectSubTypeViewModel, DeviceTypeModel<DeviceSubType>>();
+            var result = await this.navigationService.Navigate<DeviceSelectSubTypeViewModel, DeviceTypeModel<DeviceSubType>>();
             this.deviceModel.SubType = result?.Type;
         }
 
@@ -165,7 +165,7 @@ namespace SmartHome.Core.ViewModels.Devices
                     // When offline, the null list gets no error notification here.
                     if (this.tlsManager.IsOnline)
                     {
-                        this.NotificationManager.ShowNotification(TextSource.GetText("CanNotAddDeviceString"));
+                        this.applicationManager.ShowNotification(TextSource.GetText("CanNotAddDeviceString"));
                     }
 
                     return;
@@ -173,10 +173,10 @@ namespace SmartHome.Core.ViewModels.Devices
 
                 // Only online controllers are offered; a cancelled picker returns null and stops
                 // the add.
-                this.deviceModel.Controller = await this.Navigator.Navigate<ControllerSelectorViewModel, IEnumerable<ControllerModel>, ControllerModel>(controllers.Where(c => c.IsOnline));
+                this.deviceModel.Controller = await this.navigationService.Navigate<ControllerSelectorViewModel, IEnumerable<ControllerModel>, ControllerModel>(controllers.Where(c => c.IsOnline));
                 if (this.deviceModel.Controller == null)
                 {
-                    this.NotificationManager.ShowNotification(TextSource.GetText("NeedSelectControllerString"));
+                    this.applicationManager.ShowNotification(TextSource.GetText("NeedSelectControllerString"));
                     return;
                 }
             }
@@ -186,10 +186,10 @@ namespace SmartHome.Core.ViewModels.Devices
                 switch (this.deviceModel.Type)
                 {
                     case DeviceType.WeatherStation:
-                        await this.Navigator.Navigate<DeviceMeteoAddInfoViewModel, DeviceForAddModel>(this.DeviceModel);
+                        await this.navigationService.Navigate<DeviceMeteoAddInfoViewModel, DeviceForAddModel>(this.DeviceModel);
                         break;
                     default:
-                        await this.Navigator.Navigate<CodeWizardAddInfoViewModel, DeviceForAddModel>(this.DeviceModel);
+                        await this.navigationService.Navigate<CodeWizardAddInfoViewModel, DeviceForAddModel>(this.DeviceModel);
                         break;
                 }
             }
@@ -197,7 +197,7 @@ namespace SmartHome.Core.ViewModels.Devices
             {
                 // The progress dialog is closed in finally so a thrown add or lookup does not
                 // leave it open.
-                var dialog = this.NotificationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                var dialog = this.applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
                 try
                 {
                     var device = await this.tlsManager.AddDeviceAsync(this.deviceModel);
@@ -209,12 +209,12 @@ namespace SmartHome.Core.ViewModels.Devices
                         if (deviceModel != null)
                         {
                             deviceModel.Controller = this.deviceModel.Controller;
-                            await this.Navigator.Navigate<CodeAddInfoViewModel, DeviceModel>(deviceModel);
+                            await this.navigationService.Navigate<CodeAddInfoViewModel, DeviceModel>(deviceModel);
                         }
                     }
                     else
                     {
-                        this.NotificationManager.ShowNotification(TextSource.GetText("CanNotAddDeviceString"));
+                        this.applicationManager.ShowNotification(TextSource.GetText("CanNotAddDeviceString"));
                     }
                 }
                 finally
@@ -241,14 +241,14 @@ namespace SmartHome.Core.ViewModels.Devices
 
             if (this.deviceModel.Type == null)
             {
-                this.NotificationManager.ShowNotification(TextSource.GetText("NeedSelectDeviceTypeString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("NeedSelectDeviceTypeString"));
                 result = false;
             }
             else if (!this.deviceModel.IsWizard)
             {
                 if (this.deviceModel.SubType == null)
                 {
-                    this.NotificationManager.ShowNotification(TextSource.GetText("NeedSelectDeviceSubTypeString"));
+                    this.applicationManager.ShowNotification(TextSource.GetText("NeedSelectDeviceSubTypeString"));
                     result = false;
                 }
             }

@@ -44,7 +44,7 @@ namespace SmartHome.Core.ViewModels.Devices
         {
             // Scanning a code uses the manual, non-wizard path.
             this.device.IsWizard = false;
-            await this.Navigator.Navigate<DeviceScanQrCodeViewModel, DeviceForAddModel>(this.device);
+            await this.navigationService.Navigate<DeviceScanQrCodeViewModel, DeviceForAddModel>(this.device);
         }
 
         private async void OnWizardClick()
@@ -52,13 +52,13 @@ namespace SmartHome.Core.ViewModels.Devices
             // The same model instance is passed on, so IsWizard set here decides how the add
             // screen validates and where it goes next.
             this.device.IsWizard = true;
-            await this.Navigator.Navigate<DeviceAddViewModel, DeviceForAddModel>(this.device);
+            await this.navigationService.Navigate<DeviceAddViewModel, DeviceForAddModel>(this.device);
         }
 
         private async void OnManualClick()
         {
             this.device.IsWizard = false;
-            await this.Navigator.Navigate<DeviceAddViewModel, DeviceForAddModel>(this.device);
+            await this.navigationService.Navigate<DeviceAddViewModel, DeviceForAddModel>(this.device);
         }
     }
 }

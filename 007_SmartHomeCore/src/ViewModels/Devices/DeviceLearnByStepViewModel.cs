@@ -70,7 +70,7 @@ namespace SmartHome.Core.ViewModels.Devices
                 case DeviceType.Alarm:
                     break;
                 default:
-                    this.Navigator.Close(this);
+                    this.navigationService.Close(this);
                     break;
             }
 
@@ -129,12 +129,12 @@ namespace SmartHome.Core.ViewModels.Devices
                 }
                 else
                 {
-                    await this.Navigator.Close(this);
+                    await this.navigationService.Close(this);
                 }
             }
             else
             {
-                this.NotificationManager.ShowNotification(TextSource.GetText("CanNotSendCodeString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("CanNotSendCodeString"));
             }
         }
 

@@ -73,7 +73,7 @@ namespace SmartHome.Core.ViewModels.Devices
             // Marks back as handled so the screen stays open until the user answers the discard
             // prompt.
             backHandler.IsHandle = true;
-            this.NotificationManager.DialogManager.ShowYesNoMessage(
+            this.applicationManager.DialogManager.ShowYesNoMessage(
                 TextSource.GetText("DiscardCodeAddingString"),
                 async result =>
                     {
@@ -82,7 +82,7 @@ namespace SmartHome.Core.ViewModels.Devices
                             // Clears the stack down to the device list before opening the device
                             // info, so back from there does not return to this screen.
                             this.navigationFragmentService.CloseTo<DevicesViewModel>();
-                            await DeviceInfoViewModel.Navigate(this.Navigator, this.device);
+                            await DeviceInfoViewModel.Navigate(this.navigationService, this.device);
                         }
                     });
 
@@ -109,23 +109,23 @@ namespace SmartHome.Core.ViewModels.Devices
         {
             if (await this.tlsManager.SendButtonCodeAsync(this.device, code))
             {
-                this.NotificationManager.ShowNotification(TextSource.GetText("CodeSentString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("CodeSentString"));
             }
             else
             {
-                this.NotificationManager.ShowNotification(TextSource.GetText("CanNotSendCodeString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("CanNotSendCodeString"));
             }
         }
 
         private void OnCodeEdit(CodeModel code)
         {
-            this.NotificationManager.ShowNotification("Code edit...");
+            this.applicationManager.ShowNotification("Code edit...");
         }
 
         private async void OnDoneClick()
         {
             this.navigationFragmentService.CloseTo<DevicesViewModel>();
-            await DeviceInfoViewModel.Navigate(this.Navigator, this.device);
+            await DeviceInfoViewModel.Navigate(this.navigationService, this.device);
         }
 
         private async void OnChangeCodeName(CodeModel code, string newName)
@@ -135,17 +135,17 @@ namespace SmartHome.Core.ViewModels.Devices
             code.Name = newName;
             if (await this.tlsManager.SaveCodeAsync(code))
             {
-                this.NotificationManager.ShowNotification(TextSource.GetText("CodeSaveSuccessString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("CodeSaveSuccessString"));
             }
             else
             {
-                this.NotificationManager.ShowNotification(TextSource.GetText("CodeSaveFailedString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("CodeSaveFailedString"));
             }
         }
 
         private void OnLearnClick()
         {
-            this.Navigator.Navigate<DeviceLearnByStepViewModel, DeviceModel>(this.device);
+            this.navigationService.Navigate<DeviceLearnByStepViewModel, DeviceModel>(this.device);
         }
     }
 }

@@ -44,11 +44,11 @@ namespace SmartHome.Core.ViewModels.Devices
             var meteos = await this.tlsManager.GetMeteosAsync(this.deviceModel.Controller);
             if (meteos.Count() == 0)
             {
-                this.NotificationManager.ShowNotification(TextSource.GetText("MeteosNotFoundString"));
+                this.applicationManager.ShowNotification(TextSource.GetText("MeteosNotFoundString"));
                 return;
             }
 
-            var meteo = await this.Navigator.Navigate<DeviceMeteoSelectViewModel, IEnumerable<MeteoInfoModel>, MeteoInfoModel>(meteos);
+            var meteo = await this.navigationService.Navigate<DeviceMeteoSelectViewModel, IEnumerable<MeteoInfoModel>, MeteoInfoModel>(meteos);
             // A null result means the user left the picker without choosing, so nothing is added.
             if (meteo != null)
             {
@@ -58,11 +58,11 @@ namespace SmartHome.Core.ViewModels.Devices
                     // Clears the stack back to the device list so back from the device info skips
                     // the wizard screens.
                     this.navigationFragmentService.CloseTo<DevicesViewModel>();
-                    await DeviceInfoViewModel.Navigate(this.Navigator, device);
+                    await DeviceInfoViewModel.Navigate(this.navigationService, device);
                 }
                 else
                 {
-                    this.NotificationManager.ShowNotification(TextSource.GetText("CanNotAddMeteoString"));
+                    this.applicationManager.ShowNotification(TextSource.GetText("CanNotAddMeteoString"));
                 }
             }
         }

@@ -193,7 +193,7 @@ namespace SmartHome.Core.ViewModels.Devices {
                 device.Name = name;
                 device.IsWizard = true;
 
-                NavigationService.Navigate<DeviceAddViewModel, DeviceForAddModel>(device, null);
+                navigationService.Navigate<DeviceAddViewModel, DeviceForAddModel>(device, null);
             } catch {
 
             }

@@ -7,6 +7,7 @@ using SmartHome.Core.Abstractions;
 using SmartHome.Core.Common.Enums;
 using SmartHome.Core.Models;
 using MvvmCross.Localization;
+using SmartHome.Localization;
 
 namespace SmartHome.Core.ViewModels.Devices
 {
@@ -141,9 +142,9 @@ namespace SmartHome.Core.ViewModels.Devices
 		/// </summary>
 		public async Task ReloadData()
 		{
-			if (!wm.IsNetworkConnected)
+			if (!applicationManager.IsNetworkConnected)
 			{
-				wm.ShowNotification(TextSource.GetText(nameof(SmartHome.Core.String.NoInternetConnectionString)));
+				applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.NoInternetConnectionString)));
 				return;
 			}
 
@@ -180,9 +181,9 @@ namespace SmartHome.Core.ViewModels.Devices
 		{
 			if (device != null)
 			{
-				var dialogProgress = wm.DialogManager.ShowProgress(TextSource.GetText(nameof(String.PleaseWaitingString)));
+				var dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText(nameof(Strings.PleaseWaitingString)));
 
-				await DeviceInfoViewModel.Navigate(wn, device);
+				await DeviceInfoViewModel.Navigate(navigationService, device);
 
 				dialogProgress.Close();
 			}
@@ -200,7 +201,7 @@ namespace SmartHome.Core.ViewModels.Devices
 			{
 				if (await tlsManager.AddWidgetByDeveice(device))
 				{
-					wm.ShowNotification(TextSource.GetText(nameof(SmartHome.Core.String.AddedToHomeString)));
+					applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.AddedToHomeString)));
 					device.IsWidget = true;
 				}
 			}
@@ -208,7 +209,7 @@ namespace SmartHome.Core.ViewModels.Devices
 			{
 				if (await tlsManager.RemoveWidgetByDeveice(device))
 				{
-					wm.ShowNotification(TextSource.GetText(nameof(SmartHome.Core.String.RemovedFromHomeString)));
+					applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.RemovedFromHomeString)));
 					device.IsWidget = false;
 				}
 			}
@@ -280,7 +281,7 @@ namespace SmartHome.Core.ViewModels.Devices
 
 		private void OnAddDeviceClick()
 		{
-			wn.Navigate<DeviceChooseAddViewModel>();
+			navigationService.Navigate<DeviceChooseAddViewModel>();
 		}
 	}
 }

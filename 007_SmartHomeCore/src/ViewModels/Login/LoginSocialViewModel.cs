@@ -37,27 +37,27 @@ namespace SmartHome.Core.ViewModels.Login
 
         private void OnGoogleLogin()
         {
-            PrideriaManager.ShowNotification("Google login...");
+            applicationManager.ShowNotification("Google login...");
         }
 
         private void OnFacebookLogin()
         {
-            PrideriaManager.ShowNotification("Facebook login...");
+            applicationManager.ShowNotification("Facebook login...");
         }
 
         private void OnVkLogin()
         {
-            PrideriaManager.ShowNotification("Vk login...");
+            applicationManager.ShowNotification("Vk login...");
         }
 
         private void OnOdnoklasnikyLogin()
         {
-            PrideriaManager.ShowNotification("Odnoklasniky login...");
+            applicationManager.ShowNotification("Odnoklasniky login...");
         }
 
         private void OnCancel()
         {
-            PrideriaNavigator.Close(this);
+            navigationService.Close(this);
         }
     }
 }

@@ -76,14 +76,14 @@ namespace SmartHome.Core.ViewModels.Login
 
             if (string.IsNullOrWhiteSpace(languageCode))
             {
-                languageCode = LanguageManager.CurrentLanguage.Name;
+                languageCode = textProvider.CurrentLanguage.Name;
             }
             else
             {
-                if (languageCode != LanguageManager.CurrentLanguage.Name)
+                if (languageCode != textProvider.CurrentLanguage.Name)
                 {
-                    PrideriaNavigator.Close(this);
-                    PrideriaNavigator.Navigate<LoginViewModel>();
+                    navigationService.Close(this);
+                    navigationService.Navigate<LoginViewModel>();
                 }
             }            
         }
@@ -91,7 +91,7 @@ namespace SmartHome.Core.ViewModels.Login
         public override void OnPause()
         {
             base.OnPause();
-            languageCode = LanguageManager.CurrentLanguage.Name;
+            languageCode = textProvider.CurrentLanguage.Name;
         }
 
         public override void Prepare()
@@ -106,20 +106,20 @@ namespace SmartHome.Core.ViewModels.Login
         public override void OnBackPressed(BackHandler backHandler)
         {
             backHandler.IsHandle = true;
-            PrideriaManager.ExitFromApplication();
+            applicationManager.ExitFromApplication();
         }
 
         private async void OnLogin()
         {
-            if (!PrideriaManager.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                PrideriaManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 
             if (IsValid())
             {
-                var dialog = PrideriaManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                var dialog = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
                 var result = false;
                 try
@@ -133,13 +133,13 @@ namespace SmartHome.Core.ViewModels.Login
                     {
                         isShowed = true;
                         PasswordError = TextSource.GetText("LoginWrongPasswordString");
-                        PrideriaManager.ShowNotification(PasswordError);                        
+                        applicationManager.ShowNotification(PasswordError);                        
                     }
                     else if (le.ExceptionType == ServerExceptionType.WrongEmail)
                     {
                         isShowed = true;
                         EmailError = TextSource.GetText("WrongEmailString");
-                        PrideriaManager.ShowNotification(EmailError);
+                        applicationManager.ShowNotification(EmailError);
                     }
 
                     if (isShowed)
@@ -157,29 +157,29 @@ namespace SmartHome.Core.ViewModels.Login
                     dataContainer.AddValue(LOGIN_KEY, model.Login);
                     dataContainer.AddValue(PASSWORD_KEY, model.Password);
 
-                    await PrideriaNavigator.Navigate<HomeViewModel>();
+                    await navigationService.Navigate<HomeViewModel>();
                     Close(this);
                 }
                 else
                 {
-                    PrideriaManager.ShowNotification(TextSource.GetText("CanNotLoginString"));                    
+                    applicationManager.ShowNotification(TextSource.GetText("CanNotLoginString"));                    
                 }
             }            
         }
 
         private void OnSocial()
         {
-            PrideriaNavigator.Navigate<LoginSocialViewModel>();
+            navigationService.Navigate<LoginSocialViewModel>();
         }
 
         private void OnResetPassword()
         {
-            PrideriaNavigator.Navigate<ResetPasswordViewModel>();
+            navigationService.Navigate<ResetPasswordViewModel>();
         }
 
         private void OnSignUp()
         {
-            PrideriaNavigator.Navigate<SignUpViewModel>();
+            navigationService.Navigate<SignUpViewModel>();
         }
 
         private bool IsValid()

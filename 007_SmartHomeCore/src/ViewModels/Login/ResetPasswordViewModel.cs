@@ -46,12 +46,12 @@ namespace SmartHome.Core.ViewModels.Login
                 var isSuccess = await tlsManager.ResetPassword(email);
                 if (isSuccess)
                 {
-                    PrideriaManager.ShowNotification(TextSource.GetText("CheckYourEmailString"));
+                    applicationManager.ShowNotification(TextSource.GetText("CheckYourEmailString"));
                     Close(this);
                 }
                 else
                 {
-                    PrideriaManager.ShowNotification(TextSource.GetText("CanNotResetPasswordString"));
+                    applicationManager.ShowNotification(TextSource.GetText("CanNotResetPasswordString"));
                 }
             }
         }

@@ -117,9 +117,9 @@ namespace SmartHome.Core.ViewModels.Login
 		private async void OnCreateAccount()
 		{
 			// Checked before validation, so an offline user sees no field errors.
-			if (!this.wm.IsNetworkConnected)
+			if (!this.applicationManager.IsNetworkConnected)
 			{
-				this.wm.ShowNotification(this.TextSource.GetText("NoInternetConnectionString"));
+				this.applicationManager.ShowNotification(this.TextSource.GetText("NoInternetConnectionString"));
 				return;
 			}
 
@@ -127,7 +127,7 @@ namespace SmartHome.Core.ViewModels.Login
 			{
 				try
 				{
-					this.wm.DialogManager.ShowProgress(this.TextSource.GetText("PleaseWaitString"));
+					this.applicationManager.DialogManager.ShowProgress(this.TextSource.GetText("PleaseWaitString"));
 
 					if (await this.tlsManager.RegistrationUserAsync(model))
 					{
@@ -135,12 +135,12 @@ namespace SmartHome.Core.ViewModels.Login
 						// can read it.
 						this.dataContainer.AddValue("LoginKey", model.Email);
 
-						this.wm.ShowNotification(this.TextSource.GetText("UserRegistrationSuccessString"));
-						await this.wn.Navigate<LoginViewModel>();
+						this.applicationManager.ShowNotification(this.TextSource.GetText("UserRegistrationSuccessString"));
+						await this.navigationService.Navigate<LoginViewModel>();
 					}
 					else
 					{
-						this.wm.ShowNotification(this.TextSource.GetText("UserRegistrationFailedString"));
+						this.applicationManager.ShowNotification(this.TextSource.GetText("UserRegistrationFailedString"));
 					}
 				}
 				catch (LoginException exception)
@@ -154,19 +154,19 @@ namespace SmartHome.Core.ViewModels.Login
 					{
 						isSet = true;
 						this.PasswordError = this.TextSource.GetText("LoginWrongPasswordString");
-						this.wm.ShowNotification(this.PasswordError);
+						this.applicationManager.ShowNotification(this.PasswordError);
 					}
 					else if (exception.ExceptionType == ServerExceptionType.WrongEmail)
 					{
 						isSet = true;
 						this.EmailError = this.TextSource.GetText("WrongEmailString");
-						this.wm.ShowNotification(this.EmailError);
+						this.applicationManager.ShowNotification(this.EmailError);
 					}
 					else if (exception.ExceptionType == ServerExceptionType.EmailAlreadyBeenTaken)
 					{
 						isSet = true;
 						this.EmailError = this.TextSource.GetText("EmailAlreadyBeenTakenString");
-						this.wm.ShowNotification(this.EmailError);
+						this.applicationManager.ShowNotification(this.EmailError);
 					}
 
 					if (isSet)
@@ -178,7 +178,7 @@ namespace SmartHome.Core.ViewModels.Login
 				{
 					// Runs on every path after ShowProgress, including the early return from the
 					// catch block.
-					this.wm.DialogManager.CloseDialog();
+					this.applicationManager.DialogManager.CloseDialog();
 				}
 			}
 		}

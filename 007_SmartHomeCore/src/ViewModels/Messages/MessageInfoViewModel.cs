@@ -92,9 +92,9 @@ namespace SmartHome.Core.ViewModels.Messages
         public virtual async Task ReloadDataAsync()
         {
             // Offline is only reported; the fetch still depends on tlsManager.IsOnline below.
-            if (!wm.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                wm.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
             }
 
             if (tlsManager.IsOnline)
@@ -106,7 +106,7 @@ namespace SmartHome.Core.ViewModels.Messages
                 // A null result keeps the current list unchanged instead of clearing it.
                 if (newMessages == null)
                 {
-                    wm.ShowNotification(TextSource.GetText("CanNotGetMessagesString"));
+                    applicationManager.ShowNotification(TextSource.GetText("CanNotGetMessagesString"));
                     return;
                 }
 
@@ -166,11 +166,11 @@ namespace SmartHome.Core.ViewModels.Messages
                     // stays editable.
                     await ReloadAsyncCommand.ExecuteAsync(null);
                     NewMessage = string.Empty;
-                    wm.HideVirtualKeyboard();
+                    applicationManager.HideVirtualKeyboard();
                 }
                 else
                 {
-                    wm.ShowNotification(TextSource.GetText("CanNotSendMessageString"));
+                    applicationManager.ShowNotification(TextSource.GetText("CanNotSendMessageString"));
                 }
             }
         }

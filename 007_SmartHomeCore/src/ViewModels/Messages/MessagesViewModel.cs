@@ -97,9 +97,9 @@ namespace SmartHome.Core.ViewModels.Messages
 
         public virtual async Task ReloadDataAsync()
         {
-            if (!PrideriaManager.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                PrideriaManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
             }
 
             if (tlsManager.IsOnline)
@@ -155,12 +155,12 @@ namespace SmartHome.Core.ViewModels.Messages
         {
             message.IsNew = false;
             tlsManager.ReadMessageAsync(message.Id);
-            PrideriaNavigator.Navigate<MessageInfoViewModel, MessageModel>(message);            
+            navigationService.Navigate<MessageInfoViewModel, MessageModel>(message);            
         }
 
         private void OnNewMessage()
         {
-            PrideriaNavigator.Navigate<NewMessageViewModel>();
+            navigationService.Navigate<NewMessageViewModel>();
         }
 
         private async void OnMessageRemoved(MessageModel message)
@@ -190,7 +190,7 @@ namespace SmartHome.Core.ViewModels.Messages
                 }
                 else
                 {
-                    PrideriaManager.ShowNotification(TextSource.GetText("CanNotReturnMessageString"));
+                    applicationManager.ShowNotification(TextSource.GetText("CanNotReturnMessageString"));
                 }                
             }
         }

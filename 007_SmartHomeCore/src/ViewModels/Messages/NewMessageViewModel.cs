@@ -66,7 +66,7 @@ namespace SmartHome.Core.ViewModels.Messages
                 }
                 else
                 {
-                    PrideriaManager.ShowNotification(TextSource.GetText("CanNotCreateMessageString"));
+                    applicationManager.ShowNotification(TextSource.GetText("CanNotCreateMessageString"));
                 }
             }
         }

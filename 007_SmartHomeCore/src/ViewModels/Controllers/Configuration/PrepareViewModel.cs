@@ -23,7 +23,7 @@ namespace SmartHome.Core.ViewModels.Controllers.Configuration
 
         private void OnNextClick()
         {
-            wn.Navigate<ControllerConfigViewModel>();
+            navigationService.Navigate<ControllerConfigViewModel>();
         }
 
         #endregion
