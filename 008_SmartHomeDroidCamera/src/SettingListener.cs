@@ -57,7 +57,7 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetCancelDeviceUpdate(int messageId, int result)
         {
-            OnResult(MessageType.CANCEL_DEVICE_UPDATE, result);
+            OnResult(MessageType.CancelDeviceUpdate, result);
         }
 
         public void ACK_vRetCheckDevicePassword(int messageId, int result, string deviceId)
@@ -66,7 +66,7 @@ namespace SmartHome.Droid.Camera
             // swallowed here rather than escaping back into the SDK callback.
             try
             {
-                OnResult(MessageType.CHECK_DEVICE_PASSWORD, result);
+                OnResult(MessageType.CheckDevicePassword, result);
             }
             catch (Exception)
             {
@@ -75,12 +75,12 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetCheckDeviceUpdate(int messageId, int result)
         {
-            OnResult(MessageType.CHECK_DEVICE_UPDATE, result);
+            OnResult(MessageType.CheckDeviceUpdate, result);
         }
 
         public void ACK_vRetClearDefenceAreaState(int messageId, int result)
         {
-            OnResult(MessageType.CLEAR_DEFENCE_AREA_STATE, result);
+            OnResult(MessageType.ClearDefenceAreaState, result);
         }
 
         public void ACK_vRetCustomCmd(int p0, int p1)
@@ -89,12 +89,12 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetDoDeviceUpdate(int messageId, int result)
         {
-            OnResult(MessageType.DO_UPDATE_DEVICE, result);
+            OnResult(MessageType.DoDeviceUpdate, result);
         }
 
         public void ACK_vRetGetAlarmBindId(int srcID, int result)
         {
-            OnResult(MessageType.GET_ALARM_BIND_ID, result);
+            OnResult(MessageType.GetAlarmBindId, result);
         }
 
         public void ACK_vRetGetAlarmCenter(int p0, int p1)
@@ -103,7 +103,7 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetGetAlarmEmail(int messageId, int result)
         {
-            OnResult(MessageType.GET_ALARM_EMAIL, result);
+            OnResult(MessageType.GetAlarmEmail, result);
         }
 
         public void ACK_vRetGetApIsWifiSetting(string p0, int p1, int p2)
@@ -112,7 +112,7 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetGetDefenceArea(int messageId, int result)
         {
-            OnResult(MessageType.GET_DEFENCE_AREA, result);
+            OnResult(MessageType.GetDefenceArea, result);
         }
 
         public void ACK_vRetGetDefenceStates(string contactId, int messageId, int result)
@@ -121,22 +121,22 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetGetDefenceWorkGroup(int messageId, int result)
         {
-            OnResult(MessageType.GET_DEFENCE_WORK_GROUP, result);
+            OnResult(MessageType.GetDefenceWorkGroup, result);
         }
 
         public void ACK_vRetGetDeviceTime(int messageId, int result)
         {
-            OnResult(MessageType.GET_DEVICE_TIME, result);
+            OnResult(MessageType.GetTime, result);
         }
 
         public void ACK_vRetGetDeviceVersion(int messageId, int result)
         {
-            OnResult(MessageType.GET_DEVICE_VERSION, result);
+            OnResult(MessageType.GetDeviceVersion, result);
         }
 
         public void ACK_vRetGetFTPInfo(int messageId, int result)
         {
-            OnResult(MessageType.GET_FTP_INFO, result);
+            OnResult(MessageType.GetFTPInfo, result);
         }
 
         public void ACK_VRetGetLed(string contactId, int messageId, int state)
@@ -149,7 +149,7 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetGetNpcSettings(string contactId, int messageId, int result)
         {
-            OnResult(MessageType.GET_NPC_SETTINGS, result);
+            OnResult(MessageType.GetNpcSettings, result);
         }
 
         public void ACK_VRetGetNvrInfo(int p0, int p1)
@@ -170,7 +170,7 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_VRetGetPresetPos(int messageId, int result)
         {
-            OnResult(MessageType.GET_PRESET_POS, result);
+            OnResult(MessageType.GetPresetPos, result);
         }
 
         public void ACK_vRetGetRecordFileList(int p0, int p1)
@@ -179,12 +179,12 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetGetSDCard(int messageId, int result)
         {
-            OnResult(MessageType.GET_SDCARD, result);
+            OnResult(MessageType.GetSDCard, result);
         }
 
         public void ACK_vRetGetSensorSwitchs(int messageId, int result)
         {
-            OnResult(MessageType.GET_SENSOR_SWITCHS, result);
+            OnResult(MessageType.GetSensorSwitches, result);
         }
 
         public void ACK_vRetGetVideoQuality(int p0, int p1)
@@ -193,7 +193,7 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetGetWifiList(int messageId, int result)
         {
-            OnResult(MessageType.GET_WIFI_LIST, result);
+            OnResult(MessageType.GetWifiList, result);
         }
 
         public void ACK_vRetMessage(int p0, int p1)
@@ -202,12 +202,12 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetSdFormat(int messageId, int result)
         {
-            OnResult(MessageType.SET_SD_FORMAT, result);
+            OnResult(MessageType.GetSdFormat, result);
         }
 
         public void ACK_vRetSetAlarmBindId(int srcId, int result)
         {
-            OnResult(MessageType.SET_ALARM_BIND_ID, result);
+            OnResult(MessageType.SetAlarmBindId, result);
         }
 
         public void ACK_vRetSetAlarmCenter(int p0, int p1)
@@ -232,17 +232,17 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetSetDefenceArea(int messageId, int result)
         {
-            OnResult(MessageType.SET_DEFENCE_AREA, result);
+            OnResult(MessageType.SetDefenceArea, result);
         }
 
         public void ACK_vRetSetDevicePassword(int messageId, int result)
         {
-            OnResult(MessageType.SET_DEVICE_PASSWORD, result);
+            OnResult(MessageType.SetDevicePassword, result);
         }
 
         public void ACK_vRetSetDeviceTime(int messageId, int result)
         {
-            OnResult(MessageType.SET_DEVICE_TIME, result);
+            OnResult(MessageType.SetTime, result);
         }
 
         public void ACK_vRetSetGPIO(int p0, int p1)
@@ -255,12 +255,12 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetSetImageReverse(int messageId, int result)
         {
-            OnResult(MessageType.SET_IMAGE_REVERSE, result);
+            OnResult(MessageType.SetImageReverse, result);
         }
 
         public void ACK_vRetSetInfraredSwitch(int messageId, int result)
         {
-            OnResult(MessageType.SET_INFRARED_SWITCH, result);
+            OnResult(MessageType.SetInfraredSwitch, result);
         }
 
         public void ACK_vRetSetInitPassword(int p0, int p1)
@@ -276,7 +276,7 @@ namespace SmartHome.Droid.Camera
         /// </summary>
         public void ACK_VRetSetLed(string contactId, int result, int state)
         {
-            OnResult(MessageType.SET_LED, result);
+            OnResult(MessageType.SetLed, result);
         }
 
         public void ACK_vRetSetLEDStatus(string p0, int p1, int p2)
@@ -289,47 +289,47 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetSetNpcSettingsBuzzer(int messageId, int result)
         {
-            OnResult(MessageType.SET_NPC_SETTINGS_BUZZER, result);
+            OnResult(MessageType.SetNpcSettingsBuzzer, result);
         }
 
         public void ACK_vRetSetNpcSettingsMotion(int messageId, int result)
         {
-            OnResult(MessageType.SET_NPC_SETTINGS_MOTION, result);
+            OnResult(MessageType.SetNpcSettingsMotion, result);
         }
 
         public void ACK_vRetSetNpcSettingsMotionSens(int messageId, int result)
         {
-            OnResult(MessageType.SET_NPC_SETTINGS_MOTIONSENS, result);
+            OnResult(MessageType.SetNpcSettingsMotionSens, result);
         }
 
         public void ACK_vRetSetNpcSettingsNetType(int messageId, int result)
         {
-            OnResult(MessageType.SET_NPC_SETTINGS_NET_TYPE, result);
+            OnResult(MessageType.SetNpcSettingsNetType, result);
         }
 
         public void ACK_vRetSetNpcSettingsRecordPlanTime(int messageId, int result)
         {
-            OnResult(MessageType.SET_NPC_SETTINGS_RECORD_PLAN_TIME, result);
+            OnResult(MessageType.SetNpcSettingsRecordPlanTime, result);
         }
 
         public void ACK_vRetSetNpcSettingsRecordTime(int messageId, int result)
         {
-            OnResult(MessageType.SET_NPC_SETTINGS_RECORD_TIME, result);
+            OnResult(MessageType.SetNpcSettingsRecordTime, result);
         }
 
         public void ACK_vRetSetNpcSettingsRecordType(int messageId, int result)
         {
-            OnResult(MessageType.SET_NPC_SETTINGS_RECORD_TYPE, result);
+            OnResult(MessageType.SetNpcSettingsRecordType, result);
         }
 
         public void ACK_vRetSetNpcSettingsVideoFormat(int messageId, int result)
         {
-            OnResult(MessageType.SET_NPC_SETTINGS_VIDEOFORMAT, result);
+            OnResult(MessageType.SetNpcSettingsVideoFormat, result);
         }
 
         public void ACK_vRetSetNpcSettingsVideoVolume(int messageId, int result)
         {
-            OnResult(MessageType.SET_NPC_SETTINGS_VIDEOVOLUME, result);
+            OnResult(MessageType.SetNpcSettingsVideoVolume, result);
         }
 
         public void ACK_vRetSetOrGetEx(int p0, int p1)
@@ -342,7 +342,7 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetSetPreRecord(int messageId, int result)
         {
-            OnResult(MessageType.SET_PRE_RECORD, result);
+            OnResult(MessageType.SetPreRecord, result);
         }
 
         public void ACK_vRetSetRemoteDefence(string contactId, int messageId, int result)
@@ -351,17 +351,17 @@ namespace SmartHome.Droid.Camera
 
         public void ACK_vRetSetRemoteRecord(int messageId, int result)
         {
-            OnResult(MessageType.SET_REMOTE_RECORD, result);
+            OnResult(MessageType.SetRemoteRecord, result);
         }
 
         public void ACK_vRetSetSensorSwitchs(int messageId, int result)
         {
-            OnResult(MessageType.SET_SENSOR_SWITCHS, result);
+            OnResult(MessageType.SetSensorSwitches, result);
         }
 
         public void ACK_vRetSetTimeZone(int messageId, int result)
         {
-            OnResult(MessageType.SET_TIME_ZONE, result);
+            OnResult(MessageType.SetTimeZone, result);
         }
 
         public void ACK_vRetSetVideoQuality(int p0, int p1)
@@ -374,22 +374,22 @@ namespace SmartHome.Droid.Camera
         /// </summary>
         public void ACK_VRetSetVisitorDevicePassword(int messageId, int state)
         {
-            OnResult(MessageType.SET_VISITER_PASSWORD, state);
+            OnResult(MessageType.SetVisitorDevicePassword, state);
         }
 
         public void ACK_vRetSetWifi(int messageId, int result)
         {
-            OnResult(MessageType.SET_WIFI, result);
+            OnResult(MessageType.SetWifi, result);
         }
 
         public void ACK_vRetSetWiredAlarmInput(int messageId, int state)
         {
-            OnResult(MessageType.SET_WIRED_ALARM_INPUT, state);
+            OnResult(MessageType.SetWiredAlarmInput, state);
         }
 
         public void ACK_vRetSetWiredAlarmOut(int messageId, int state)
         {
-            OnResult(MessageType.SET_WIRED_ALARM_OUTPUT, state);
+            OnResult(MessageType.SetWiredAlarmOut, state);
         }
 
         public void VACK_RecvSetLAMPStatus(int p0, int p1)
@@ -899,14 +899,14 @@ namespace SmartHome.Droid.Camera
 
         /// <summary>
         /// The VRetSet…Result handlers in this block report only result 0, as
-        /// NPC_OK_GET_PARAMS_VALUE. Any other code raises no event, so a failed set is only visible
+        /// ResultType.Success. Any other code raises no event, so a failed set is only visible
         /// through its ACK_ counterpart.
         /// </summary>
         public void VRetSetPreRecord(int result)
         {
             if (result == 0)
             {
-                AckResult?.Invoke(this, new AckResult(MessageType.SET_PRE_RECORD, ResultType.NPC_OK_GET_PARAMS_VALUE));
+                AckResult?.Invoke(this, new AckResult(MessageType.SetPreRecord, ResultType.Success));
             }
         }
 
@@ -914,7 +914,7 @@ namespace SmartHome.Droid.Camera
         {
             if (result == 0)
             {
-                AckResult?.Invoke(this, new AckResult(MessageType.SET_NPC_SETTINGS_RECORD_PLAN_TIME, ResultType.NPC_OK_GET_PARAMS_VALUE));
+                AckResult?.Invoke(this, new AckResult(MessageType.SetNpcSettingsRecordPlanTime, ResultType.Success));
             }
         }
 
@@ -922,7 +922,7 @@ namespace SmartHome.Droid.Camera
         {
             if (result == 0)
             {
-                AckResult?.Invoke(this, new AckResult(MessageType.SET_NPC_SETTINGS_RECORD_TIME, ResultType.NPC_OK_GET_PARAMS_VALUE));
+                AckResult?.Invoke(this, new AckResult(MessageType.SetNpcSettingsRecordTime, ResultType.Success));
             }
         }
 
@@ -930,7 +930,7 @@ namespace SmartHome.Droid.Camera
         {
             if (result == 0)
             {
-                AckResult?.Invoke(this, new AckResult(MessageType.SET_NPC_SETTINGS_RECORD_TYPE, ResultType.NPC_OK_GET_PARAMS_VALUE));
+                AckResult?.Invoke(this, new AckResult(MessageType.SetNpcSettingsRecordType, ResultType.Success));
             }
         }
 
@@ -942,7 +942,7 @@ namespace SmartHome.Droid.Camera
         {
             if (result == 0)
             {
-                AckResult?.Invoke(this, new AckResult(MessageType.SET_REMOTE_RECORD, ResultType.NPC_OK_GET_PARAMS_VALUE));
+                AckResult?.Invoke(this, new AckResult(MessageType.SetRemoteRecord, ResultType.Success));
             }
         }
 

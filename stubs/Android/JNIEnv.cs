@@ -49,6 +49,8 @@ namespace Android.Runtime
 				DeleteLocalRef (h);
 		}
 
+		internal static IntPtr AddValue (object value) => value == null ? IntPtr.Zero : Add (value);
+		internal static object ValueOf (IntPtr h) => Lookup (h);
 		internal static IntPtr NewInstance (string className) => Add (new JavaInstance { ClassName = className });
 
 		internal static void RegisterPeer (IntPtr h, IJavaObject peer)
@@ -105,7 +107,7 @@ namespace Android.Runtime
 		public static void DeleteLocalRef (IntPtr jobject)
 		{
 			lock (gate)
-				if (table.TryGetValue (jobject, out var v) && (v is string || v is Array))
+				if (table.TryGetValue (jobject, out var v) && (v is string || v is System.Collections.IList))
 					table.Remove (jobject);
 		}
 

@@ -11,7 +11,7 @@ namespace SmartHome.Camera.Abstractions
 {
     public abstract class BaseCameraService : ICameraService
     {
-        private readonly Uri serverUri = new Uri("http://api3.cloud-links.net/Users/LoginCheck.ashx");
+        private readonly Uri serverUri = new Uri(Environment.GetEnvironmentVariable("SMARTHOME_CAMERA_CLOUD_URL") ?? "http://api3.cloud-links.net/Users/LoginCheck.ashx");
 
         protected bool isConnectToServer;
         protected ServerSessionModel serverSession;

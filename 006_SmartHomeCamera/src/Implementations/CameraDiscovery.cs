@@ -11,7 +11,7 @@ namespace SmartHome.Camera.Implementations
 {
     public class CameraDiscovery : IDiscovery<CameraDevice>
     {
-        private const string BROADCAST_ADDRESS = "255.255.255.255";
+        private static readonly string BROADCAST_ADDRESS = Environment.GetEnvironmentVariable("SMARTHOME_CAMERA_BROADCAST_ADDRESS") ?? "255.255.255.255";
         private const int DISCOVERY_PORT = 8899;
 
         private readonly INetworkTransportFactory networkTransportFactory;

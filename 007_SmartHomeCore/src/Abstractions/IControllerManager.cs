@@ -23,11 +23,6 @@ namespace SmartHome.Core.Abstractions
         Task<bool> SendAccessPointSettingAsync(AccessPointModel controllerAccessPoint, AccessPointModel connectWifi);
 
         /// <summary>
-        /// Получить локальные контроллеры - через UDP
-        /// </summary>
-        Task<IEnumerable<ControllerModel>> GetLocalControllersAsync();
-
-        /// <summary>
         /// Отправка пинкода
         /// </summary>
         Task<bool> SendPinAsync(string ipAddress, string pin);

@@ -54,12 +54,6 @@ namespace SmartHome.Core.Abstractions
 
         /*****************************************/
         /// <summary>
-        /// Получить список устройств
-        /// </summary>
-        /// <returns></returns>
-        Task<IEnumerable<DeviceModel>> GetDevicesAsync();
-
-        /// <summary>
         /// Получить список устройств для конкретного контроллера
         /// </summary>
         /// <param name="controllerId">ид контроллера</param>

@@ -25,7 +25,7 @@ namespace SmartHome.Core.Implementations
         /// replies can keep arriving well after Refresh returns.
         /// </summary>
         private const string M_SEARCH = "M-SEARCH * HTTP/1.1\r\nHOST:239.255.255.250:1900\r\nST:upnp:rootdevice\r\nMAN:\"ssdp:discover\"\r\nMX:5\r\n\r\n";
-        private const string UPNP_ADDRESS = "239.255.255.250";
+        private static readonly string UPNP_ADDRESS = Environment.GetEnvironmentVariable("SMARTHOME_SSDP_ADDRESS") ?? "239.255.255.250";
         private const int UPNP_PORT = 1900;
         private const string CONTROLLER_MODEL_NAME = "QuadroBase";
         private const string CONTROLLER_DEVICE_TYPE = "urn:schemas-upnp-org:device:Basic:1";

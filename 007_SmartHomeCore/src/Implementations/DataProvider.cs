@@ -107,7 +107,7 @@ namespace SmartHome.Core.Implementations
         {
             // Each model gets the same controller instance; if no controller has this id,
             // Controller is set to null on every device.
-            var devices = (await sqliteRepository.GetDevicesByControllerIdAsync(controllerId)).ToDeviceModelList();
+            var devices = (await sqliteRepository.GetDevicesByControllerIdAsync(controllerId)).ToDeviceModelList().ToList();
             var controller = (await sqliteRepository.GetControllersAsync()).FirstOrDefault(c => c.Id == controllerId);
 
             foreach (var d in devices)

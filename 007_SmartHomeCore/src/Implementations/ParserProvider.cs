@@ -1,3 +1,5 @@
+using System.IO;
+using System.Xml.Serialization;
 using Newtonsoft.Json;
 using SmartHome.Core.Abstractions;
 
@@ -11,7 +13,6 @@ namespace SmartHome.Core.Implementations
         
         public T FromJson<T>(string jsonData)
         {
-            new b<string>("");
             return JsonConvert.DeserializeObject<T>(jsonData);
         }
 
@@ -25,6 +26,14 @@ namespace SmartHome.Core.Implementations
         public string ToJson<T>(T data)
         {
             return JsonConvert.SerializeObject(data);
+        }
+
+        public T FromXml<T>(string xmlData)
+        {
+            using (var reader = new StringReader(xmlData))
+            {
+                return (T)new XmlSerializer(typeof(T)).Deserialize(reader);
+            }
         }
     }
 

@@ -2325,10 +2325,10 @@ namespace SmartHome.Core.Implementations
                         case EventType.Device:
                             sourceDeviceId = sourceAction.Device.Id;
                             sourceDeviceExtId = sourceAction.Device.ExternalId;
-                            // For device events only DeviceControl and WeatherStation fill extra
+                            // For device events only Code and WeatherStation fill extra
                             // fields. Any other ActionDeviceType sends the device ids with an
                             // empty deviceType and zero code and meteo values.
-                            if (sourceAction.ActionDeviceType == ActionDeviceType.DeviceControl)
+                            if (sourceAction.ActionDeviceType == ActionDeviceType.Code)
                             {
                                 deviceType = "device";
                                 sourceCodeId = sourceAction.Code.Id;

@@ -13,7 +13,6 @@ using SmartHome.Core.Exceptions;
 using SmartHome.Core.Models;
 using SmartHome.Core.Models.Json;
 using SmartHome.Core.Models.Json.Responses;
-using SmartHome.Core.Models.Networking;
 
 namespace SmartHome.Core.Implementations
 {
@@ -43,7 +42,7 @@ namespace SmartHome.Core.Implementations
 
             // All endpoint paths are appended to this base with string interpolation. The base
             // ends in a slash, so the paths below must not start with one.
-            this.apiUri = new Uri("https://api.example/api/");
+            this.apiUri = new Uri(Environment.GetEnvironmentVariable("SMARTHOME_API_URL") ?? "https://api.example/api/");
 
             this.logger.Trace($"[{nameof(TlsService)}] Constructed with api: {apiUri}");
         }
@@ -677,7 +676,7 @@ namespace SmartHome.Core.Implementations
                     using (HttpClient httpClient = CreateHttpClient())
                     {
                         var content = await
-                            (await httpClient.GetAsync("http://203.0.113.15:64501/api/company/66"))
+                            (await httpClient.GetAsync(Environment.GetEnvironmentVariable("SMARTHOME_COMPANY_URL") ?? "http://203.0.113.15:64501/api/company/66"))
                         .Content.ReadAsStringAsync();
 
                         // This is a plain GET on a separate fixed host, outside apiUri. There is
@@ -905,6 +904,37 @@ namespace SmartHome.Core.Implementations
 
                         responseJson = await PostRequestAsync<ResponseJsonModel<ResponseDeviceJsonModel>>($"{apiUri}device/list/", requestValuesList);
                     }
+
+                    return responseJson?.Data?.Devices;
+                });
+        }
+
+        /// <summary>
+        /// device/list/ without a controller_id: the devices of every controller of the user.
+        /// </summary>
+        public Task<IEnumerable<DeviceJsonModel>> GetDevicesAllAsync(Session session)
+        {
+            return Task.Run(
+                async () =>
+                {
+                    if (session == null)
+                    {
+                        throw new ArgumentNullException(nameof(session));
+                    }
+
+                    if (string.IsNullOrWhiteSpace(session.Token))
+                    {
+                        throw new ArgumentNullException(nameof(session.Token));
+                    }
+
+                    ResponseJsonModel<ResponseDeviceJsonModel> responseJson;
+
+                    List<KeyValuePair<string, string>> requestValuesList = new List<KeyValuePair<string, string>>
+                                                                           {
+                                                                               new KeyValuePair<string, string>("token", session.Token)
+                                                                           };
+
+                    responseJson = await PostRequestAsync<ResponseJsonModel<ResponseDeviceJsonModel>>($"{apiUri}device/list/", requestValuesList);
 
                     return responseJson?.Data?.Devices;
                 });

@@ -68,9 +68,9 @@ namespace SmartHome.Core.Models
             {
                 SetProperty(ref device, value, nameof(Device));
                 // Setting Device to null throws here after the change has already been stored and
-                // notified. A weather-station device switches the source to meteo-sensor mode;
-                // every other type switches it to common mode.
-                ActionDeviceType = Device.Type == DeviceType.WeatherStation ? ActionDeviceType.MeteoSensor : ActionDeviceType.Common;
+                // notified. A weather-station device switches the source to weather-station mode;
+                // every other type switches it to code mode.
+                ActionDeviceType = Device.Type == DeviceType.WeatherStation ? ActionDeviceType.WeatherStation : ActionDeviceType.Code;
             }
         }
 

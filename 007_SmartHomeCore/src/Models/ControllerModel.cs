@@ -220,7 +220,7 @@ namespace SmartHome.Core.Models
 		{
 			get
 			{
-				if (wifiSignal == SignalType.None)
+				if (wifiSignal == SignalType.NoSignal)
 					return TextSource.GetText("NoSignalString");
 				if (wifiSignalLevel == 0)
 					return string.Format(SIGNAL_STRING_FORMAT, 0);
@@ -236,7 +236,7 @@ namespace SmartHome.Core.Models
 		{
 			get
 			{
-				if (gsmSignal == SignalType.None)
+				if (gsmSignal == SignalType.NoSignal)
 					return TextSource.GetText("NoSignalString");
 				if (gsmSignalLevel == 0)
 					return string.Format(SIGNAL_STRING_FORMAT, 0);

@@ -269,8 +269,8 @@ namespace SmartHome.Core.ViewModels
                 // the source a sensor, and any other device makes it a plain device. The backing
                 // field is assigned first, so the getter here returns the new value.
                 this.SelectedSourceDeviceType = this.SelectedSourceDevice.Type == DeviceType.WeatherStation
-                    ? ActionDeviceType.Sensor
-                    : ActionDeviceType.Device;
+                    ? ActionDeviceType.WeatherStation
+                    : ActionDeviceType.Code;
             }
         }
 

@@ -6,9 +6,8 @@ namespace SmartHome.Core.ViewModels
     public class AddDeviceViewModel : BaseViewModel
     {
         /// <summary>
-        /// A new binder is built on each read, scoped to the AddDeviceFragment section of the
-        /// language resources.
+        /// A new binder over the shared string resource is built on each read.
         /// </summary>
-        public IMvxLanguageBinder TextSource => new MvxLanguageBinder(LanguageResources.NAME, nameof(LanguageResources.AddDeviceFragment));
+        public IMvxLanguageBinder TextSource => new MvxLanguageBinder(string.Empty, string.Empty);
     }
 }

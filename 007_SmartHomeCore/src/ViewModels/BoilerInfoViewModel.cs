@@ -133,8 +133,8 @@ namespace SmartHome.Core.ViewModels
             boilerModeList = new List<BoilerModeModel>()
             {
                 new BoilerModeModel(BoilerMode.Off),
-                new BoilerModeModel(BoilerMode.Water),
-                new BoilerModeModel(BoilerMode.Antifreeze),
+                new BoilerModeModel(BoilerMode.Summer),
+                new BoilerModeModel(BoilerMode.Holiday),
                 new BoilerModeModel(BoilerMode.PartialLoad)
             };
 
@@ -170,7 +170,7 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// Off enables both temperature commands, Water enables only water, and Antifreeze and
+        /// Off enables both temperature commands, Summer enables only water, and Holiday and
         /// PartialLoad disable both. Any other mode keeps the previous flags. Until a mode is
         /// selected nothing changes.
         /// </summary>
@@ -184,12 +184,12 @@ namespace SmartHome.Core.ViewModels
                         this.IsEnableRadiator = this.IsEnableWater = true;
                         break;
 
-                    case BoilerMode.Water:
+                    case BoilerMode.Summer:
                         this.IsEnableRadiator = false;
                         this.IsEnableWater = true;
                         break;
 
-                    case BoilerMode.Antifreeze:
+                    case BoilerMode.Holiday:
                     case BoilerMode.PartialLoad:
                         this.IsEnableRadiator = this.IsEnableWater = false;
                         break;

@@ -111,7 +111,7 @@ namespace SmartHome.Core.ViewModels
                             Friday = day;
                             break;
 
-                        case DayType.Saturday:
+                        case DayType.Suturday:
                             Suturday = day;
                             break;
 

@@ -38,7 +38,7 @@ namespace SmartHome.Core.ViewModels
         /// <summary>
         /// A new binder over the shared string resource is created on every access.
         /// </summary>
-        public IMvxLanguageBinder TextSource => new MvxLanguageBinder(Enums.StringResource.NameSpace, Enums.StringResource.Name);
+        public IMvxLanguageBinder TextSource => new MvxLanguageBinder(string.Empty, string.Empty);
 
         /// <summary>
         /// Builds an item whose four actions all do nothing.

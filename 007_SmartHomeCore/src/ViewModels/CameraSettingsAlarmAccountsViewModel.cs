@@ -131,18 +131,18 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// A SET_SUCCESS for SETTING_BIND sends the current list again; a failure reloads the
-        /// camera settings and leaves the screen; a timeout only clears the progress flag.
+        /// A NetError for SetAlarmBindId sends the current list again; a failure reloads the
+        /// camera settings and leaves the screen; a Success only clears the progress flag.
         /// </summary>
         private void OnAckResult(object sender, AckResult e)
         {
             switch (e.Result)
             {
-                case ResultType.SET_SUCCESS:
+                case ResultType.NetError:
                 {
                     switch (e.Message)
                     {
-                        case MessageType.SETTING_BIND:
+                        case MessageType.SetAlarmBindId:
                             this.p2pService.SetBindAlarmId(
                                 this.camera.CameraIdString,
                                 this.camera.Password,
@@ -154,11 +154,11 @@ namespace SmartHome.Core.ViewModels
 
                 break;
 
-                case ResultType.SET_FAIL:
+                case ResultType.PassworError:
                 {
                     switch (e.Message)
                     {
-                        case MessageType.SETTING_BIND:
+                        case MessageType.SetAlarmBindId:
                             this.p2pService.GetNpcSettings(this.camera.CameraIdString, this.camera.Password);
                             this.RemoveAlarmInProgress = false;
                             this.Close(this);
@@ -167,7 +167,7 @@ namespace SmartHome.Core.ViewModels
                 }
 
                 break;
-                case ResultType.TIMEOUT:
+                case ResultType.Success:
                     this.RemoveAlarmInProgress = false;
                     break;
             }

@@ -228,9 +228,9 @@ namespace SmartHome.Core.ViewModels
 
             this.BuzzerList = new List<BuzzerSetModel>
             {
-                    new BuzzerSetModel(BuzzerSet.CONTINUE_3S),
-                    new BuzzerSetModel(BuzzerSet.CONTINUE_5S),
-                    new BuzzerSetModel(BuzzerSet.CONTINUE_10S)
+                    new BuzzerSetModel(BuzzerSet.OneMinute),
+                    new BuzzerSetModel(BuzzerSet.TwoMinute),
+                    new BuzzerSetModel(BuzzerSet.ThreeMinute)
             };
         }
 
@@ -306,37 +306,37 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// On SET_SUCCESS, some messages repeat the request or read the value back; on SET_FAIL,
+        /// On NetError, some messages repeat the request or read the value back; on PassworError,
         /// the matching progress flag is cleared.
         /// </summary>
         private void OnAckResult(object sender, AckResult e)
         {
             switch (e.Result)
             {
-                case ResultType.SET_SUCCESS:
+                case ResultType.NetError:
                 {
                     switch (e.Message)
                     {
-                        case MessageType.SETTING_GET_NPC_SETTINGS:
+                        case MessageType.GetNpcSettings:
                             this.p2pService.GetNpcSettings(this.camera.CameraIdString, this.camera.Password);
                             break;
-                        case MessageType.SETTING_BIND:
+                        case MessageType.SetAlarmBindId:
                             this.p2pService.SetBindAlarmId(
                                 this.camera.CameraIdString,
                                 this.camera.Password,
                                 this.alarmBindInfo.Datas.ToArray(),
                                 this.alarmBindInfo.Datas.Count);
                             break;
-                        case MessageType.SETTING_BIND_ALARM:
+                        case MessageType.GetAlarmBindId:
                             this.p2pService.GetBindAlarmId(this.camera.CameraIdString, this.camera.Password);
                             break;
-                        case MessageType.SETTING_MOTION:
+                        case MessageType.SetNpcSettingsMotion:
                         {
                             this.ChangeMotionDetection(this.isMotionDetection);
                             break;
                         }
 
-                        case MessageType.CAMERA_SET_PACKAGE_ALARM:
+                        case MessageType.SetNpcSettingsBuzzer:
                         {
                             // Control falls to the break that follows this block.
                             this.ChangeBuzzerSet(this.buzzer);
@@ -348,17 +348,17 @@ namespace SmartHome.Core.ViewModels
 
                 break;
 
-                case ResultType.SET_FAIL:
+                case ResultType.PassworError:
                 {
                     switch (e.Message)
                     {
-                        case MessageType.SETTING_BIND:
+                        case MessageType.SetAlarmBindId:
                             this.ReceiveInfoInProgress = false;
                             break;
-                        case MessageType.SETTING_MOTION:
+                        case MessageType.SetNpcSettingsMotion:
                             this.MotionInProgress = false;
                             break;
-                        case MessageType.CAMERA_SET_PACKAGE_ALARM:
+                        case MessageType.SetNpcSettingsBuzzer:
                             this.BuzzerInProgress = false;
                             break;
                     }
@@ -437,13 +437,13 @@ namespace SmartHome.Core.ViewModels
             if (value.Value)
             {
                 // Writes the field directly so the Buzzer setter does not send a second request.
-                this.buzzer = new BuzzerSetModel(BuzzerSet.CONTINUE_3S);
+                this.buzzer = new BuzzerSetModel(BuzzerSet.OneMinute);
                 this.p2pService.SetBuzzer(this.camera.CameraIdString, this.camera.Password, (int)this.buzzer.BuzzerSet);
                 return;
             }
 
             this.buzzer = null;
-            this.p2pService.SetBuzzer(this.camera.CameraIdString, this.camera.Password, (int)BuzzerSet.OFF);
+            this.p2pService.SetBuzzer(this.camera.CameraIdString, this.camera.Password, (int)BuzzerSet.Off);
         }
 
         /// <summary>
@@ -489,17 +489,17 @@ namespace SmartHome.Core.ViewModels
 
         /// <summary>
         /// Values that are not defined MotionSet names or numbers are ignored and leave the
-        /// progress flag set; a defined value other than ON or OFF only clears the flag.
+        /// progress flag set; a defined value other than On or Off only clears the flag.
         /// </summary>
         private void OnMotionUpdated(object sender, int state)
         {
             if (Enum.TryParse(state.ToString(), out MotionSet value))
             {
-                if (value == MotionSet.ON)
+                if (value == MotionSet.On)
                 {
                     this.IsMotionDetection = true;
                 }
-                else if (value == MotionSet.OFF)
+                else if (value == MotionSet.Off)
                 {
                     this.IsMotionDetection = false;
                 }
@@ -514,13 +514,13 @@ namespace SmartHome.Core.ViewModels
             {
                 switch (value)
                 {
-                    case BuzzerSet.CONTINUE_3S:
-                    case BuzzerSet.CONTINUE_5S:
-                    case BuzzerSet.CONTINUE_10S:
+                    case BuzzerSet.OneMinute:
+                    case BuzzerSet.TwoMinute:
+                    case BuzzerSet.ThreeMinute:
                         this.IsBuzzer = true;
                         this.Buzzer = new BuzzerSetModel(value);
                         break;
-                    case BuzzerSet.OFF:
+                    case BuzzerSet.Off:
                         this.IsBuzzer = false;
                         break;
                 }

@@ -121,11 +121,11 @@ namespace SmartHome.Core.ViewModels
         {
             switch (e.Result)
             {
-                case ResultType.SET_SUCCESS:
+                case ResultType.NetError:
                 {
                     switch (e.Message)
                     {
-                        case MessageType.CHECK_DEVICE_UPDATE:
+                        case MessageType.CheckDeviceUpdate:
                             this.p2pService.CheckDeviceUpdate(this.camera.CameraIdString, this.camera.Password);
                             break;
                     }

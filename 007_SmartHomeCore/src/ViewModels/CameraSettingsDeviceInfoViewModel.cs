@@ -99,19 +99,19 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// Only replies to the version request are handled; a successful acknowledgement repeats
+        /// Only replies to the version request are handled; a NetError acknowledgement repeats
         /// the request, and InProgress stays true until the info arrives.
         /// </summary>
         private void OnAckResult(object sender, AckResult e)
         {
-            if (e.Message != MessageType.SET_DOORBELL_GET_VERSION)
+            if (e.Message != MessageType.GetDeviceVersion)
             {
                 return;
             }
 
             switch (e.Result)
             {
-                case ResultType.SET_SUCCESS:
+                case ResultType.NetError:
                     this.DeviceInfoUpdate();
                     break;
             }

@@ -71,12 +71,12 @@ namespace SmartHome.Core.ViewModels
             this.cameraService = cameraService;
             this.p2pService = this.cameraService.P2PService;
 
-            // Only 720P and VGA are offered; a format the camera reports is wrapped in a new
+            // Only NTSC and PAL are offered; a format the camera reports is wrapped in a new
             // VideoFormatModel rather than picked from this list.
             this.videoFormatList = new List<VideoFormatModel>()
             {
-                new VideoFormatModel(VideoFormatType.VIDEO_FORMAT_TYPE_720P),
-                new VideoFormatModel(VideoFormatType.VIDEO_FORMAT_TYPE_VGA)    
+                new VideoFormatModel(VideoFormatType.NTSC),
+                new VideoFormatModel(VideoFormatType.PAL)    
             };
         }
 
@@ -210,41 +210,41 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// On an OK ack the last request is sent again using the current view-model values; on an
-        /// Error ack only the matching busy flag is cleared so the control becomes usable again.
+        /// On a NetError ack the last request is sent again using the current view-model values; on a
+        /// PassworError ack only the matching busy flag is cleared so the control becomes usable again.
         /// </summary>
         private void OnAckResult(object sender, AckResult e)
         {
-            if (e.Result == AckResultCode.OK)
+            if (e.Result == ResultType.NetError)
             {
                 switch (e.Message)
                 {
-                    case MessageType.GET_NPC_SETTINGS:
+                    case MessageType.GetNpcSettings:
                         this.p2pService.GetNpcSettings(this.camera.CameraIdString, this.camera.Password);
                         break;
-                    case MessageType.SET_VIDEO_VOLUME:
+                    case MessageType.SetNpcSettingsVideoVolume:
                         this.p2pService.SetVideoVolume(this.camera.CameraIdString, this.camera.Password, this.Volume);
                         break;
-                    case MessageType.SET_VIDEO_FORMAT:
+                    case MessageType.SetNpcSettingsVideoFormat:
                         this.p2pService.SetVideoFormat(this.camera.CameraIdString, this.camera.Password, (int)this.selectedVideoFormat.Type);
                         break;
-                    case MessageType.SET_IMAGE_REVERSE:
+                    case MessageType.SetImageReverse:
                         // Resends the flip; a null value sends nothing.
                         this.InversePicture(this.isPictureInversion);
                         break;
                 }
             }
-            else if (e.Result == AckResultCode.Error)
+            else if (e.Result == ResultType.PassworError)
             {
                 switch (e.Message)
                 {
-                    case MessageType.SET_VIDEO_VOLUME:
+                    case MessageType.SetNpcSettingsVideoVolume:
                         this.VolumeInProgress = false;
                         break;
-                    case MessageType.SET_VIDEO_FORMAT:
+                    case MessageType.SetNpcSettingsVideoFormat:
                         this.VideoFormatInProgress = false;
                         break;
-                    case MessageType.SET_IMAGE_REVERSE:
+                    case MessageType.SetImageReverse:
                         this.PictureInProgress = false;
                         break;
                 }

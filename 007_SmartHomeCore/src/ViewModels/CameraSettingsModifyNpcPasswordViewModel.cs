@@ -82,16 +82,16 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         private void OnAckResult(object sender, AckResult e)
         {
-            if (e.Message == MessageType.ioType_PPPP_MODIFY_INITIAL_PASSWORD_RESP)
+            if (e.Message == MessageType.SetDevicePassword)
             {
                 switch (e.Result)
                 {
-                    case ResultType.Successful:
+                    case ResultType.Success:
                         Close(this);
                         break;
-                    case ResultType.Failed:
+                    case ResultType.NetError:
                         break;
-                    case ResultType.ErrorInputValue:
+                    case ResultType.PassworError:
                         break;
                     default:
                         break;

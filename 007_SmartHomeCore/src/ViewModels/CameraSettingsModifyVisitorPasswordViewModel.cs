@@ -88,16 +88,16 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         private void OnResult(object sender, AckResult e)
         {
-            if (e.Message == MessageType.ioType_PPPP_GUEST_SET_RESP)
+            if (e.Message == MessageType.SetVisitorDevicePassword)
             {
                 switch (e.Result)
                 {
-                    case ResultType.Successful:
+                    case ResultType.Success:
                         Close(this);
                         break;
-                    case ResultType.Failed:
+                    case ResultType.NetError:
                         break;
-                    case ResultType.ErrorInputValue:
+                    case ResultType.PassworError:
                         break;
                 }
                 InProgress = false;

@@ -90,15 +90,15 @@ namespace SmartHome.Core.ViewModels
 
         private void OnAckResult(object sender, AckResult ackResult)
         {
-            if (ackResult.Result == AckResultCode.OK)
+            if (ackResult.Result == ResultType.NetError)
             {
                 switch (ackResult.Message)
                 {
-                    case MessageType.GET_NPC_SETTINGS:
+                    case MessageType.GetNpcSettings:
                         this.p2pService.GetNpcSettings(this.camera.CameraIdString, this.camera.Password);
                         break;
-                    case MessageType.SET_WIFI:
-                        // After a SET_WIFI ack the list is hidden and requested again.
+                    case MessageType.SetWifi:
+                        // After a SetWifi ack the list is hidden and requested again.
                         IsAvailableWifi = false;
                         this.p2pService.GetWifiList(this.camera.CameraIdString, this.camera.Password);
                         break;

@@ -122,11 +122,11 @@ namespace SmartHome.Core.ViewModels
 
         private void OnAckResult(object sender, AckResult ackResult)
         {
-            if (ackResult.Result == AckResultCode.OK)
+            if (ackResult.Result == ResultType.NetError)
             {
                 switch (ackResult.Message)
                 {
-                    case MessageType.GET_NPC_SETTINGS:
+                    case MessageType.GetNpcSettings:
                         this.p2pService.GetNpcSettings(this.camera.CameraIdString, this.camera.Password);
                         break;
                     default:break;

@@ -174,7 +174,7 @@ namespace SmartHome.Core.ViewModels
         {
             if ((int)e.Result == 9998)
             {
-                if (e.Message == MessageType.MSG_GET_DEFENCE_AREA)
+                if (e.Message == MessageType.GetDefenceArea)
                 {
                     this.p2pService.GetDefenceArea
                         (
@@ -182,7 +182,7 @@ namespace SmartHome.Core.ViewModels
                         this.camera.Password
                         );
                 }
-                else if (e.Message == MessageType.MSG_GET_DEFENCE_AREA_SWITCH)
+                else if (e.Message == MessageType.GetSensorSwitches)
                 {
                     this.p2pService.GetDefenceAreaAlarmSwitch
                         (
@@ -190,7 +190,7 @@ namespace SmartHome.Core.ViewModels
                         this.camera.Password
                         );
                 }
-                else if (e.Message == MessageType.MSG_SET_DEFENCE_AREA)
+                else if (e.Message == MessageType.SetDefenceArea)
                 {
                     this.p2pService.SetDefenceAreaState
                         (
@@ -201,7 +201,7 @@ namespace SmartHome.Core.ViewModels
                         (int)this.currentType
                         );
                 }
-                else if (e.Message == MessageType.MSG_SET_DEFENCE_AREA_SWITCH)
+                else if (e.Message == MessageType.SetSensorSwitches)
                 {
                     this.p2pService.SetDefenceAreaAlarmSwitch
                         (
@@ -215,7 +215,7 @@ namespace SmartHome.Core.ViewModels
             }
             else if ((int)e.Result == 9997)
             {
-                if (e.Message == MessageType.MSG_SET_DEFENCE_AREA_SWITCH)
+                if (e.Message == MessageType.SetSensorSwitches)
                 {
                     // switchIndex was taken when the toggle started; if the list was rebuilt since
                     // then, it may point to a different entry.
@@ -274,7 +274,7 @@ namespace SmartHome.Core.ViewModels
                 {
                     // currentType tells whether the pending request was a clear (UNSET) or an add,
                     // because both come back on this same event.
-                    if (this.currentType == DefenceAreaSet.UNSET)
+                    if (this.currentType == DefenceAreaSet.Clear)
                     {
                         switch (this.currentDefenceType)
                         {
@@ -518,7 +518,7 @@ namespace SmartHome.Core.ViewModels
             // 10 gives 18, so group 2, item 2.
             this.currentGroup = (defenceIndex + 8) / 8;
             this.currentItem = (defenceIndex + 8) % 8;
-            this.currentType = DefenceAreaSet.SET;
+            this.currentType = DefenceAreaSet.Learn;
             this.currentDefenceType = type;
 
             this.p2pService.SetDefenceAreaState
@@ -623,7 +623,7 @@ namespace SmartHome.Core.ViewModels
         private void OnClearDefenceArea(DefenceAreaModel defenceArea)
         {
             this.InProgress = true;
-            this.currentType = DefenceAreaSet.UNSET;
+            this.currentType = DefenceAreaSet.Clear;
             this.currentDefenceType = defenceArea.Type;
             // The position is recorded now so the matching row can be removed when the result 0
             // reply arrives.

@@ -172,22 +172,22 @@ namespace SmartHome.Core.ViewModels
 
         private void OnAckResult(object sender, AckResult e)
         {
-            if (e.Message == MessageType.MSG_GET_TIMEZONE)
+            if (e.Message == MessageType.GetTime)
             {
-                // A 9998 for the time-zone query resends the time query, not a time-zone query.
+                // A 9998 for the time query resends the time query.
                 if ((int)e.Result == 9998)
                 {
                     this.p2pService.GetDeviceTime(this.model.CameraIdString, this.model.Password);
                 }
             }
-            else if (e.Message == MessageType.MSG_GET_NPC_SETTINGS)
+            else if (e.Message == MessageType.GetNpcSettings)
             {
                 if ((int)e.Result == 9998)
                 {
                     this.p2pService.GetNpcSettings(this.model.CameraIdString, this.model.Password);
                 }
             }
-            else if (e.Message == MessageType.MSG_SET_DEVICE_TIME)
+            else if (e.Message == MessageType.SetTime)
             {
                 if ((int)e.Result == 9998)
                 {
@@ -200,7 +200,7 @@ namespace SmartHome.Core.ViewModels
                     this.TimeInProgress = false;
                 }
             }
-            else if (e.Message == MessageType.MSG_SET_DEVICE_TIMEZONE)
+            else if (e.Message == MessageType.SetTimeZone)
             {
                 if ((int)e.Result == 9998)
                 {

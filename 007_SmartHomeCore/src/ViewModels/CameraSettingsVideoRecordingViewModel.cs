@@ -11,7 +11,7 @@ namespace SmartHome.Core.ViewModels
 {
     /// <summary>
     /// Screen for a camera's recording options. Each change is sent as a peer-to-peer command, and
-    /// a successful acknowledgement resends the current value. A timeout clears the matching busy
+    /// a NetError acknowledgement resends the current value. A Success clears the matching busy
     /// flag.
     /// </summary>
     public class CameraSettingsVideoRecordingViewModel : BaseViewModel
@@ -162,16 +162,16 @@ namespace SmartHome.Core.ViewModels
 
             VideoRecordTypeList = new List<VideoRecordTypeModel>
             {
-                new VideoRecordTypeModel(VideoRecordType.AllDay),
+                new VideoRecordTypeModel(VideoRecordType.Manual),
                 new VideoRecordTypeModel(VideoRecordType.Alarm),
-                new VideoRecordTypeModel(VideoRecordType.Plan)
+                new VideoRecordTypeModel(VideoRecordType.Schedule)
             };
 
             VideoRecordTimeList = new List<VideoRecordTimeModel>
             {
-                new VideoRecordTimeModel(VideoRecordTimeType.Time2sPerFrame),
-                new VideoRecordTimeModel(VideoRecordTimeType.Time4sPerFrame),
-                new VideoRecordTimeModel(VideoRecordTimeType.Time30sPerFrame),
+                new VideoRecordTimeModel(VideoRecordTimeType.OneMinute),
+                new VideoRecordTimeModel(VideoRecordTimeType.TwoMinute),
+                new VideoRecordTimeModel(VideoRecordTimeType.ThreeMinute),
             };
         }
 
@@ -225,58 +225,58 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// On success each known message type resends its request with the value currently held. On
-        /// timeout only the matching busy flag is cleared and nothing is resent. Any other result
+        /// On NetError each known message type resends its request with the value currently held. On
+        /// Success only the matching busy flag is cleared and nothing is resent. Any other result
         /// is ignored.
         /// </summary>
         private void OnAckResult(object sender, AckResult e)
         {
-            if ((int)e.Result == (int)ErrorCode.NoError)
+            if ((int)e.Result == (int)ResultType.NetError)
             {
                 switch (e.Message)
                 {
-                    case MessageType.GET_NPC_SETTINGS_RESP:
+                    case MessageType.GetNpcSettings:
                         this.p2pService.GetNpcSettings(this.camera.CameraIdString, this.camera.Password);
                         break;
-                    case MessageType.DEV_SD_CARD_CAPACITY_RESP:
+                    case MessageType.GetSDCard:
                         this.p2pService.GetSdCardCapacity(this.camera.CameraIdString, this.camera.Password, SD_COMMAND);
                         break;
-                    case MessageType.SET_RECORD_TYPE_RESP:
+                    case MessageType.SetNpcSettingsRecordType:
                         ChangeVideoRecording(this.selectedVideoRecordType);
                         break;
-                    case MessageType.SET_RECORD_TIME_RESP:
+                    case MessageType.SetNpcSettingsRecordTime:
                         ChangeVideoRecordTime(this.selectedVideoRecordTime);
                         break;
-                    case MessageType.SET_RECORD_PLAN_TIME_RESP:
+                    case MessageType.SetNpcSettingsRecordPlanTime:
                         OnSaveScheduleTime();
                         break;
-                    case MessageType.SET_RECORD_PRE_RECORD_RESP:
+                    case MessageType.SetPreRecord:
                         ChangePreRecord(this.preRecordValue);
                         break;
-                    case MessageType.SET_REMOTE_RECORD_RESP:
+                    case MessageType.SetRemoteRecord:
                         ChangeRemoteRecord(this.remoteRecordValue);
                         break;
                 }
             }
-            else if ((int)e.Result == (int)ErrorCode.Timeout)
+            else if ((int)e.Result == (int)ResultType.Success)
             {
-                // After a timeout the flag is cleared but the value shown stays at what the user
-                // picked, even if the camera never applied it.
+                // After a Success the flag is cleared; the value shown stays at what the user
+                // picked.
                 switch (e.Message)
                 {
-                    case MessageType.SET_RECORD_TYPE_RESP:
+                    case MessageType.SetNpcSettingsRecordType:
                         this.RecordingInProccess = false;
                         break;
-                    case MessageType.SET_RECORD_TIME_RESP:
+                    case MessageType.SetNpcSettingsRecordTime:
                         this.RecordTimeInProccess = false;
                         break;
-                    case MessageType.SET_RECORD_PLAN_TIME_RESP:
+                    case MessageType.SetNpcSettingsRecordPlanTime:
                         this.ScheduleTimeInProccess = false;
                         break;
-                    case MessageType.SET_RECORD_PRE_RECORD_RESP:
+                    case MessageType.SetPreRecord:
                         this.PreRecordInProccess = false;
                         break;
-                    case MessageType.SET_REMOTE_RECORD_RESP:
+                    case MessageType.SetRemoteRecord:
                         this.RemoteRecordInProccess = false;
                         break;
                 }

@@ -124,16 +124,16 @@ namespace SmartHome.Core.ViewModels
 
         private void OnAckResult(object sender, AckResult e)
         {
-            // A successful FTP or defence-group acknowledgement sends the matching get request
+            // A NetError FTP or defence-group acknowledgement sends the matching get request
             // again. Other messages and failures are ignored.
-            if ((int)e.Result == (int)ErrorCode.NoError)
+            if ((int)e.Result == (int)ResultType.NetError)
             {
                 switch (e.Message)
                 {
-                    case MessageType.DEV_FTP_CONFIG:
+                    case MessageType.GetFTPInfo:
                         this.p2pService.GetFtpConfigInfo(this.model.CameraIdString, this.model.Password);
                         break;
-                    case MessageType.DEFENCE_WORK_GROUP:
+                    case MessageType.GetDefenceWorkGroup:
                         this.p2pService.GetDefenceWorkGroup(this.model.CameraIdString, this.model.Password);
                         break;
                 }

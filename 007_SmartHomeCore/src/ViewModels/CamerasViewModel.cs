@@ -342,14 +342,14 @@ namespace SmartHome.Core.ViewModels
         private void OnAckResult(object sender, AckResult e)
         {
             // Only acks with this message type are handled; all other acks are ignored.
-            if (e.Message == MessageType.MSG_TYPE_AUDIO_DATA)
+            if (e.Message == MessageType.CheckDevicePassword)
             {
                 switch (e.Result)
                 {
-                    case ResultType.ACK_RET_SET_REMOTE_DEFENCE_SUCCESS:
+                    case ResultType.PassworError:
                         applicationManager.DialogManager.CloseDialog();
                         break;
-                    case ResultType.ACK_RET_SET_REMOTE_DEFENCE_FAIL:
+                    case ResultType.NetError:
                         // Each failure retries the password check for the selected camera, up to 6
                         // attempts in total, and then gives up with a notification.
                         if ((++passwordFailCount) >= 6)
@@ -362,7 +362,7 @@ namespace SmartHome.Core.ViewModels
                             p2pService.CheckPassword(selectedCamera.CameraId.ToString(), selectedCamera.Password);
                         }
                         break;
-                    case ResultType.ACK_RET_CHECK_PASSWORD_SUCCESS:
+                    case ResultType.Success:
                         applicationManager.DialogManager.CloseDialog();
                         ShowViewModel<CameraSettingsViewModel>(selectedCamera);
                         break;
@@ -409,7 +409,7 @@ namespace SmartHome.Core.ViewModels
                 var item = camerasList.FirstOrDefault((c) => { return c.Camera.CameraIdString == friend.ContactID; });
                 if (item != null)
                 {
-                    item.Camera.IsOnline = ((friend.Status == DeviceState.DEVICE_STATE_CONNECTED) ? true : false);
+                    item.Camera.IsOnline = ((friend.Status == DeviceState.Online) ? true : false);
                 }
             }
         }
@@ -421,7 +421,7 @@ namespace SmartHome.Core.ViewModels
             {
                 // Only the open defence state counts as armed; any other state shows the camera as
                 // disarmed.
-                item.Camera.IsGuard = ((args.State == DefenceState.DEFENCE_STATE_OPEN) ? true : false);
+                item.Camera.IsGuard = ((args.State == DefenceState.On) ? true : false);
             }
         }
 

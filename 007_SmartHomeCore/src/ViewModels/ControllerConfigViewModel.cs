@@ -90,7 +90,7 @@ namespace SmartHome.Core.ViewModels
             InitializeHandlers();
 
             // With no connection the list is not loaded and the progress indicator is turned off.
-            if (applicationManager.IsNetworkConnected)
+            if (lz.IsNetworkConnected)
             {
                 InProgress = HasInternetConnection = true;
 
@@ -132,7 +132,7 @@ namespace SmartHome.Core.ViewModels
 
             if (selectedAccessPoint != null)
             {
-                applicationManager.DialogManager.ShowProgress("Wait please");
+                lz.DialogManager.ShowProgress("Wait please");
 
                 // The password is copied onto the selected network just before sending, so edits
                 // made after pressing Connect are still used.
@@ -156,18 +156,18 @@ namespace SmartHome.Core.ViewModels
                         // the selected network.
                         wifiManager.Connect(new AccessPointModel() { Ssid = selectedAccessPoint.Ssid, Password = selectedAccessPoint.Password });
 
-                        applicationManager.ShowNotification("Success");
+                        lz.ShowNotification("Success");
                     }
                     else
                     {
-                        applicationManager.ShowNotification("Some error");
-                        applicationManager.DialogManager.CloseDialog();
+                        lz.ShowNotification("Some error");
+                        lz.DialogManager.CloseDialog();
                     }
                 }
                 catch (Exception)
                 {
-                    applicationManager.ShowNotification("Some error");
-                    applicationManager.DialogManager.CloseDialog();
+                    lz.ShowNotification("Some error");
+                    lz.DialogManager.CloseDialog();
                 }
             }
 
@@ -257,7 +257,7 @@ namespace SmartHome.Core.ViewModels
             }
             else if (configState == APConfigState.ConnectToAP && ssid.Contains(this.selectedAccessPoint.Ssid))
             {
-                applicationManager.DialogManager.CloseDialog();
+                lz.DialogManager.CloseDialog();
                 Close(this);
             }
         }
@@ -279,7 +279,7 @@ namespace SmartHome.Core.ViewModels
 
         private void OnRefresh() 
         {
-            if (applicationManager.IsNetworkConnected)
+            if (lz.IsNetworkConnected)
             {
                 InProgress = HasInternetConnection = true;
 
@@ -287,7 +287,7 @@ namespace SmartHome.Core.ViewModels
             }
             else
             {
-                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                lz.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 HasInternetConnection = false;
             }
         }

@@ -173,8 +173,8 @@ namespace SmartHome.Core.ViewModels
             Mvx.TaggedTrace(nameof(ControllerInfoViewModel), "[ReloadData]");
 
             // No return here: offline, the cached controller and devices are still loaded below.
-            if (!applicationManager.IsNetworkConnected) {
-                applicationManager.ShowNotification(TextSource.GetText(LanguageResources.NoInternetConnectionString));
+            if (!lz.IsNetworkConnected) {
+                lz.ShowNotification(TextSource.GetText(LanguageResources.NoInternetConnectionString));
             }
 
             // Fresh controller details are copied onto the bound controller and saved locally, so
@@ -200,7 +200,7 @@ namespace SmartHome.Core.ViewModels
 
                     IEnumerable<DeviceModel> devices = await tlsManager.GetDevicesByControllerAsync(controller);
                     if (devices == null) {
-                        applicationManager.ShowNotification(TextSource.GetText(LanguageResources.CanNotGetDevicesString));
+                        lz.ShowNotification(TextSource.GetText(LanguageResources.CanNotGetDevicesString));
                     } else {
                         Mvx.TaggedTrace(nameof(ControllerInfoViewModel), $"[ReloadData] devices.Count: {(devices.Count())}");
                         Mvx.TaggedTrace(nameof(ControllerInfoViewModel), $"[ReloadData] controllerId: {controller.Id}");
@@ -292,13 +292,13 @@ namespace SmartHome.Core.ViewModels
             base.OnMenuItemSelected(menuItem);
 
             // Both menu actions, Update and Settings, are blocked when offline.
-            if (!applicationManager.IsNetworkConnected) {
-                applicationManager.ShowNotification(TextSource.GetText(LanguageResources.NoInternetConnectionString));
+            if (!lz.IsNetworkConnected) {
+                lz.ShowNotification(TextSource.GetText(LanguageResources.NoInternetConnectionString));
                 return;
             }
 
             if (menuItem == MenuItem.Update) {
-                applicationManager.DialogManager.ShowProgress(TextSource.GetText(LanguageResources.PleaseWaitingString));
+                lz.DialogManager.ShowProgress(TextSource.GetText(LanguageResources.PleaseWaitingString));
                 // Asks the controller to refresh its devices before reloading; the progress dialog
                 // stays up during the reload.
                 if (await tlsManager.UpdateControllerDeviceAsync(controller))
@@ -307,15 +307,15 @@ namespace SmartHome.Core.ViewModels
                 }
                 else
                 {
-                    applicationManager.ShowNotification(TextSource.GetText(LanguageResources.CanNotGetDevicesString));
+                    lz.ShowNotification(TextSource.GetText(LanguageResources.CanNotGetDevicesString));
                     // On failure CloseDialog runs here and again just below, so it is called
                     // twice.
-                    applicationManager.DialogManager.CloseDialog();
+                    lz.DialogManager.CloseDialog();
                 }
 
-                applicationManager.DialogManager.CloseDialog();
+                lz.DialogManager.CloseDialog();
             } else if (menuItem == MenuItem.Settings) {
-                await navigationService.Navigate<ControllerSettingsViewModel, ControllerModel>(this.controller);
+                await ma.Navigate<ControllerSettingsViewModel, ControllerModel>(this.controller);
             }
         }
         #endregion
@@ -332,7 +332,7 @@ namespace SmartHome.Core.ViewModels
             {
                 if (await this.tlsManager.AddWidgetByDeveice(device))
                 {
-                    applicationManager.ShowNotification(TextSource.GetText(LanguageResources.AddedToHomeString));
+                    lz.ShowNotification(TextSource.GetText(LanguageResources.AddedToHomeString));
                     device.IsWidget = true;
                 }
             }
@@ -340,7 +340,7 @@ namespace SmartHome.Core.ViewModels
             {
                 if (await this.tlsManager.RemoveWidgetByDeveice(device))
                 {
-                    applicationManager.ShowNotification(TextSource.GetText(LanguageResources.RemovedFromHomeString));
+                    lz.ShowNotification(TextSource.GetText(LanguageResources.RemovedFromHomeString));
                     device.IsWidget = false;
                 }
             }
@@ -352,9 +352,9 @@ namespace SmartHome.Core.ViewModels
 
             if (device != null) {
                 // The progress dialog stays open until navigation to the device screen completes.
-                var progressDialog = applicationManager.DialogManager.ShowProgress(TextSource.GetText(LanguageResources.PleaseWaitingString));
+                var progressDialog = lz.DialogManager.ShowProgress(TextSource.GetText(LanguageResources.PleaseWaitingString));
                 Mvx.TaggedTrace(nameof(ControllerInfoViewModel), $"[OnDeviceClicked] deviceId: {device.Id}");
-                await navigationService.Navigate<DeviceInfoViewModel, DeviceModel>(device);
+                await ma.Navigate<DeviceInfoViewModel, DeviceModel>(device);
                 progressDialog.Close();
             }
         }
@@ -376,7 +376,7 @@ namespace SmartHome.Core.ViewModels
             // The home page opens only for a local controller with a HomeUrl; otherwise the
             // command does nothing.
             if (this.controller.IsLocal && this.controller.HomeUrl != null) {
-                applicationManager.OpenUrl(this.controller.HomeUrl);
+                lz.OpenUrl(this.controller.HomeUrl);
             }
         }
 

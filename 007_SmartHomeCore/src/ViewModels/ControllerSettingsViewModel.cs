@@ -88,7 +88,7 @@ namespace SmartHome.Core.ViewModels
         private void OnAllowedPhones()
         {
             IMvxBundle bundle = null;
-            navigationService.Navigate<ControllerSettingsAllowedPhonesViewModel>(bundle);
+            ma.Navigate<ControllerSettingsAllowedPhonesViewModel>(bundle);
         }
 
         private async void OnSaveSettings()
@@ -102,15 +102,15 @@ namespace SmartHome.Core.ViewModels
 
                 if (await tlsManager.SaveControllerSmsParamsAsync(parameter))
                 {
-                    applicationManager.ShowNotification("SettingsSavedString");
-                    applicationManager.HideVirtualKeyboard();
+                    lz.ShowNotification("SettingsSavedString");
+                    lz.HideVirtualKeyboard();
                     // The screen closes only after a confirmed save; on failure it stays open with
                     // the entered values.
                     base.Close(this);
                 }
                 else
                 {
-                    applicationManager.ShowNotification("CanNotSaveSettingsString");
+                    lz.ShowNotification("CanNotSaveSettingsString");
                 }
             }
         }

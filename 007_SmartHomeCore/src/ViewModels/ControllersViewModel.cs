@@ -279,16 +279,16 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         public virtual async Task ReloadDataAsync()
         {
-            if (!applicationManager.IsNetworkConnected)
+            if (!lz.IsNetworkConnected)
             {
-                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                lz.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
             }
 
             var dataControllers = await dataProvider.GetControllersAsync();
 
             if (dataControllers == null)
             {
-                applicationManager.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
+                lz.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
 
                 return;
             }
@@ -304,7 +304,7 @@ namespace SmartHome.Core.ViewModels
 
             if (devices == null)
             {
-                applicationManager.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
+                lz.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
 
                 return;
             }
@@ -328,11 +328,11 @@ namespace SmartHome.Core.ViewModels
 
             if (controller.IsFull)
             {
-                navigationService.Navigate<ControllerInfoViewModel, ControllerModel>(controller);
+                ma.Navigate<ControllerInfoViewModel, ControllerModel>(controller);
                 return;
             }
 
-            applicationManager.OpenUrl(controller.HomeUrl);
+            lz.OpenUrl(controller.HomeUrl);
         }
 
         /// <summary>
@@ -396,20 +396,20 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         private async void AddNewController()
         {
-            applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            lz.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
             var controllerinfo = await tlsManager.GetControllerAddInfoAsync();
 
             if (string.IsNullOrEmpty(controllerinfo))
             {
-                applicationManager.ShowNotification(TextSource.GetText("CanNotAddControllerString"));
+                lz.ShowNotification(TextSource.GetText("CanNotAddControllerString"));
             }
             else
             {
-                await navigationService.Navigate<ControllerAddViewModel, string>(controllerinfo);
+                await ma.Navigate<ControllerAddViewModel, string>(controllerinfo);
             }
 
-            applicationManager.DialogManager.CloseDialog();
+            lz.DialogManager.CloseDialog();
         }
 
         /// <summary>
@@ -482,7 +482,7 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         private async void OnArmed(ControllerModel controller)
         {
-            applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            lz.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
             if (await tlsManager.ArmedControllerAsync(controller))
             {
@@ -495,27 +495,27 @@ namespace SmartHome.Core.ViewModels
                     controller.ArmedFlag = updController.ArmedFlag;
                     if (controller.IsArmed)
                     {
-                        applicationManager.ShowNotification(TextSource.GetText("ControllerArmedString"));
+                        lz.ShowNotification(TextSource.GetText("ControllerArmedString"));
 
                     }
                     else
                     {
-                        applicationManager.ShowNotification(TextSource.GetText("ControllerDisarmedString"));
+                        lz.ShowNotification(TextSource.GetText("ControllerDisarmedString"));
 
                     }
                 }
                 else
                 {
-                    applicationManager.ShowNotification(TextSource.GetText("CanNotUpdateControllerString"));
+                    lz.ShowNotification(TextSource.GetText("CanNotUpdateControllerString"));
 
                 }
             }
             else
             {
-                applicationManager.ShowNotification(TextSource.GetText("ArmedFailedString"));
+                lz.ShowNotification(TextSource.GetText("ArmedFailedString"));
             }
 
-            applicationManager.DialogManager.CloseDialog();
+            lz.DialogManager.CloseDialog();
         }
 
         /// <summary>
@@ -524,12 +524,12 @@ namespace SmartHome.Core.ViewModels
         /// <param name="controller"></param>
         private void OnRemove(ControllerModel controller)
         {
-            applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveControllerMessageString"), async result =>
+            lz.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveControllerMessageString"), async result =>
             {
 
                 if (result == DialogResult.Yes)
                 {
-                    applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                    lz.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
                     if (await tlsManager.RemoveControllerAsync(controller))
                     {
@@ -548,10 +548,10 @@ namespace SmartHome.Core.ViewModels
                     }
                     else
                     {
-                        applicationManager.ShowNotification(TextSource.GetText("CanNotRemoveControllerString"));
+                        lz.ShowNotification(TextSource.GetText("CanNotRemoveControllerString"));
                     }
 
-                    applicationManager.DialogManager.CloseDialog();
+                    lz.DialogManager.CloseDialog();
                 }
             });
 
@@ -563,7 +563,7 @@ namespace SmartHome.Core.ViewModels
         /// <param name="controller"></param>
         private async void OnAddLocalController(ControllerModel controller)
         {
-            applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            lz.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
             var key = await tlsManager.GetControllerAddInfoAsync();
 
@@ -575,7 +575,7 @@ namespace SmartHome.Core.ViewModels
                 await ReloadAsyncCommand.ExecuteAsync();
             }
 
-            applicationManager.DialogManager.CloseDialog();
+            lz.DialogManager.CloseDialog();
         }
         #endregion
     }

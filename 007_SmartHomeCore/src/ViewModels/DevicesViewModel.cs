@@ -176,9 +176,9 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         public virtual async Task ReloadData()
         {
-            if (!applicationManager.IsNetworkConnected)
+            if (!lz.IsNetworkConnected)
             {
-                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                lz.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
 
                 return;
             }
@@ -207,11 +207,11 @@ namespace SmartHome.Core.ViewModels
 
             if (device != null)
             {
-                var dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                var dialogProgress = lz.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
                 Mvx.TaggedTrace("DevicesViewModel", $"[OnDeviceClicked] deviceId: {device.Id}");
 
-                await navigationService.Navigate<DeviceInfoViewModel, DeviceModel>(device);
+                await ma.Navigate<DeviceInfoViewModel, DeviceModel>(device);
 
                 dialogProgress.Close();
             }
@@ -231,7 +231,7 @@ namespace SmartHome.Core.ViewModels
 
                 if (result)
                 {
-                    applicationManager.ShowNotification(TextSource.GetText("AddedToHomeString"));
+                    lz.ShowNotification(TextSource.GetText("AddedToHomeString"));
 
                     device.IsWidget = true;
                 }
@@ -242,7 +242,7 @@ namespace SmartHome.Core.ViewModels
 
                 if (result)
                 {
-                    applicationManager.ShowNotification(TextSource.GetText("RemovedFromHomeString"));
+                    lz.ShowNotification(TextSource.GetText("RemovedFromHomeString"));
 
                     device.IsWidget = false;
                 }

@@ -90,15 +90,15 @@ namespace SmartHome.Core.ViewModels
 
         private async void OnLogin()
         {
-            if (!applicationManager.IsNetworkConnected)
+            if (!IAppUtils.IsNetworkConnected)
             {
-                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                IAppUtils.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 
             if (IsValid())
             {
-                var dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                var dialogProgress = IAppUtils.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
                 if (await tlsManager.LoginAsync(model))
                 {
                     dataContainer.AddValue(LOGIN_KEY, model.Login);
@@ -106,7 +106,7 @@ namespace SmartHome.Core.ViewModels
                     ShowViewModel<HomeViewModel>();
                 }
                 else
-                    applicationManager.ShowNotification(TextSource.GetText("CanNotLoginString"));
+                    IAppUtils.ShowNotification(TextSource.GetText("CanNotLoginString"));
                 dialogProgress.Close();
             }
         }

@@ -4,6 +4,7 @@ using MvvmCross.Localization;
 using SmartHome.Core.Abstractions;
 using SmartHome.Core.Common;
 using SmartHome.Core.Models;
+using SmartHome.Core.ViewModels.Login;
 
 namespace SmartHome.Core.ViewModels
 {

@@ -85,19 +85,19 @@ namespace SmartHome.Droid.Camera.Implementations
 		{
 			switch (rotationType)
 			{
-				case RotationType.TurnLeft:
+				case RotationType.Left:
 					MediaPlayer.Instance.Native_p2p_control(0);
 					break;
 
-				case RotationType.TurnRight:
+				case RotationType.Right:
 					MediaPlayer.Instance.Native_p2p_control(1);
 					break;
 
-				case RotationType.TurnUp:
+				case RotationType.Up:
 					MediaPlayer.Instance.Native_p2p_control(2);
 					break;
 
-				case RotationType.TurnDown:
+				case RotationType.Down:
 					MediaPlayer.Instance.Native_p2p_control(3);
 					break;
 			}

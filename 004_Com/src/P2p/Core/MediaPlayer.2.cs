@@ -15,6 +15,7 @@ namespace Com.P2p.Core
 			/// </summary>
 			static IntPtr java_class_ref = JNIEnv.FindClass("com/p2p/core/MediaPlayer$IVideoPTS");
 
+			IntPtr id_vSendRendNotify_II;
 			public unsafe void VSendRendNotify(int p0, int p1)
 			{
 				// The method ID is looked up once and cached; a zero ID means it has not been
@@ -29,6 +30,7 @@ namespace Com.P2p.Core
 				JNIEnv.CallVoidMethod(((global::Java.Lang.Object)this).Handle, id_vSendRendNotify_II, __args);
 			}
 
+			static Delegate cb_vVideoPTS_J;
 			static Delegate GetVVideoPTS_JHandler()
 			{
 				// The delegate is created once and kept in a static field so Java always calls
@@ -46,6 +48,7 @@ namespace Com.P2p.Core
 				__this.VVideoPTS(p0);
 			}
 
+			IntPtr id_vVideoPTS_J;
 			public unsafe void VVideoPTS(long p0)
 			{
 				if (id_vVideoPTS_J == IntPtr.Zero)

@@ -3,9 +3,60 @@ using Android.Runtime;
 
 namespace Com.P2p.Core
 {
-    [global::Android.Runtime.Register ("com/p2p/core/MediaPlayer", DoNotGenerateAcw=true)]
     public partial class MediaPlayer : global::Java.Lang.Object
     {
+        static Delegate Get_SetMute_ZHandler ()
+        {
+            if (cb__SetMute_Z == null)
+                cb__SetMute_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n__SetMute_Z);
+            return cb__SetMute_Z;
+        }
+
+        static void n__SetMute_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+        {
+            global::Com.P2p.Core.MediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.MediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this._SetMute (p0);
+        }
+
+        [Register ("_SetMute", "(Z)V", "Get_SetMute_ZHandler")]
+        public virtual unsafe void _SetMute (bool p0)
+        {
+            if (id__SetMute_Z == IntPtr.Zero)
+                id__SetMute_Z = JNIEnv.GetMethodID (class_ref, "_SetMute", "(Z)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            if (GetType () == ThresholdType)
+                JNIEnv.CallVoidMethod  (Handle, id__SetMute_Z, __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "_SetMute", "(Z)V"), __args);
+        }
+
+        static Delegate GetNative_p2p_control_IHandler ()
+        {
+            if (cb_native_p2p_control_I == null)
+                cb_native_p2p_control_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_Native_p2p_control_I);
+            return cb_native_p2p_control_I;
+        }
+
+        static void n_Native_p2p_control_I (IntPtr jnienv, IntPtr native__this, int p0)
+        {
+            global::Com.P2p.Core.MediaPlayer __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.MediaPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            __this.Native_p2p_control (p0);
+        }
+
+        [Register ("native_p2p_control", "(I)V", "GetNative_p2p_control_IHandler")]
+        public virtual unsafe void Native_p2p_control (int p0)
+        {
+            if (id_native_p2p_control_I == IntPtr.Zero)
+                id_native_p2p_control_I = JNIEnv.GetMethodID (class_ref, "native_p2p_control", "(I)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            if (GetType () == ThresholdType)
+                JNIEnv.CallVoidMethod  (Handle, id_native_p2p_control_I, __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "native_p2p_control", "(I)V"), __args);
+        }
+
         /// <summary>
         /// The name and the JNI signature "(III)V" must match the Java method exactly. A mismatch
         /// is only detected when the method ID is looked up on the first call.

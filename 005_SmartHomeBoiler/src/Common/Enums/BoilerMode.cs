@@ -23,6 +23,11 @@ namespace SmartHome.Boiler.Common.Enums
         /// <summary>
         /// The off mode.
         /// </summary>
-        Off
+        Off,
+
+        /// <summary>
+        /// The partial load mode.
+        /// </summary>
+        PartialLoad
     }
 }

@@ -6,6 +6,8 @@ namespace SmartHome.Boiler.Common.Enums
     public enum RadiatorMode
     {
         Manual,
-        Scheduled
+        Scheduled,
+        Cooling,
+        Heat
     }
 }

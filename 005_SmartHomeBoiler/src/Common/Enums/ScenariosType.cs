@@ -23,6 +23,26 @@ namespace SmartHome.Boiler.Common.Enums
         /// <summary>
         /// The all day.
         /// </summary>
-        AllDay
+        AllDay,
+
+        /// <summary>
+        /// The absence.
+        /// </summary>
+        Absence,
+
+        /// <summary>
+        /// The comfort level 1.
+        /// </summary>
+        ComfortLevel1,
+
+        /// <summary>
+        /// The energy saving.
+        /// </summary>
+        EnergySaving,
+
+        /// <summary>
+        /// The comfort level 2.
+        /// </summary>
+        ComfortLevel2
     }
 }

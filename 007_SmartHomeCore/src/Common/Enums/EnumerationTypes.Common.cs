@@ -41,7 +41,8 @@ namespace SmartHome.Core.Common.Enums
         Electro,
         DoorSensor,
         WaterLeakSensor,
-        Other = 255
+        Other = 255,
+        SmokeSensor
     }
 
     public enum DeviceBrandType

@@ -65,6 +65,10 @@ namespace SmartHome.Core.Models.Json
             {
                 return CodesList.Select(c => c.Value);
             }
+            set
+            {
+                CodesList = value?.Cast<CodesJsonModel>().ToDictionary(c => c.Id.ToString());
+            }
         }
     }
 }

@@ -131,9 +131,9 @@ namespace SmartHome.Core.ViewModels.Actions
                 case EventType.Device:
                     if (SourceModel.Controller == null) return false;
                     if (SourceModel.Device == null) return false;
-                    // A device trigger needs a code unless an ActionDeviceType other than None is
-                    // chosen.
-                    if (SourceModel.ActionDeviceType == ActionDeviceType.None && SourceModel.Code == null) return false;
+                    // A device trigger of the code type needs a code; a weather station needs
+                    // none.
+                    if (SourceModel.ActionDeviceType == ActionDeviceType.Code && SourceModel.Code == null) return false;
                     break;
                 case EventType.Configuration:
                     if (SourceModel.Controller == null) return false;

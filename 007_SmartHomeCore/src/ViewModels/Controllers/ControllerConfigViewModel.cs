@@ -20,7 +20,7 @@ namespace SmartHome.Core.ViewModels.Controllers
     {
         private const string SSID_1 = "QUADROBASE";
         private const string CONTROLLER_PASSWORD = "00000000";
-        private const string CONTORLLER_AP_IP = "192.168.4.1";
+        private static readonly string CONTORLLER_AP_IP = Environment.GetEnvironmentVariable("SMARTHOME_CONTROLLER_AP_ADDRESS") ?? "192.168.4.1";
 
         private readonly IControllerManager controllerService;
         private readonly IWifiManager wifiManager;

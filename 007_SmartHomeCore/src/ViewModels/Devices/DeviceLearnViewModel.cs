@@ -21,7 +21,7 @@ namespace SmartHome.Core.ViewModels.Devices
 
         private DeviceModel device;
 
-        private MvxObservableCollection<CodeItemViewModel> codes;
+        private MvxObservableCollection<Codes.CodeItemViewModel> codes;
 
         private IMvxCommand<CodeModel> codeExceuteCommand;
 
@@ -31,7 +31,7 @@ namespace SmartHome.Core.ViewModels.Devices
 
         private IMvxCommand doneCommand;
 
-        public MvxObservableCollection<CodeItemViewModel> Codes
+        public MvxObservableCollection<Codes.CodeItemViewModel> Codes
         {
             get => this.codes;
             set => this.SetProperty(ref this.codes, value);
@@ -53,7 +53,7 @@ namespace SmartHome.Core.ViewModels.Devices
 
         public override Task Initialize()
         {
-            this.codes = new MvxObservableCollection<CodeItemViewModel>();
+            this.codes = new MvxObservableCollection<Codes.CodeItemViewModel>();
             this.device = this.parameter;
             return base.Initialize();
         }
@@ -101,7 +101,7 @@ namespace SmartHome.Core.ViewModels.Devices
 
             foreach (var item in codeModels)
             {
-                this.codes.Add(new CodeItemViewModel(item, this.CodeExceuteCommand, this.ChangeNameCommand, null));
+                this.codes.Add(new Codes.CodeItemViewModel(item, this.CodeExceuteCommand, this.ChangeNameCommand, null));
             }
         }
 

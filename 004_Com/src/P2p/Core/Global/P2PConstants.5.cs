@@ -17,7 +17,6 @@ namespace Com.P2p.Core.Global
 		/// <java-name>
 		/// com/p2p/core/global/P2PConstants$MsgSection
 		/// </java-name>
-		[global::Android.Runtime.Register ("com/p2p/core/global/P2PConstants$MsgSection", DoNotGenerateAcw=true)]
 		public partial class MsgSection : global::Java.Lang.Object {
 
 			/// <summary>

@@ -20,12 +20,6 @@ namespace Com.P2p.Core.P2PInterface
             __this.ACK_vRetGetDefenceStates(p0, p1, p2);
         }
 
-        /// <summary>
-        /// The method ID is looked up once per invoker instance and then reused. It stays
-        /// IntPtr.Zero until the first call, and that is the lookup condition. Two threads making
-        /// the first call together may both run the lookup, but they store the same ID.
-        /// </summary>
-        IntPtr id_ACK_vRetGetDefenceStates_Ljava_lang_String_II;
         public unsafe void ACK_vRetGetDefenceStates(string p0, int p1, int p2)
         {
             // The name and the JNI signature "(Ljava/lang/String;II)V" must match the Java
@@ -78,11 +72,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        /// <summary>
-        /// The method ID is cached per instance and resolved on first use. The pattern is the same
-        /// as in ACK_vRetGetDefenceStates.
-        /// </summary>
-        IntPtr id_ACK_vRetGetDefenceWorkGroup_II;
         public unsafe void ACK_vRetGetDefenceWorkGroup(int p0, int p1)
         {
             // The "(II)V" signature has to match the Java method's two int parameters and its void
@@ -112,7 +101,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetDeviceTime_II;
         public unsafe void ACK_vRetGetDeviceTime(int p0, int p1)
         {
             if (id_ACK_vRetGetDeviceTime_II == IntPtr.Zero)
@@ -138,7 +126,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetDeviceVersion_II;
         public unsafe void ACK_vRetGetDeviceVersion(int p0, int p1)
         {
             if (id_ACK_vRetGetDeviceVersion_II == IntPtr.Zero)
@@ -164,7 +151,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetFTPInfo_II;
         public unsafe void ACK_vRetGetFTPInfo(int p0, int p1)
         {
             if (id_ACK_vRetGetFTPInfo_II == IntPtr.Zero)
@@ -199,7 +185,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetLockInfo_Ljava_lang_String_II;
         public unsafe void ACK_vRetGetLockInfo(string p0, int p1, int p2)
         {
             if (id_ACK_vRetGetLockInfo_Ljava_lang_String_II == IntPtr.Zero)
@@ -242,7 +227,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetNpcSettings_Ljava_lang_String_II;
         public unsafe void ACK_vRetGetNpcSettings(string p0, int p1, int p2)
         {
             if (id_ACK_vRetGetNpcSettings_Ljava_lang_String_II == IntPtr.Zero)
@@ -275,7 +259,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetPIRLight_II;
         public unsafe void ACK_vRetGetPIRLight(int p0, int p1)
         {
             if (id_ACK_vRetGetPIRLight_II == IntPtr.Zero)
@@ -301,7 +284,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetRecordFileList_II;
         public unsafe void ACK_vRetGetRecordFileList(int p0, int p1)
         {
             if (id_ACK_vRetGetRecordFileList_II == IntPtr.Zero)
@@ -327,7 +309,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetSDCard_II;
         public unsafe void ACK_vRetGetSDCard(int p0, int p1)
         {
             if (id_ACK_vRetGetSDCard_II == IntPtr.Zero)
@@ -353,7 +334,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetSensorSwitchs_II;
         public unsafe void ACK_vRetGetSensorSwitchs(int p0, int p1)
         {
             if (id_ACK_vRetGetSensorSwitchs_II == IntPtr.Zero)
@@ -379,7 +359,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetVideoQuality_II;
         public unsafe void ACK_vRetGetVideoQuality(int p0, int p1)
         {
             if (id_ACK_vRetGetVideoQuality_II == IntPtr.Zero)
@@ -405,7 +384,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetGetWifiList_II;
         public unsafe void ACK_vRetGetWifiList(int p0, int p1)
         {
             if (id_ACK_vRetGetWifiList_II == IntPtr.Zero)
@@ -431,7 +409,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetMessage_II;
         public unsafe void ACK_vRetMessage(int p0, int p1)
         {
             if (id_ACK_vRetMessage_II == IntPtr.Zero)
@@ -457,7 +434,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetSdFormat_II;
         public unsafe void ACK_vRetSdFormat(int p0, int p1)
         {
             if (id_ACK_vRetSdFormat_II == IntPtr.Zero)
@@ -483,7 +459,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetSetAlarmBindId_II;
         public unsafe void ACK_vRetSetAlarmBindId(int p0, int p1)
         {
             if (id_ACK_vRetSetAlarmBindId_II == IntPtr.Zero)
@@ -509,7 +484,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetSetAlarmCenter_II;
         public unsafe void ACK_vRetSetAlarmCenter(int p0, int p1)
         {
             if (id_ACK_vRetSetAlarmCenter_II == IntPtr.Zero)
@@ -535,7 +509,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetSetAlarmEmail_II;
         public unsafe void ACK_vRetSetAlarmEmail(int p0, int p1)
         {
             if (id_ACK_vRetSetAlarmEmail_II == IntPtr.Zero)
@@ -570,7 +543,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetSetApStaWifiInfo_Ljava_lang_String_II;
         public unsafe void ACK_vRetSetApStaWifiInfo(string p0, int p1, int p2)
         {
             if (id_ACK_vRetSetApStaWifiInfo_Ljava_lang_String_II == IntPtr.Zero)
@@ -608,7 +580,6 @@ namespace Com.P2p.Core.P2PInterface
         }
 #pragma warning restore 0169
 
-        IntPtr id_ACK_vRetSetApStart_Ljava_lang_String_II;
         /// <summary>
         /// The string parameter gets the same NewString and DeleteLocalRef bracketing as the other
         /// string-carrying forwards.

@@ -4,14 +4,8 @@ using Android.Runtime;
 namespace Com.P2p.Core.P2PInterface
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.p2p.core.P2PInterface']/interface[@name='ISetting']"
-	[global::Android.Runtime.Register ("com/p2p/core/P2PInterface/ISetting", DoNotGenerateAcw=true)]
 	internal partial class ISettingInvoker : global::Java.Lang.Object, global::Com.P2p.Core.P2PInterface.ISetting {
 
-		/// <summary>
-		/// Holds the JNI method ID for this Java method. It stays IntPtr.Zero until the first call
-		/// looks it up, and the lookup result is reused for every later call on any instance.
-		/// </summary>
-		static IntPtr id_ACK_vRetSetAutomaticUpgrade_II;
 #pragma warning disable 0169
 		/// <summary>
 		/// Entry point when Java calls into managed code. jnienv and native__this are only valid
@@ -51,7 +45,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetAutomaticUpgrade_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetDefenceArea_II;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate the runtime registers as the native implementation. It is kept in a
@@ -89,7 +82,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetDefenceArea_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetDevicePassword_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetDevicePassword_IIHandler ()
 		{
@@ -115,7 +107,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetDevicePassword_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetDeviceTime_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetDeviceTime_IIHandler ()
 		{
@@ -141,7 +132,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetDeviceTime_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetGPIO1_0_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetGPIO1_0_IIHandler ()
 		{
@@ -167,7 +157,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetGPIO1_0_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetGPIO_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetGPIO_IIHandler ()
 		{
@@ -193,7 +182,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetGPIO_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetImageReverse_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetImageReverse_IIHandler ()
 		{
@@ -219,7 +207,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetImageReverse_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetInfraredSwitch_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetInfraredSwitch_IIHandler ()
 		{
@@ -245,7 +232,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetInfraredSwitch_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetInitPassword_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetInitPassword_IIHandler ()
 		{
@@ -271,11 +257,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetInitPassword_II, __args);
 		}
 
-		/// <summary>
-		/// The suffix encodes the JNI signature (String, int, int). It keeps this field distinct
-		/// from any other overload of the same Java method.
-		/// </summary>
-		static IntPtr id_ACK_vRetSetLEDStatus_Ljava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetLEDStatus_Ljava_lang_String_IIHandler ()
 		{
@@ -323,7 +304,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static IntPtr id_ACK_vRetSetLockInfo_Ljava_lang_String_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetLockInfo_Ljava_lang_String_IIHandler ()
 		{
@@ -365,11 +345,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		/// <summary>
-		/// The settings that follow all use the plain two-int form "(II)V". Only the two lock and
-		/// LED methods above carry a string.
-		/// </summary>
-		static IntPtr id_ACK_vRetSetNpcSettingsBuzzer_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetNpcSettingsBuzzer_IIHandler ()
 		{
@@ -395,7 +370,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetNpcSettingsBuzzer_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetNpcSettingsMotion_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetNpcSettingsMotion_IIHandler ()
 		{
@@ -421,7 +395,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetNpcSettingsMotion_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetNpcSettingsMotionSens_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetNpcSettingsMotionSens_IIHandler ()
 		{
@@ -447,7 +420,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetNpcSettingsMotionSens_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetNpcSettingsNetType_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetNpcSettingsNetType_IIHandler ()
 		{
@@ -473,7 +445,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetNpcSettingsNetType_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetNpcSettingsRecordPlanTime_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetNpcSettingsRecordPlanTime_IIHandler ()
 		{
@@ -499,7 +470,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetNpcSettingsRecordPlanTime_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetNpcSettingsRecordTime_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetNpcSettingsRecordTime_IIHandler ()
 		{
@@ -525,7 +495,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetNpcSettingsRecordTime_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetNpcSettingsRecordType_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetNpcSettingsRecordType_IIHandler ()
 		{
@@ -551,7 +520,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetNpcSettingsRecordType_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetNpcSettingsVideoFormat_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetNpcSettingsVideoFormat_IIHandler ()
 		{
@@ -577,7 +545,6 @@ namespace Com.P2p.Core.P2PInterface
 			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetNpcSettingsVideoFormat_II, __args);
 		}
 
-		static IntPtr id_ACK_vRetSetNpcSettingsVideoVolume_II;
 #pragma warning disable 0169
 		static Delegate GetACK_vRetSetNpcSettingsVideoVolume_IIHandler ()
 		{
@@ -613,5 +580,497 @@ namespace Com.P2p.Core.P2PInterface
 				cb_ACK_vRetSetPIRLight_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_ACK_vRetSetPIRLight_II);
 			return cb_ACK_vRetSetPIRLight_II;
 		}
+
+		static void n_ACK_vRetSetPIRLight_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ACK_vRetSetPIRLight (p0, p1);
+		}
+
+		public unsafe void ACK_vRetSetPIRLight (int p0, int p1)
+		{
+			if (id_ACK_vRetSetPIRLight_II == IntPtr.Zero)
+				id_ACK_vRetSetPIRLight_II = JNIEnv.GetMethodID (class_ref, "ACK_vRetSetPIRLight", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetPIRLight_II, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetACK_vRetSetPreRecord_IIHandler ()
+		{
+			if (cb_ACK_vRetSetPreRecord_II == null)
+				cb_ACK_vRetSetPreRecord_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_ACK_vRetSetPreRecord_II);
+			return cb_ACK_vRetSetPreRecord_II;
+		}
+
+		static void n_ACK_vRetSetPreRecord_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ACK_vRetSetPreRecord (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void ACK_vRetSetPreRecord (int p0, int p1)
+		{
+			if (id_ACK_vRetSetPreRecord_II == IntPtr.Zero)
+				id_ACK_vRetSetPreRecord_II = JNIEnv.GetMethodID (class_ref, "ACK_vRetSetPreRecord", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetPreRecord_II, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetACK_vRetSetRemoteDefence_Ljava_lang_String_IIHandler ()
+		{
+			if (cb_ACK_vRetSetRemoteDefence_Ljava_lang_String_II == null)
+				cb_ACK_vRetSetRemoteDefence_Ljava_lang_String_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int, int>) n_ACK_vRetSetRemoteDefence_Ljava_lang_String_II);
+			return cb_ACK_vRetSetRemoteDefence_Ljava_lang_String_II;
+		}
+
+		static void n_ACK_vRetSetRemoteDefence_Ljava_lang_String_II (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.ACK_vRetSetRemoteDefence (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		public unsafe void ACK_vRetSetRemoteDefence (string? p0, int p1, int p2)
+		{
+			if (id_ACK_vRetSetRemoteDefence_Ljava_lang_String_II == IntPtr.Zero)
+				id_ACK_vRetSetRemoteDefence_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "ACK_vRetSetRemoteDefence", "(Ljava/lang/String;II)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetRemoteDefence_Ljava_lang_String_II, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetACK_vRetSetRemoteRecord_IIHandler ()
+		{
+			if (cb_ACK_vRetSetRemoteRecord_II == null)
+				cb_ACK_vRetSetRemoteRecord_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_ACK_vRetSetRemoteRecord_II);
+			return cb_ACK_vRetSetRemoteRecord_II;
+		}
+
+		static void n_ACK_vRetSetRemoteRecord_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ACK_vRetSetRemoteRecord (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void ACK_vRetSetRemoteRecord (int p0, int p1)
+		{
+			if (id_ACK_vRetSetRemoteRecord_II == IntPtr.Zero)
+				id_ACK_vRetSetRemoteRecord_II = JNIEnv.GetMethodID (class_ref, "ACK_vRetSetRemoteRecord", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetRemoteRecord_II, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetACK_vRetSetSensorSwitchs_IIHandler ()
+		{
+			if (cb_ACK_vRetSetSensorSwitchs_II == null)
+				cb_ACK_vRetSetSensorSwitchs_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_ACK_vRetSetSensorSwitchs_II);
+			return cb_ACK_vRetSetSensorSwitchs_II;
+		}
+
+		static void n_ACK_vRetSetSensorSwitchs_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ACK_vRetSetSensorSwitchs (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void ACK_vRetSetSensorSwitchs (int p0, int p1)
+		{
+			if (id_ACK_vRetSetSensorSwitchs_II == IntPtr.Zero)
+				id_ACK_vRetSetSensorSwitchs_II = JNIEnv.GetMethodID (class_ref, "ACK_vRetSetSensorSwitchs", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetSensorSwitchs_II, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetACK_vRetSetTimeZone_IIHandler ()
+		{
+			if (cb_ACK_vRetSetTimeZone_II == null)
+				cb_ACK_vRetSetTimeZone_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_ACK_vRetSetTimeZone_II);
+			return cb_ACK_vRetSetTimeZone_II;
+		}
+
+		static void n_ACK_vRetSetTimeZone_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ACK_vRetSetTimeZone (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void ACK_vRetSetTimeZone (int p0, int p1)
+		{
+			if (id_ACK_vRetSetTimeZone_II == IntPtr.Zero)
+				id_ACK_vRetSetTimeZone_II = JNIEnv.GetMethodID (class_ref, "ACK_vRetSetTimeZone", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetTimeZone_II, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetACK_vRetSetVideoQuality_IIHandler ()
+		{
+			if (cb_ACK_vRetSetVideoQuality_II == null)
+				cb_ACK_vRetSetVideoQuality_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_ACK_vRetSetVideoQuality_II);
+			return cb_ACK_vRetSetVideoQuality_II;
+		}
+
+		static void n_ACK_vRetSetVideoQuality_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ACK_vRetSetVideoQuality (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void ACK_vRetSetVideoQuality (int p0, int p1)
+		{
+			if (id_ACK_vRetSetVideoQuality_II == IntPtr.Zero)
+				id_ACK_vRetSetVideoQuality_II = JNIEnv.GetMethodID (class_ref, "ACK_vRetSetVideoQuality", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetVideoQuality_II, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetACK_vRetSetWifi_IIHandler ()
+		{
+			if (cb_ACK_vRetSetWifi_II == null)
+				cb_ACK_vRetSetWifi_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_ACK_vRetSetWifi_II);
+			return cb_ACK_vRetSetWifi_II;
+		}
+
+		static void n_ACK_vRetSetWifi_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ACK_vRetSetWifi (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void ACK_vRetSetWifi (int p0, int p1)
+		{
+			if (id_ACK_vRetSetWifi_II == IntPtr.Zero)
+				id_ACK_vRetSetWifi_II = JNIEnv.GetMethodID (class_ref, "ACK_vRetSetWifi", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetWifi_II, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetACK_vRetSetWiredAlarmInput_IIHandler ()
+		{
+			if (cb_ACK_vRetSetWiredAlarmInput_II == null)
+				cb_ACK_vRetSetWiredAlarmInput_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_ACK_vRetSetWiredAlarmInput_II);
+			return cb_ACK_vRetSetWiredAlarmInput_II;
+		}
+
+		static void n_ACK_vRetSetWiredAlarmInput_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ACK_vRetSetWiredAlarmInput (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void ACK_vRetSetWiredAlarmInput (int p0, int p1)
+		{
+			if (id_ACK_vRetSetWiredAlarmInput_II == IntPtr.Zero)
+				id_ACK_vRetSetWiredAlarmInput_II = JNIEnv.GetMethodID (class_ref, "ACK_vRetSetWiredAlarmInput", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetWiredAlarmInput_II, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetACK_vRetSetWiredAlarmOut_IIHandler ()
+		{
+			if (cb_ACK_vRetSetWiredAlarmOut_II == null)
+				cb_ACK_vRetSetWiredAlarmOut_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_ACK_vRetSetWiredAlarmOut_II);
+			return cb_ACK_vRetSetWiredAlarmOut_II;
+		}
+
+		static void n_ACK_vRetSetWiredAlarmOut_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ACK_vRetSetWiredAlarmOut (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void ACK_vRetSetWiredAlarmOut (int p0, int p1)
+		{
+			if (id_ACK_vRetSetWiredAlarmOut_II == IntPtr.Zero)
+				id_ACK_vRetSetWiredAlarmOut_II = JNIEnv.GetMethodID (class_ref, "ACK_vRetSetWiredAlarmOut", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_ACK_vRetSetWiredAlarmOut_II, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetVRetGetUsb_IIIIHandler ()
+		{
+			if (cb_VRetGetUsb_IIII == null)
+				cb_VRetGetUsb_IIII = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int, int, int>) n_VRetGetUsb_IIII);
+			return cb_VRetGetUsb_IIII;
+		}
+
+		static void n_VRetGetUsb_IIII (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2, int p3)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.VRetGetUsb (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+		public unsafe void VRetGetUsb (int p0, int p1, int p2, int p3)
+		{
+			if (id_VRetGetUsb_IIII == IntPtr.Zero)
+				id_VRetGetUsb_IIII = JNIEnv.GetMethodID (class_ref, "VRetGetUsb", "(IIII)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallVoidMethod (Handle, id_VRetGetUsb_IIII, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetVACK_RecvSetLAMPStatus_IIHandler ()
+		{
+			if (cb_vACK_RecvSetLAMPStatus_II == null)
+				cb_vACK_RecvSetLAMPStatus_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_VACK_RecvSetLAMPStatus_II);
+			return cb_vACK_RecvSetLAMPStatus_II;
+		}
+
+		static void n_VACK_RecvSetLAMPStatus_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.VACK_RecvSetLAMPStatus (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void VACK_RecvSetLAMPStatus (int p0, int p1)
+		{
+			if (id_vACK_RecvSetLAMPStatus_II == IntPtr.Zero)
+				id_vACK_RecvSetLAMPStatus_II = JNIEnv.GetMethodID (class_ref, "vACK_RecvSetLAMPStatus", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_vACK_RecvSetLAMPStatus_II, __args);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetVRecvGetLAMPStatus_Ljava_lang_String_IHandler ()
+		{
+			if (cb_vRecvGetLAMPStatus_Ljava_lang_String_I == null)
+				cb_vRecvGetLAMPStatus_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_VRecvGetLAMPStatus_Ljava_lang_String_I);
+			return cb_vRecvGetLAMPStatus_Ljava_lang_String_I;
+		}
+
+		static void n_VRecvGetLAMPStatus_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.VRecvGetLAMPStatus (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void VRecvGetLAMPStatus (string? p0, int p1)
+		{
+			if (id_vRecvGetLAMPStatus_Ljava_lang_String_I == IntPtr.Zero)
+				id_vRecvGetLAMPStatus_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "vRecvGetLAMPStatus", "(Ljava/lang/String;I)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_vRecvGetLAMPStatus_Ljava_lang_String_I, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetVRecvGetPrepointSurpporte_Ljava_lang_String_IHandler ()
+		{
+			if (cb_vRecvGetPrepointSurpporte_Ljava_lang_String_I == null)
+				cb_vRecvGetPrepointSurpporte_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_VRecvGetPrepointSurpporte_Ljava_lang_String_I);
+			return cb_vRecvGetPrepointSurpporte_Ljava_lang_String_I;
+		}
+
+		static void n_VRecvGetPrepointSurpporte_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.VRecvGetPrepointSurpporte (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void VRecvGetPrepointSurpporte (string? p0, int p1)
+		{
+			if (id_vRecvGetPrepointSurpporte_Ljava_lang_String_I == IntPtr.Zero)
+				id_vRecvGetPrepointSurpporte_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "vRecvGetPrepointSurpporte", "(Ljava/lang/String;I)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_vRecvGetPrepointSurpporte_Ljava_lang_String_I, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetVRecvSetGPIOStatus_Ljava_lang_String_arrayBHandler ()
+		{
+			if (cb_vRecvSetGPIOStatus_Ljava_lang_String_arrayB == null)
+				cb_vRecvSetGPIOStatus_Ljava_lang_String_arrayB = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_VRecvSetGPIOStatus_Ljava_lang_String_arrayB);
+			return cb_vRecvSetGPIOStatus_Ljava_lang_String_arrayB;
+		}
+
+		static void n_VRecvSetGPIOStatus_Ljava_lang_String_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			byte[]? p1 = (byte[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			__this.VRecvSetGPIOStatus (p0, p1);
+			if (p1 != null)
+				JNIEnv.CopyArray (p1, native_p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void VRecvSetGPIOStatus (string? p0, byte[]? p1)
+		{
+			if (id_vRecvSetGPIOStatus_Ljava_lang_String_arrayB == IntPtr.Zero)
+				id_vRecvSetGPIOStatus_Ljava_lang_String_arrayB = JNIEnv.GetMethodID (class_ref, "vRecvSetGPIOStatus", "(Ljava/lang/String;[B)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (Handle, id_vRecvSetGPIOStatus_Ljava_lang_String_arrayB, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			if (p1 != null) {
+				JNIEnv.CopyArray (native_p1, p1);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+#pragma warning disable 0169
+		static Delegate GetVRecvSetLAMPStatus_Ljava_lang_String_IHandler ()
+		{
+			if (cb_vRecvSetLAMPStatus_Ljava_lang_String_I == null)
+				cb_vRecvSetLAMPStatus_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_VRecvSetLAMPStatus_Ljava_lang_String_I);
+			return cb_vRecvSetLAMPStatus_Ljava_lang_String_I;
+		}
+
+		static void n_VRecvSetLAMPStatus_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.VRecvSetLAMPStatus (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void VRecvSetLAMPStatus (string? p0, int p1)
+		{
+			if (id_vRecvSetLAMPStatus_Ljava_lang_String_I == IntPtr.Zero)
+				id_vRecvSetLAMPStatus_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "vRecvSetLAMPStatus", "(Ljava/lang/String;I)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_vRecvSetLAMPStatus_Ljava_lang_String_I, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetVRetAPModeSurpport_Ljava_lang_String_IHandler ()
+		{
+			if (cb_vRetAPModeSurpport_Ljava_lang_String_I == null)
+				cb_vRetAPModeSurpport_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_VRetAPModeSurpport_Ljava_lang_String_I);
+			return cb_vRetAPModeSurpport_Ljava_lang_String_I;
+		}
+
+		static void n_VRetAPModeSurpport_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.VRetAPModeSurpport (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void VRetAPModeSurpport (string? p0, int p1)
+		{
+			if (id_vRetAPModeSurpport_Ljava_lang_String_I == IntPtr.Zero)
+				id_vRetAPModeSurpport_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "vRetAPModeSurpport", "(Ljava/lang/String;I)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_vRetAPModeSurpport_Ljava_lang_String_I, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetVRetAlarmEmailResult_ILjava_lang_String_Handler ()
+		{
+			if (cb_vRetAlarmEmailResult_ILjava_lang_String_ == null)
+				cb_vRetAlarmEmailResult_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_VRetAlarmEmailResult_ILjava_lang_String_);
+			return cb_vRetAlarmEmailResult_ILjava_lang_String_;
+		}
+
+		static void n_VRetAlarmEmailResult_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			__this.VRetAlarmEmailResult (p0, p1);
+		}
+#pragma warning restore 0169
+
+		public unsafe void VRetAlarmEmailResult (int p0, string? p1)
+		{
+			if (id_vRetAlarmEmailResult_ILjava_lang_String_ == IntPtr.Zero)
+				id_vRetAlarmEmailResult_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "vRetAlarmEmailResult", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (Handle, id_vRetAlarmEmailResult_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetVRetAlarmEmailResultWithSMTP_ILjava_lang_String_IBarrayLjava_lang_String_BHandler ()
+		{
+			if (cb_vRetAlarmEmailResultWithSMTP_ILjava_lang_String_IBarrayLjava_lang_String_B == null)
+				cb_vRetAlarmEmailResultWithSMTP_ILjava_lang_String_IBarrayLjava_lang_String_B = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, int, sbyte, IntPtr, sbyte>) n_VRetAlarmEmailResultWithSMTP_ILjava_lang_String_IBarrayLjava_lang_String_B);
+			return cb_vRetAlarmEmailResultWithSMTP_ILjava_lang_String_IBarrayLjava_lang_String_B;
+		}
+
+		static void n_VRetAlarmEmailResultWithSMTP_ILjava_lang_String_IBarrayLjava_lang_String_B (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, int p2, sbyte p3, IntPtr native_p4, sbyte p5)
+		{
+			global::Com.P2p.Core.P2PInterface.ISetting __this = global::Java.Lang.Object.GetObject<global::Com.P2p.Core.P2PInterface.ISetting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			string[]? p4 = (string[]?) JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (string));
+			__this.VRetAlarmEmailResultWithSMTP (p0, p1, p2, p3, p4, p5);
+			if (p4 != null)
+				JNIEnv.CopyArray (p4, native_p4);
+		}
+#pragma warning restore 0169
 	}
 }
