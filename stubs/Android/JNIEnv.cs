@@ -113,7 +113,13 @@ namespace Android.Runtime
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
-		static IntPtr Id (string kind, IntPtr jclass, string name, string sig) => Named (kind + ":" + name + sig, () => kind);
+		static IntPtr Id (string kind, IntPtr jclass, string name, string sig) => Named (kind + ":" + name + sig, () => sig);
+
+		// A static method returning an object (such as getInstance) gives one stable instance of its type.
+		static IntPtr StaticResult (IntPtr jclass, IntPtr jmethod) =>
+			Lookup (jmethod) is string sig && sig.Contains (")L") && !sig.EndsWith (")Ljava/lang/String;")
+				? Named ("static result:" + jclass + ":" + jmethod, () => new JavaInstance { ClassName = sig.Substring (sig.IndexOf (")L") + 2).TrimEnd (';') })
+				: IntPtr.Zero;
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Id ("method", kls, name, signature);
 		public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string signature) => Id ("static method", jclass, name, signature);
 		public static IntPtr GetFieldID (IntPtr jclass, string name, string sig) => Id ("field", jclass, name, sig);
@@ -204,9 +210,9 @@ namespace Android.Runtime
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => 0;
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => StaticResult (jclass, jmethod);
+		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => StaticResult (jclass, jmethod);
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => StaticResult (jclass, jmethod);
 		public static short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { }
 		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { }

@@ -8,8 +8,6 @@ using SmartHome.Core.Common.Enums;
 using SmartHome.Core.Abstractions;
 using SmartHome.Camera.Abstractions;
 using SmartHome.Camera.Models;
-using SmartHome.Camera.Messages;
-using SmartHome.Networking.Common.Enums;
 
 namespace SmartHome.Core.ViewModels
 {
