@@ -40,9 +40,10 @@ namespace SmartHome.Host
 
         public void ShowSnackbar(string message, string buttonText, Action buttonAction)
         {
-            output.WriteLine($"! {message}");
-            if (buttonAction != null)
-                prompts.Ask($"{message}: answer to press [{buttonText}]", answer => buttonAction());
+            if (buttonAction == null)
+                output.WriteLine($"! {message}");
+            else
+                prompts.Ask($"{message} [{buttonText}: answer anything]", answer => buttonAction(), "snackbar");
         }
 
         public void ShowNotification(string message) => output.WriteLine($"! {message}");

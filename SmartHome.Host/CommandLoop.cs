@@ -33,7 +33,15 @@ namespace SmartHome.Host
 
         private TextWriter Output => presenter.Output;
 
-        private object Target => focus != null && presenter.Top != null ? focus : presenter.Top;
+        /// <summary>
+        /// The picked item when it has the member, else the screen on top.
+        /// </summary>
+        private object Target(string member)
+        {
+            var top = presenter.Top;
+            return focus != null && top != null && focus.GetType().GetMember(member, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Length > 0
+                ? focus : top;
+        }
 
         public void Run(TextReader input)
         {
@@ -95,20 +103,22 @@ namespace SmartHome.Host
 
         private void Set(string path, string value)
         {
-            var target = Target;
             var names = path.Split('.');
+            var screen = Target(names[0]);
+            var target = screen;
             foreach (var name in names.Take(names.Length - 1))
                 target = Property(target, name).GetValue(target);
             var property = Property(target, names.Last());
-            property.SetValue(target, Arguments.Convert(value, property.PropertyType, Target));
+            property.SetValue(target, Arguments.Convert(value, property.PropertyType, screen));
             Output.WriteLine($"  {path} = {ScreenPrinter.Describe(property.GetValue(target))}");
         }
 
         private void Run(string name, string argument)
         {
-            var command = (ICommand)Property(Target, name).GetValue(Target);
+            var target = Target(name);
+            var command = (ICommand)Property(target, name).GetValue(target);
             var parameterType = Arguments.CommandParameterType(command.GetType());
-            var parameter = parameterType == null || argument.Length == 0 ? null : Arguments.Convert(argument, parameterType, Target);
+            var parameter = parameterType == null || argument.Length == 0 ? null : Arguments.Convert(argument, parameterType, target);
             if (!command.CanExecute(parameter))
                 Output.WriteLine($"({name} cannot run now)");
             else
@@ -117,8 +127,8 @@ namespace SmartHome.Host
 
         private void Call(string name, string[] args)
         {
-            var target = Target;
             var dot = name.LastIndexOf('.');
+            var target = Target(name.Substring(dot + 1));
             if (dot > 0)
             {
                 var owner = name.Substring(0, dot);
@@ -142,7 +152,8 @@ namespace SmartHome.Host
         private void Pick(string list, int index)
         {
             focus = null;
-            focus = Arguments.Item(Property(Target, list).GetValue(Target), index);
+            var screen = Target(list);
+            focus = Arguments.Item(Property(screen, list).GetValue(screen), index);
             presenter.Print(focus, $"{list}[{index}] (`show` to return to the screen)");
         }
 

@@ -30,6 +30,7 @@ namespace SmartHome.Host
         private readonly object sync = new object();
         private readonly List<IMvxViewModel> screens = new List<IMvxViewModel>();
         private readonly Dictionary<IMvxViewModel, IMvxViewModel> tabHosts = new Dictionary<IMvxViewModel, IMvxViewModel>();
+        private readonly HashSet<IMvxViewModel> closedUnshown = new HashSet<IMvxViewModel>();
         private IMvxViewModel openingTabFor;
         private INotifyPropertyChanged watched;
         private bool quiet;
@@ -57,6 +58,9 @@ namespace SmartHome.Host
         {
             lock (sync)
             {
+                // A screen that closed itself while it was being opened is not shown.
+                if (closedUnshown.Remove(viewModel))
+                    return;
                 if (viewModel is MainViewModel main)
                 {
                     Main = main;
@@ -79,7 +83,8 @@ namespace SmartHome.Host
                     tabHosts[viewModel] = openingTabFor;
                     openingTabFor = null;
                 }
-                (Top as BaseViewModel)?.OnPause();
+                if (!tabHosts.ContainsKey(viewModel))
+                    (Top as BaseViewModel)?.OnPause();
                 screens.Add(viewModel);
                 ShowTop();
             }
@@ -97,6 +102,10 @@ namespace SmartHome.Host
                     Main = null;
                     Menu = null;
                     screens.Where(s => !IsOutsideShell(s)).ToList().ForEach(s => Remove(s));
+                }
+                else if (!screens.Contains(viewModel) && viewModel != Menu)
+                {
+                    closedUnshown.Add(viewModel);
                 }
                 else
                 {
@@ -129,18 +138,24 @@ namespace SmartHome.Host
         /// </summary>
         public void OpenTab(IMvxViewModel host, int index)
         {
+            if (host == null || !Tabs.TryGetValue(host.GetType(), out var tabs))
+            {
+                Output.WriteLine("(this screen has no tabs)");
+                return;
+            }
             var navigation = Mvx.Resolve<IMvxNavigationService>();
             lock (sync)
             {
                 var open = tabHosts.Where(t => t.Value == host).Select(t => t.Key).FirstOrDefault();
+                quiet = true;
                 if (open != null)
                     navigation.Close(open);
+                quiet = false;
                 openingTabFor = host;
             }
-            var tab = Tabs[host.GetType()][index];
             var parameter = host is ControllerViewModel controller ? controller.Controller
                 : host is BoilerInfoViewModel boiler ? (object)boiler.BoilerInfo : null;
-            HostNavigation.Navigate(tab, parameter);
+            HostNavigation.Navigate(tabs[index], parameter);
         }
 
         public IMvxViewModel TabHostOf(IMvxViewModel viewModel)
@@ -163,8 +178,11 @@ namespace SmartHome.Host
         {
             if (!screens.Contains(viewModel))
                 return;
+            var wasQuiet = quiet;
+            quiet = true;
             foreach (var tab in tabHosts.Where(t => t.Value == viewModel).Select(t => t.Key).ToList())
                 Remove(tab);
+            quiet = wasQuiet;
             var wasTop = viewModel == Top;
             if (wasTop)
                 (viewModel as BaseViewModel)?.OnPause();
@@ -210,6 +228,6 @@ namespace SmartHome.Host
 
         private static bool IsOutsideShell(IMvxViewModel viewModel)
             => viewModel.GetType().Namespace == typeof(Core.ViewModels.Login.LoginViewModel).Namespace
-                || viewModel is LoginViewModel || viewModel is UserRegistrationViewModel || viewModel is SplashScreenViewModel;
+                || viewModel is UserRegistrationViewModel || viewModel is SplashScreenViewModel;
     }
 }

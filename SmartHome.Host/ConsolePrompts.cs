@@ -1,47 +1,48 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 namespace SmartHome.Host
 {
     /// <summary>
-    /// Questions waiting for the user (dialogs, snackbar buttons, device input): printed one at a
-    /// time, answered in order by the `answer` command.
+    /// Questions waiting for the user (dialogs, snackbar buttons, device input). The newest is in
+    /// front and the `answer` command answers it; a question asked again under the same key
+    /// replaces the waiting one.
     /// </summary>
     public class ConsolePrompts
     {
         private readonly TextWriter output;
-        private readonly Queue<KeyValuePair<string, Action<string>>> pending = new Queue<KeyValuePair<string, Action<string>>>();
+        private readonly List<(string Key, string Question, Action<string> Answer)> pending = new List<(string, string, Action<string>)>();
 
         public ConsolePrompts(TextWriter output)
         {
             this.output = output;
         }
 
-        public bool HasPending { get { lock (pending) return pending.Count > 0; } }
-
-        public void Ask(string question, Action<string> answer)
+        public void Ask(string question, Action<string> answer, string key = null)
         {
             lock (pending)
             {
-                pending.Enqueue(new KeyValuePair<string, Action<string>>(question, answer));
-                if (pending.Count == 1)
-                    output.WriteLine($"? {question}");
+                pending.RemoveAll(p => key != null && p.Key == key);
+                pending.Add((key, question, answer));
+                output.WriteLine($"? {question}");
             }
         }
 
         public bool Answer(string text)
         {
-            KeyValuePair<string, Action<string>> prompt;
+            (string Key, string Question, Action<string> Answer) prompt;
             lock (pending)
             {
                 if (pending.Count == 0)
                     return false;
-                prompt = pending.Dequeue();
+                prompt = pending.Last();
+                pending.RemoveAt(pending.Count - 1);
                 if (pending.Count > 0)
-                    output.WriteLine($"? {pending.Peek().Key}");
+                    output.WriteLine($"? {pending.Last().Question}");
             }
-            prompt.Value(text);
+            prompt.Answer(text);
             return true;
         }
     }

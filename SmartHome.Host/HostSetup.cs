@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using MvvmCross.Core.Navigation;
 using MvvmCross.Core.ViewModels;
@@ -5,6 +6,9 @@ using MvvmCross.Core.Views;
 using MvvmCross.Platform;
 using MvvmCross.Platform.IoC;
 using MvvmCross.Platform.Logging;
+using Android.Content;
+using SmartHome.Camera.Abstractions;
+using SmartHome.Droid.Camera.Implementations;
 using SmartHome.Core;
 using SmartHome.Core.Abstractions;
 using SmartHome.Core.Implementations;
@@ -24,6 +28,10 @@ namespace SmartHome.Host
             Directory.CreateDirectory(dataDirectory);
             output = TextWriter.Synchronized(output);
             MvxSimpleIoCContainer.Initialize();
+            // Mvx.Trace (e.g. a navigation that failed) goes to the log folder too.
+            Trace.Listeners.Remove("host");
+            Trace.Listeners.Add(new TextWriterTraceListener(Path.Combine(dataDirectory, "trace.log"), "host"));
+            Trace.AutoFlush = true;
 
             var presenter = new ConsolePresenter(output);
             var prompts = new ConsolePrompts(output);
@@ -47,6 +55,12 @@ namespace SmartHome.Host
             Mvx.RegisterSingleton<IWifiManager>(new ConsoleWifiManager(output, prompts, networkInfo));
             Mvx.RegisterSingleton<IQrCodeReader>(new ConsoleQrCodeReader(prompts));
             Mvx.RegisterSingleton<IAudioManager>(new ConsoleAudioManager(output));
+            var context = new Context();
+            Mvx.RegisterSingleton<ICameraService>(new CameraService(context));
+            // The sound-wave connector's Java object (the phone's platform library gives it; here the Android stand-in).
+            var soundWave = Java.Lang.Object.GetObject<Com.Veldazo.Soundwaveconnector.Abstractions.ISoundWave>(
+                Android.Runtime.JNIEnv.StartCreateInstance("com/veldazo/soundwaveconnector/Abstractions/ISoundWave", "()V"), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            Mvx.RegisterSingleton<ISoundWaveService>(new SoundWaveService(context, soundWave));
 
             new App().Initialize();
             return presenter;

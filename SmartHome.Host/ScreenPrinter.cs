@@ -47,21 +47,28 @@ namespace SmartHome.Host
                 .Where(p => p.GetIndexParameters().Length == 0 && p.DeclaringType.Assembly != typeof(MvvmCross.Core.ViewModels.MvxViewModel).Assembly && p.Name != "TextSource")
                 .ToArray();
 
-        public static string Describe(object value)
+        /// <summary>
+        /// A value on one line; an object shows its simple properties and, one level down, those
+        /// of the objects it holds.
+        /// </summary>
+        public static string Describe(object value, int depth = 1)
         {
             if (value == null)
                 return "null";
             var type = value.GetType();
-            if (type.IsPrimitive || type.IsEnum || value is string || value is decimal || value is DateTime || value is TimeSpan || value is Uri || value is Guid)
+            if (IsSimple(value))
                 return value.ToString();
             if (value is IEnumerable list)
                 return $"[{list.Cast<object>().Count()} items]";
-            var simple = Properties(type).Where(p => !typeof(ICommand).IsAssignableFrom(p.PropertyType))
+            var shown = Properties(type).Where(p => !typeof(ICommand).IsAssignableFrom(p.PropertyType))
                 .Select(p => (p, v: Read(p, value)))
-                .Where(x => x.v == null || x.v.GetType().IsPrimitive || x.v.GetType().IsEnum || x.v is string || x.v is decimal || x.v is DateTime || x.v is Uri)
-                .Select(x => $"{x.p.Name}={x.v ?? "null"}");
-            return $"{type.Name} {{{string.Join(", ", simple)}}}";
+                .Where(x => x.v == null || IsSimple(x.v) || (depth > 0 && !(x.v is IEnumerable)))
+                .Select(x => $"{x.p.Name}={(x.v == null || IsSimple(x.v) ? x.v ?? "null" : Describe(x.v, depth - 1))}");
+            return $"{type.Name} {{{string.Join(", ", shown)}}}";
         }
+
+        private static bool IsSimple(object value)
+            => value.GetType().IsPrimitive || value.GetType().IsEnum || value is string || value is decimal || value is DateTime || value is TimeSpan || value is Uri || value is Guid;
 
         private static object Read(PropertyInfo property, object target)
         {

@@ -24,7 +24,7 @@ namespace SmartHome.Host.Devices
             {
                 if (scanning)
                     ScannerResult?.Invoke(this, new QrCodeResult { Result = text });
-            });
+            }, "qr-scan");
         }
 
         public void StopScanner() => scanning = false;

@@ -18,7 +18,6 @@ namespace SmartHome.Host.Devices
         private readonly INetworkInfo networkInfo;
         private List<AccessPointModel> accessPoints = new List<AccessPointModel>();
         private string connectedSsid;
-        private bool scanAsked;
 
         public ConsoleWifiManager(TextWriter output, ConsolePrompts prompts, INetworkInfo networkInfo)
         {
@@ -34,17 +33,12 @@ namespace SmartHome.Host.Devices
 
         public IEnumerable<AccessPointModel> GetAccessPoints()
         {
-            if (!scanAsked)
+            prompts.Ask("Wi-Fi networks in range? answer with SSIDs separated by spaces", text =>
             {
-                scanAsked = true;
-                prompts.Ask("Wi-Fi networks in range? answer with SSIDs separated by spaces", text =>
-                {
-                    scanAsked = false;
-                    accessPoints = text.Split(' ', StringSplitOptions.RemoveEmptyEntries)
-                        .Select(ssid => new AccessPointModel { Ssid = ssid }).ToList();
-                    AccessPointListUpdated?.Invoke(this, accessPoints);
-                });
-            }
+                accessPoints = text.Split(' ', StringSplitOptions.RemoveEmptyEntries)
+                    .Select(ssid => new AccessPointModel { Ssid = ssid }).ToList();
+                AccessPointListUpdated?.Invoke(this, accessPoints);
+            }, "wifi-scan");
             return accessPoints;
         }
 

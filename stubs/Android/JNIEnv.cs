@@ -1,7 +1,7 @@
 // Stand-in for Mono.Android / Java.Interop (not available here): Android.Runtime.JNIEnv without a JVM.
 // A handle table stands for Java objects: strings and arrays made here read back, classes, created
 // instances and static object fields get non-zero handles, ids are non-zero, and calls into Java
-// methods and fields return default values.
+// methods and fields return default values (save the few noted where they are).
 using System;
 using System.Collections.Generic;
 
@@ -113,13 +113,14 @@ namespace Android.Runtime
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
-		static IntPtr Id (string kind, IntPtr jclass, string name, string sig) => Named (kind + ":" + name + sig, () => sig);
+		static IntPtr Id (string kind, IntPtr jclass, string name, string sig) => Named (kind + ":" + name + sig, () => name + sig);
 
-		// A static method returning an object (such as getInstance) gives one stable instance of its type.
+		// A static method returning an object (such as getInstance) gives one stable instance of its type,
+		// one returning byte[] an empty array.
 		static IntPtr StaticResult (IntPtr jclass, IntPtr jmethod) =>
 			Lookup (jmethod) is string sig && sig.Contains (")L") && !sig.EndsWith (")Ljava/lang/String;")
 				? Named ("static result:" + jclass + ":" + jmethod, () => new JavaInstance { ClassName = sig.Substring (sig.IndexOf (")L") + 2).TrimEnd (';') })
-				: IntPtr.Zero;
+				: Lookup (jmethod) is string s && s.EndsWith (")[B") ? Add (new byte [0]) : IntPtr.Zero;
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Id ("method", kls, name, signature);
 		public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string signature) => Id ("static method", jclass, name, signature);
 		public static IntPtr GetFieldID (IntPtr jclass, string name, string sig) => Id ("field", jclass, name, sig);
@@ -185,7 +186,11 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => 0;
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
+		// One piece of the camera SDK's Java side the app sends on: MD5.getMD5ofStr gives the string's MD5 in hex.
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) =>
+			Lookup (jmethod) as string == "getMD5ofStr(Ljava/lang/String;)Ljava/lang/String;" && GetClassNameFromInstance (jobject) == "com.p2p.core.utils.MD5"
+				? NewString (Convert.ToHexString (System.Security.Cryptography.MD5.HashData (System.Text.Encoding.UTF8.GetBytes (Lookup (*(IntPtr*) parms) as string ?? ""))).ToLowerInvariant ())
+				: IntPtr.Zero;
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { }
