@@ -101,7 +101,12 @@ namespace SmartHome.Host
                     Main.OnPause();
                     Main = null;
                     Menu = null;
+                    var top = Top;
+                    quiet = true;
                     screens.Where(s => !IsOutsideShell(s)).ToList().ForEach(s => Remove(s));
+                    quiet = false;
+                    if (Top != top)
+                        ShowTop();
                 }
                 else if (!screens.Contains(viewModel) && viewModel != Menu)
                 {
@@ -216,7 +221,8 @@ namespace SmartHome.Host
                 return;
             object value;
             try { value = property.GetValue(sender); } catch { return; }
-            Output.WriteLine($"  ~ {e.PropertyName} = {ScreenPrinter.Describe(value)}");
+            lock (sync)
+                Output.WriteLine($"  ~ {e.PropertyName} = {ScreenPrinter.Describe(value)}");
         }
 
         private string Title(object viewModel)

@@ -44,7 +44,6 @@ namespace SmartHome.Core.Implementations
             this.databasePath = Path.Combine(databasePath, "test.db");
             // The second argument makes SQLite-net store DateTime values as ticks.
             connection = new SQLiteAsyncConnection(this.databasePath, true);
-            // Table creation is started without waiting, so the first queries can race with it.
             InitDb();
         }
 
@@ -128,10 +127,10 @@ namespace SmartHome.Core.Implementations
         {
             // CreateTable only adds missing tables and columns, so running this on every start
             // keeps existing data.
-            connection.CreateTableAsync<CameraTable>();
-            connection.CreateTableAsync<ControllerTable>();
-            connection.CreateTableAsync<DeviceTable>();
-            connection.CreateTableAsync<DeviceCodeTable>();
+            connection.CreateTableAsync<CameraTable>().Wait();
+            connection.CreateTableAsync<ControllerTable>().Wait();
+            connection.CreateTableAsync<DeviceTable>().Wait();
+            connection.CreateTableAsync<DeviceCodeTable>().Wait();
 
         }
 
