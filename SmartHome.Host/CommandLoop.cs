@@ -18,7 +18,7 @@ namespace SmartHome.Host
     public class CommandLoop
     {
         public const string Help =
-            "commands: show [Main|Menu] | set <Property[.Sub]> <value> | run <Command> [arg] | call [Main.|Menu.|<Screen>.]<Method> [args] |\n" +
+            "commands: show [Main|Menu] | set <Property[.Sub]> <value> | run [Main.|<Screen>.]<Command> [arg] | call [Main.|Menu.|<Screen>.]<Method> [args] |\n" +
             "          pick <List> <index> | tab <index> | answer <text> (yes, no, ok) | back | wait <ms> | quit";
 
         private readonly ConsolePresenter presenter;
@@ -115,7 +115,9 @@ namespace SmartHome.Host
 
         private void Run(string name, string argument)
         {
-            var target = Target(name);
+            var dot = name.LastIndexOf('.');
+            var target = dot > 0 ? Owner(name.Substring(0, dot)) : Target(name);
+            name = name.Substring(dot + 1);
             var command = (ICommand)Property(target, name).GetValue(target);
             var parameterType = Arguments.CommandParameterType(command.GetType());
             var parameter = parameterType == null || argument.Length == 0 ? null : Arguments.Convert(argument, parameterType, target);
@@ -131,10 +133,7 @@ namespace SmartHome.Host
             var target = Target(name.Substring(dot + 1));
             if (dot > 0)
             {
-                var owner = name.Substring(0, dot);
-                target = owner.Equals("Main", StringComparison.OrdinalIgnoreCase) ? presenter.Main
-                    : owner.Equals("Menu", StringComparison.OrdinalIgnoreCase) ? presenter.Menu
-                    : presenter.Screens.Reverse().FirstOrDefault(s => s.GetType().Name == owner);
+                target = Owner(name.Substring(0, dot));
                 name = name.Substring(dot + 1);
             }
             var method = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
@@ -177,6 +176,11 @@ namespace SmartHome.Host
             if (!prompts.Answer(text))
                 Output.WriteLine("(no question is waiting)");
         }
+
+        private object Owner(string owner)
+            => owner.Equals("Main", StringComparison.OrdinalIgnoreCase) ? presenter.Main
+                : owner.Equals("Menu", StringComparison.OrdinalIgnoreCase) ? presenter.Menu
+                : presenter.Screens.Reverse().FirstOrDefault(s => s.GetType().Name == owner);
 
         private static PropertyInfo Property(object target, string name)
             => target.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)
