@@ -18,7 +18,7 @@ namespace SmartHome.Host
     public class CommandLoop
     {
         public const string Help =
-            "commands: show [Main|Menu] | set <Property[.Sub]> <value> | run [Main.|<Screen>.]<Command> [arg] | call [Main.|Menu.|<Screen>.]<Method> [args] |\n" +
+            "commands: show [Main|Menu|<Screen>] | set <Property[.Sub]> <value> | run [Main.|<Screen>.|<Property>.]<Command> [arg] | call [Main.|Menu.|<Screen>.]<Method> [args] |\n" +
             "          pick <List> <index> | tab <index> | answer <text> (yes, no, ok) | back | wait <ms> | quit";
 
         private readonly ConsolePresenter presenter;
@@ -34,11 +34,14 @@ namespace SmartHome.Host
         private TextWriter Output => presenter.Output;
 
         /// <summary>
-        /// The picked item when it has the member, else the screen on top.
+        /// The picked item when it has the member, else the screen on top (its tab host when only that has it).
         /// </summary>
         private object Target(string member)
         {
             var top = presenter.Top;
+            var host = top == null ? null : presenter.TabHostOf(top);
+            if (host != null && top.GetType().GetMember(member, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Length == 0)
+                top = host;
             return focus != null && top != null && focus.GetType().GetMember(member, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Length > 0
                 ? focus : top;
         }
@@ -93,8 +96,7 @@ namespace SmartHome.Host
         private void Show(string which)
         {
             focus = null;
-            var target = which.Equals("Main", StringComparison.OrdinalIgnoreCase) ? presenter.Main
-                : which.Equals("Menu", StringComparison.OrdinalIgnoreCase) ? (object)presenter.Menu : presenter.Top;
+            var target = which.Length == 0 ? presenter.Top : Owner(which);
             if (target == null)
                 Output.WriteLine("(nothing shown)");
             else
@@ -116,11 +118,14 @@ namespace SmartHome.Host
         private void Run(string name, string argument)
         {
             var dot = name.LastIndexOf('.');
-            var target = dot > 0 ? Owner(name.Substring(0, dot)) : Target(name);
+            // Screen.Command, else a path through the screen's properties (a row menu: ControllerCommandList.RemoveCommand).
+            var target = dot > 0 ? Owner(name.Substring(0, dot))
+                ?? name.Substring(0, dot).Split('.').Aggregate(Target(name.Split('.')[0]), (o, p) => Property(o, p).GetValue(o)) : Target(name);
             name = name.Substring(dot + 1);
             var command = (ICommand)Property(target, name).GetValue(target);
             var parameterType = Arguments.CommandParameterType(command.GetType());
-            var parameter = parameterType == null || argument.Length == 0 ? null : Arguments.Convert(argument, parameterType, target);
+            // Without an argument a command taking the picked item's type gets that item (a row's swipe, its undo).
+            var parameter = parameterType == null ? null : argument.Length == 0 ? (parameterType.IsInstanceOfType(focus) ? focus : null) : Arguments.Convert(argument, parameterType, target);
             if (!command.CanExecute(parameter))
                 Output.WriteLine($"({name} cannot run now)");
             else

@@ -26,8 +26,10 @@ namespace SmartHome.Host
         private void Write(string level, string message, object[] args)
         {
             var text = args == null || args.Length == 0 ? message : string.Format(message, args);
+            // A late background task may still log after its data folder was removed (a finished test run).
             lock (this)
-                File.AppendAllText(path, $"{DateTime.Now:HH:mm:ss.fff} [{level}] {text}{Environment.NewLine}");
+                try { File.AppendAllText(path, $"{DateTime.Now:HH:mm:ss.fff} [{level}] {text}{Environment.NewLine}"); }
+                catch (DirectoryNotFoundException) { }
         }
     }
 }

@@ -60,14 +60,17 @@ namespace Android.OS
 {
 	public sealed class Bundle : Java.Lang.Object
 	{
+		readonly System.Collections.Generic.IDictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object> ();
 		internal Bundle () { }
+		internal Bundle (System.Collections.Generic.IDictionary<string, object> values) { this.values = values; }
 		Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public int GetInt (string key) => 0;
-		public string GetString (string key) => null;
+		public int GetInt (string key) => values.TryGetValue (key, out var v) && v is int i ? i : 0;
+		public string GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 	}
 
 	public sealed class Message : Java.Lang.Object
 	{
+		internal Message (System.Collections.Generic.IDictionary<string, object> data) { Data = new Bundle (data); }
 		Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Bundle Data { get; } = new Bundle ();
 	}

@@ -190,9 +190,10 @@ namespace Android.Runtime
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) =>
 			Lookup (jmethod) as string == "getMD5ofStr(Ljava/lang/String;)Ljava/lang/String;" && GetClassNameFromInstance (jobject) == "com.p2p.core.utils.MD5"
 				? NewString (Convert.ToHexString (System.Security.Cryptography.MD5.HashData (System.Text.Encoding.UTF8.GetBytes (Lookup (*(IntPtr*) parms) as string ?? ""))).ToLowerInvariant ())
-				: IntPtr.Zero;
+				: Camera.Object (jobject, Lookup (jmethod) as string, parms);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
-		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
+		// The camera SDK's and sound-wave connector's calls reach the camera stand-in (Camera.cs).
+		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Camera.Call (jobject, Lookup (jmethod) as string, parms);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { }
 
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => false;

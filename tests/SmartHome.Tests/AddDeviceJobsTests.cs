@@ -38,7 +38,7 @@ namespace SmartHome.Tests
             job.WaitFor<ControllerChooseConnectionViewModel>();
             job.Do("run ManualCommand");
             var pin = job.WaitFor<ControllerAddViewModel>(vm => !string.IsNullOrEmpty(vm.Pin)).Pin;
-            var controllerId = JobHarness.Server.ClaimControllerPin(pin, "Hub");
+            var controllerId = JobHarness.Server.ClaimControllerPin(pin);
             job.Do("call Menu.Navigate Home");
             job.WaitUntil(() => Mvx.Resolve<IDataProvider>().GetControllersAsync().Result?.Any() == true, "the controller kept on the phone");
             job.Do("call Menu.Navigate Devices");

@@ -91,7 +91,7 @@ namespace SmartHome.Tests
             var service = new CameraService(new Context());
 
             var started = DateTime.UtcNow;
-            Assert.False(await service.SendApInfoAsync("home", "secret", "3000001", "123"));
+            Assert.False(await service.SendApInfoAsync("home", "secret", "3000002", "123"));
             Assert.InRange(DateTime.UtcNow - started, TimeSpan.FromSeconds(9.5), TimeSpan.FromSeconds(15));
         }
 

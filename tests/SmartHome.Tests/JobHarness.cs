@@ -89,10 +89,15 @@ namespace SmartHome.Tests
             WaitFor<LoginViewModel>(login => login.Model?.Login == Email);
             Do($"set Model.Password {password}", "run LoginCommand");
             WaitUntil(() => Presenter.Main != null, "the shell after login");
+            // A new user has no controllers, so Home hands over to the controller list.
+            WaitFor<Core.ViewModels.Controllers.ControllersViewModel>();
         }
 
         public void Dispose()
         {
+            // As the phone leaving the app: the screen on top and the shell stop their timers and searches.
+            (Presenter.Top as BaseViewModel)?.OnPause();
+            Presenter.Main?.OnPause();
             try { Directory.Delete(dataDirectory, true); } catch (Exception) { }
         }
     }

@@ -51,7 +51,7 @@ namespace SmartHome.Tests
             using (var updated = new ManualResetEventSlim())
             {
                 CameraDevice[] found = null;
-                discovery.DevicesUpdated += (s, e) => { found = e.Devices.ToArray(); updated.Set(); };
+                discovery.DevicesUpdated += (s, e) => { if (e.Devices.Any()) { found = e.Devices.ToArray(); updated.Set(); } };
                 discovery.StartSearch();
 
                 var request = factory.Transport.Sent.Data;

@@ -176,6 +176,7 @@ namespace SmartHome.Core.Models
             {
                 Id = room.Id,
                 ParentId = room.ParentId,
+                Level = room.Level,
                 Title = room.Title,
                 Position = room.Position,
                 Parent = room.Parent,

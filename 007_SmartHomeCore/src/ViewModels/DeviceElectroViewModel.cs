@@ -11,7 +11,7 @@ namespace SmartHome.Core.ViewModels
 {
     public class DeviceElectroViewModel : DeviceInfoViewModel
     {
-		MvxObservableCollection<GraphModel> graphList;
+		MvxObservableCollection<GraphModel> graphList = new MvxObservableCollection<GraphModel>();
 		public MvxObservableCollection<GraphModel> GraphList
 		{
 			get
