@@ -104,6 +104,7 @@ namespace SmartHome.Tests
                 var form = new FormUrlEncodedContent(new Dictionary<string, string> { ["email"] = "cam@example.com", ["password"] = "secret" });
                 (await http.PostAsync(server.ApiUrl + "registration", form)).EnsureSuccessStatusCode();
             }
+            var shared = Environment.GetEnvironmentVariable("SMARTHOME_CAMERA_CLOUD_URL");
             Environment.SetEnvironmentVariable("SMARTHOME_CAMERA_CLOUD_URL", server.CameraCloudUrl);
             try
             {
@@ -118,7 +119,7 @@ namespace SmartHome.Tests
             }
             finally
             {
-                Environment.SetEnvironmentVariable("SMARTHOME_CAMERA_CLOUD_URL", null);
+                Environment.SetEnvironmentVariable("SMARTHOME_CAMERA_CLOUD_URL", shared);
             }
         }
     }

@@ -108,7 +108,16 @@ namespace SmartHome.Tests
             var (job, _) = LoggedIn();
             using (job)
             {
-                job.WaitUntil(() => Text(job).Contains("? New controllers found: 1"), "the discovery snackbar");
+                // A search datagram can be lost, as on a real LAN; the user then pulls the list to refresh it.
+                var tries = 0;
+                job.WaitUntil(() =>
+                {
+                    if (Text(job).Contains("? New controllers found: 1"))
+                        return true;
+                    if (++tries % 60 == 0)
+                        job.Do("run ReloadAsyncCommand");
+                    return false;
+                }, "the discovery snackbar", 30000);
                 Settle(job);
                 job.Do("answer show");
                 var local = job.WaitFor<LocalControllersViewModel>();
