@@ -1,5 +1,5 @@
 // Stand-in for the P2P camera device behind the camera SDK's native calls (com.p2p.core P2PHandler,
-// MediaPlayer, UDPApHander) and for the sound-wave connector's Java side (ISoundWave.send). One
+// MediaPlayer, UDPApHander, utils.MD5) and for the sound-wave connector's Java side (ISoundWave.send). One
 // camera: id 3000001 (the stand-in server's LAN camera), password 123456. It answers the way the
 // SDK reports a camera's replies, by calling back the IP2P / ISetting listeners given to p2pInit
 // (their peers are found from the handles), in order and a little later, from a small in-memory
@@ -66,8 +66,12 @@ namespace Android.Runtime
 		}
 
 		// EntryPassword gives the password the requests carry; the camera compares it as it is.
+		// MD5.getMD5ofStr gives the string's MD5 in hex, as the camera cloud login expects.
 		internal static unsafe IntPtr Object (IntPtr jobject, string method, JValue* parms) =>
-			method == "EntryPassword(Ljava/lang/String;)Ljava/lang/String;" ? JNIEnv.NewString (JNIEnv.ValueOf (*(IntPtr*) parms) as string) : IntPtr.Zero;
+			method == "EntryPassword(Ljava/lang/String;)Ljava/lang/String;" ? JNIEnv.NewString (JNIEnv.ValueOf (*(IntPtr*) parms) as string)
+			: method == "getMD5ofStr(Ljava/lang/String;)Ljava/lang/String;" && JNIEnv.GetClassNameFromInstance (jobject) == "com.p2p.core.utils.MD5"
+				? JNIEnv.NewString (Convert.ToHexString (System.Security.Cryptography.MD5.HashData (System.Text.Encoding.UTF8.GetBytes (JNIEnv.ValueOf (*(IntPtr*) parms) as string ?? ""))).ToLowerInvariant ())
+			: IntPtr.Zero;
 
 		static void Answer (string name, object [] a)
 		{

@@ -186,11 +186,8 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => 0;
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
-		// One piece of the camera SDK's Java side the app sends on: MD5.getMD5ofStr gives the string's MD5 in hex.
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) =>
-			Lookup (jmethod) as string == "getMD5ofStr(Ljava/lang/String;)Ljava/lang/String;" && GetClassNameFromInstance (jobject) == "com.p2p.core.utils.MD5"
-				? NewString (Convert.ToHexString (System.Security.Cryptography.MD5.HashData (System.Text.Encoding.UTF8.GetBytes (Lookup (*(IntPtr*) parms) as string ?? ""))).ToLowerInvariant ())
-				: Camera.Object (jobject, Lookup (jmethod) as string, parms);
+		// The camera SDK's Java-side answers the app reads come from the camera stand-in (Camera.cs).
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Camera.Object (jobject, Lookup (jmethod) as string, parms);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
 		// The camera SDK's and sound-wave connector's calls reach the camera stand-in (Camera.cs).
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Camera.Call (jobject, Lookup (jmethod) as string, parms);
