@@ -135,12 +135,8 @@ namespace SmartHome.Host
         private void Call(string name, string[] args)
         {
             var dot = name.LastIndexOf('.');
-            var target = Target(name.Substring(dot + 1));
-            if (dot > 0)
-            {
-                target = Owner(name.Substring(0, dot));
-                name = name.Substring(dot + 1);
-            }
+            var target = dot > 0 ? Owner(name.Substring(0, dot)) : Target(name);
+            name = name.Substring(dot + 1);
             var method = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .Where(m => m.Name == name && (m.GetParameters().Length == args.Length || m.GetParameters().Length == 1))
                 .OrderBy(m => m.GetParameters().Length == args.Length ? 0 : 1).First();

@@ -41,23 +41,12 @@ namespace SmartHome.Tests
         private static void WaitForText(JobHarness job, int from, string text) =>
             job.WaitUntil(() => Text(job).Substring(from).Contains(text), $"\"{text}\"");
 
-        /// <summary>A job on the camera screens; at the end the app goes to the background (the screen on top
-        /// pauses), so the camera search gives its UDP port back.</summary>
-        private sealed class CameraJob : IDisposable
-        {
-            public JobHarness Job;
-            public void Dispose()
-            {
-                try { (Job.Presenter.Top as BaseViewModel)?.OnPause(); } finally { Job.Dispose(); }
-            }
-        }
-
         /// <summary>
         /// The camera list logs in to the camera cloud as user@example.com with a fixed password, so
         /// that account is made once on the sign-up screen; each job logs in with it and opens Cameras,
         /// where LAN discovery finds the camera.
         /// </summary>
-        private static CameraJob OnCameras()
+        private static JobHarness OnCameras()
         {
             var job = new JobHarness();
             if (!cameraAccountMade)
@@ -73,10 +62,9 @@ namespace SmartHome.Tests
             job.WaitUntil(() => job.Presenter.Main != null, "the shell after login");
             job.WaitFor<SmartHome.Core.ViewModels.Controllers.ControllersViewModel>();
             job.Do("call Menu.Navigate Cameras");
-            var session = new CameraJob { Job = job };
             try { job.WaitFor<CamerasViewModel>(l => l.CamerasList.Any(c => c.Camera.CameraId == CameraId)); }
-            catch (Exception) { session.Dispose(); throw; }
-            return session;
+            catch (Exception) { job.Dispose(); throw; }
+            return job;
         }
 
         private static CamerasViewModel AddManually(JobHarness job, string name, int id, string password)
@@ -119,9 +107,8 @@ namespace SmartHome.Tests
         [Fact]
         public void AddManually_ListsTheCameraOnlineAfterAnEmptyNameIsRefused()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 job.Do("run AddCameraCommand");
                 job.WaitFor<CameraChooseConnectionViewModel>();
                 job.Do("run ManualCommand");
@@ -141,9 +128,8 @@ namespace SmartHome.Tests
         [Fact]
         public void CameraList_ArmsTheCameraOnTheDeviceAndRemovesIt()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 var list = AddManually(job, "Porch", CameraId, "123456");
                 job.WaitUntil(() => Text(job).Contains("~ IsRefreshing = False"), "the reload");
                 var armed = list.CamerasList.Single(c => c.Camera.Name == "Porch").Camera.IsGuard;
@@ -161,9 +147,8 @@ namespace SmartHome.Tests
         [Fact]
         public void LiveView_ConnectsAndTurnsTheCamera()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 var list = AddManually(job, "Porch", CameraId, "123456");
                 var mark = Text(job).Length;
                 job.Do($"run CameraClickCommand {Index(list, "Porch")}");
@@ -180,9 +165,8 @@ namespace SmartHome.Tests
         [Fact]
         public void AddByAccessPoint_SendsTheHomeWifiAndSavesTheCamera()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 job.Do("run AddCameraCommand");
                 job.WaitFor<CameraChooseConnectionViewModel>();
                 job.Do("run AccessPointCommand");
@@ -208,9 +192,8 @@ namespace SmartHome.Tests
         [Fact]
         public void AddBySoundWave_PlaysTheHomeWifiAndReportsSuccess()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 job.Do("run AddCameraCommand");
                 job.WaitFor<CameraChooseConnectionViewModel>();
                 job.Do("run SoundWaveCommand");
@@ -231,9 +214,8 @@ namespace SmartHome.Tests
         [Fact]
         public void Settings_OpenOnlyWithTheCameraPassword_AndShowItsVersionAndUpdate()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 var list = AddManually(job, "Yard", CameraId, "wrong");
                 var mark = Text(job).Length;
                 job.Do($"pick CamerasList {Index(list, "Yard")}", "run SettingsCommand");
@@ -258,9 +240,8 @@ namespace SmartHome.Tests
         [Fact]
         public void Settings_TimeAndMedia_AreKeptByTheCamera()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 var time = OpenSettings<CameraSettingsTimeViewModel>(job, "TimeCommand");
                 job.WaitUntil(() => time.Time != null && !time.TimeInProgress && !time.TimeZoneInProgress, "the camera's time");
                 job.Do("set Time 2026-12-13 15:30", "run SaveTimeCommand", "set TimeZone 3", "run SaveTimeZoneCommand");
@@ -282,9 +263,8 @@ namespace SmartHome.Tests
         [Fact]
         public void Settings_VisitorPasswordIsSetOnTheCamera_AndItsNetworksAreListed()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 var safety = OpenSettings<CameraSettingsSafetyViewModel>(job, "SafetyCommand");
                 job.WaitUntil(() => !safety.VisitorPasswordInProgress, "the visitor password");
                 job.Do("run AdminPasswordCommand");
@@ -312,9 +292,8 @@ namespace SmartHome.Tests
         [Fact]
         public void Settings_AlarmBindsThisPhoneOnTheCamera_AndTheAccountIsRemoved()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 var alarm = OpenSettings<CameraSettingsAlarmViewModel>(job, "AlarmCommand");
                 job.WaitUntil(() => alarm.IsReceiveInfo != null && alarm.IsMotionDetection != null && alarm.IsBuzzer != null, "the alarm settings");
                 Assert.Equal("Not bound", alarm.AlarmMailbox);
@@ -333,9 +312,8 @@ namespace SmartHome.Tests
         [Fact]
         public void Settings_RecordingAndSensorsAreKeptByTheCamera()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 var rec = OpenSettings<CameraSettingsVideoRecordingViewModel>(job, "VideoRecordingCommand");
                 job.WaitUntil(() => rec.SelectedVideoRecordType != null && rec.SelectedVideoRecordTime != null, "the recording settings");
                 var (type, time) = ((VideoRecordType)(((int)rec.SelectedVideoRecordType.Type + 1) % 3), (VideoRecordTimeType)(((int)rec.SelectedVideoRecordTime.Type + 1) % 3));
@@ -367,9 +345,8 @@ namespace SmartHome.Tests
         [Fact]
         public void Settings_GiveUpAfterSixPasswordChecksNoCameraAnswers()
         {
-            using (var session = OnCameras())
+            using (var job = OnCameras())
             {
-                var job = session.Job;
                 var list = AddManually(job, "Gate", CameraId + 1, "123456");
                 var mark = Text(job).Length;
                 job.Do($"pick CamerasList {Index(list, "Gate")}", "run SettingsCommand");
