@@ -29,7 +29,9 @@ namespace SmartHome.Tests
                 job.SignUpAndLogIn();
             job.Do("call Menu.Navigate Controllers");
             job.WaitFor<ControllersViewModel>();
-            job.Do("run AddControllerCommand", "run ManualCommand");
+            job.Do("run AddControllerCommand");
+            job.WaitFor<ControllerChooseConnectionViewModel>();
+            job.Do("run ManualCommand");
             var controllerId = server.ClaimControllerPin(job.WaitFor<ControllerAddViewModel>().Pin);
             var token = (string)Api(server, "login", "email", job.Email, "password", "secret1")["Token"];
             if (phone != null)

@@ -144,7 +144,9 @@ namespace SmartHome.Tests
             job.SignUpAndLogIn();
             job.Do("call Menu.Navigate Messages");
             job.WaitFor<MessagesViewModel>();
-            job.Do("run NewMessageCommand", "run CreateMessageCommand");
+            job.Do("run NewMessageCommand");
+            job.WaitFor<NewMessageViewModel>();
+            job.Do("run CreateMessageCommand");
             Assert.Equal("Enter the subject", job.WaitFor<NewMessageViewModel>(n => !string.IsNullOrEmpty(n.ThemeError)).ThemeError);
 
             job.Do("set Theme Heating", "set Message It hums at night", "run CreateMessageCommand");
@@ -231,7 +233,9 @@ namespace SmartHome.Tests
             var controllerId = LogInWithController(job);
             job.Do("call Menu.Navigate Actions");
             job.WaitFor<ActionsViewModel>();
-            job.Do("run AddActionCommand", "run NextCommand");
+            job.Do("run AddActionCommand");
+            job.WaitFor<ActionAddInfoViewModel>();
+            job.Do("run NextCommand");
             Assert.Equal("Enter the name", job.WaitFor<ActionAddInfoViewModel>(i => !string.IsNullOrEmpty(i.NameError)).NameError);
 
             job.Do("set ActionName Night", "set SelectedActionMode 2", "run NextCommand");
