@@ -34,11 +34,7 @@ namespace SmartHome.Tests
             job.SignUpAndLogIn();
             job.Do("call Menu.Navigate Controllers");
             job.WaitFor<ControllersViewModel>();
-            job.Do("run AddControllerCommand");
-            job.WaitFor<ControllerChooseConnectionViewModel>();
-            job.Do("run ManualCommand");
-            var pin = job.WaitFor<ControllerAddViewModel>(vm => !string.IsNullOrEmpty(vm.Pin)).Pin;
-            var controllerId = JobHarness.Server.ClaimControllerPin(pin);
+            var controllerId = JobHarness.Server.ClaimControllerPin(job.OpenAddControllerPin());
             job.Do("call Menu.Navigate Home");
             job.WaitUntil(() => Mvx.Resolve<IDataProvider>().GetControllersAsync().Result?.Any() == true, "the controller kept on the phone");
             job.Do("call Menu.Navigate Devices");

@@ -52,11 +52,7 @@ namespace SmartHome.Tests
         /// <summary>Add controller, manual: the screen shows the cloud's PIN, the controller claims it.</summary>
         private static ControllersViewModel AddByPin(JobHarness job, string name)
         {
-            job.Do("run AddControllerCommand");
-            job.WaitFor<ControllerChooseConnectionViewModel>();
-            job.Do("run ManualCommand");
-            var add = job.WaitFor<ControllerAddViewModel>(a => !string.IsNullOrEmpty(a.Pin));
-            JobHarness.Server.ClaimControllerPin(add.Pin, name);
+            JobHarness.Server.ClaimControllerPin(job.OpenAddControllerPin(), name);
             job.Do("run BackCommand", "back");
             var list = job.WaitFor<ControllersViewModel>(l => l.ControllerList.Any(c => c.Controller.Name == name));
             Settle(job);

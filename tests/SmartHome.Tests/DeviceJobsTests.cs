@@ -29,10 +29,7 @@ namespace SmartHome.Tests
                 job.SignUpAndLogIn();
             job.Do("call Menu.Navigate Controllers");
             job.WaitFor<ControllersViewModel>();
-            job.Do("run AddControllerCommand");
-            job.WaitFor<ControllerChooseConnectionViewModel>();
-            job.Do("run ManualCommand");
-            var controllerId = server.ClaimControllerPin(job.WaitFor<ControllerAddViewModel>().Pin);
+            var controllerId = server.ClaimControllerPin(job.OpenAddControllerPin());
             var token = (string)Api(server, "login", "email", job.Email, "password", "secret1")["Token"];
             if (phone != null)
                 Api(server, "ctrl/addpin", "token", token, "controller_id", $"{controllerId}", "phone", phone, "pin", "4321");

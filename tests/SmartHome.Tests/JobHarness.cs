@@ -3,6 +3,7 @@ using System.IO;
 using System.Threading;
 using MvvmCross.Core.ViewModels;
 using SmartHome.Core.ViewModels;
+using SmartHome.Core.ViewModels.Controllers;
 using SmartHome.Core.ViewModels.Login;
 using SmartHome.Host;
 using Xunit;
@@ -90,7 +91,19 @@ namespace SmartHome.Tests
             Do($"set Model.Password {password}", "run LoginCommand");
             WaitUntil(() => Presenter.Main != null, "the shell after login");
             // A new user has no controllers, so Home hands over to the controller list.
-            WaitFor<Core.ViewModels.Controllers.ControllersViewModel>();
+            WaitFor<ControllersViewModel>();
+        }
+
+        /// <summary>
+        /// On the controller list: opens adding a controller by PIN and returns the PIN the screen shows,
+        /// for the stand-in controller to claim.
+        /// </summary>
+        public string OpenAddControllerPin()
+        {
+            Do("run AddControllerCommand");
+            WaitFor<ControllerChooseConnectionViewModel>();
+            Do("run ManualCommand");
+            return WaitFor<ControllerAddViewModel>(add => !string.IsNullOrEmpty(add.Pin)).Pin;
         }
 
         public void Dispose()

@@ -31,10 +31,7 @@ namespace SmartHome.Tests
             job.SignUpAndLogIn();
             job.Do("call Menu.Navigate Controllers");
             job.WaitFor<ControllersViewModel>();
-            job.Do("run AddControllerCommand");
-            job.WaitFor<ControllerChooseConnectionViewModel>();
-            job.Do("run ManualCommand");
-            var id = JobHarness.Server.ClaimControllerPin(job.WaitFor<ControllerAddViewModel>(a => !string.IsNullOrEmpty(a.Pin)).Pin, Hub(job));
+            var id = JobHarness.Server.ClaimControllerPin(job.OpenAddControllerPin(), Hub(job));
             job.Do("call Menu.Navigate Home");
             job.WaitUntil(() => Mvx.Resolve<IDataProvider>().GetControllersAsync().Result?.Any() == true, "the controller kept on the phone");
             return id;
