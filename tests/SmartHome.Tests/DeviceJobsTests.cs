@@ -170,7 +170,8 @@ namespace SmartHome.Tests
             job.Do("run CodeEditModeCommand 1", "pick Codes 1", "set Code.EditName Volume", "run SaveCommand");
             job.WaitUntil(() => job.Output.ToString().Contains("! Code saved"), "code saved");
             job.Do("back", "run DeviceClickCommand 0");
-            var reopened = job.WaitFor<DeviceCodesViewModel>(codes => !codes.IsRefreshing && codes.Codes.Count == 2);
+            // The stored codes are listed first; the server's list then stamps each with a fresh UpdateId.
+            var reopened = job.WaitFor<DeviceCodesViewModel>(codes => !codes.IsRefreshing && codes.Codes.Count == 2 && codes.Codes.All(c => c.Code.UpdateId != Guid.Empty));
             Assert.Equal(new[] { "Code 1", "Volume" }, reopened.Codes.Select(c => c.Code.Name));
         }
 
