@@ -108,8 +108,11 @@ namespace SmartHome.Core.Implementations
             }
             logger.Trace("[ControllerDiscovery][Refresh] Start...");
             // The list is emptied before the new search, so devices that do not answer again drop
-            // out; this runs outside the lock that AddDevice and RemoveDevice take.
-            controllers.Clear();
+            // out; this takes the same lock that AddDevice and RemoveDevice take.
+            lock (controllers)
+            {
+                controllers.Clear();
+            }
             var data = Encoding.UTF8.GetBytes(M_SEARCH);
             var upnpDiscovery = new NetworkMessage
             {
@@ -246,6 +249,10 @@ namespace SmartHome.Core.Implementations
         {
             if (!disposedValue)
             {
+                if (disposing)
+                {
+                    StopSearch();
+                }
                 disposedValue = true;
             }
         }
