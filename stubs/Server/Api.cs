@@ -70,7 +70,7 @@ namespace SmartHome.StubServer
                 ["profile"] = (u, f) => Ok(u.Profile()),
                 ["profile/update-profile"] = (u, f) =>
                 {
-                    u.UserName = f.S("username ") ?? f.S("username") ?? u.UserName;
+                    u.UserName = f.S("username") ?? u.UserName;
                     var sex = f.S("sex");
                     u.Sex = int.TryParse(sex, out var s) ? s : sex == "Female" ? 1 : sex == "Male" ? 2 : sex == "NotImportant" ? 0 : u.Sex;
                     u.CountryId = f.I("country", u.CountryId);

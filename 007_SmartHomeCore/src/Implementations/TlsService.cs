@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -214,7 +215,7 @@ namespace SmartHome.Core.Implementations
                         List<KeyValuePair<string, string>> requestValuesList = new List<KeyValuePair<string, string>>
                                                                                {
                                                                                    new KeyValuePair<string, string>("token", session.Token),
-                                                                                   new KeyValuePair<string, string>("username ", userName),
+                                                                                   new KeyValuePair<string, string>("username", userName),
                                                                                    new KeyValuePair<string, string>("sex", sex.ToString()),
                                                                                    new KeyValuePair<string, string>("country", countryCode),
                                                                                    new KeyValuePair<string, string>("phone", phone)
@@ -431,7 +432,7 @@ namespace SmartHome.Core.Implementations
                         responseJson = await PostRequestAsync<ResponseJsonModel<ResponseSchedulesJsonModel>>($"{apiUri}scheduler/list/", requestValuesList);
                     }
 
-                    return responseJson?.Data.Schedules;
+                    return responseJson?.Data?.Schedules;
                 });
         }
 
@@ -563,12 +564,12 @@ namespace SmartHome.Core.Implementations
 
                     using (HttpClient httpClient = CreateHttpClient())
                     {
-                        // Coordinates are formatted with the current culture, so the separator
-                        // follows the device locale. Example: 50.45 may be sent as "50,45".
+                        // Coordinates are formatted with the invariant culture, so the separator
+                        // is always a dot, whatever the device locale. Example: 50.45 is sent as "50.45".
                         List<KeyValuePair<string, string>> requestValuesList = new List<KeyValuePair<string, string>>
                                                                                {
-                                                                                   new KeyValuePair<string, string>("lat", latitude.ToString()),
-                                                                                   new KeyValuePair<string, string>("lng", longitude.ToString()),
+                                                                                   new KeyValuePair<string, string>("lat", latitude.ToString(CultureInfo.InvariantCulture)),
+                                                                                   new KeyValuePair<string, string>("lng", longitude.ToString(CultureInfo.InvariantCulture)),
                                                                                    new KeyValuePair<string, string>("controller_id", controllerId.ToString()),
                                                                                    new KeyValuePair<string, string>("token", session.Token)
                                                                                };
@@ -2636,7 +2637,7 @@ namespace SmartHome.Core.Implementations
                                                                                    new KeyValuePair<string, string>("repetition", repetition),
                                                                                    new KeyValuePair<string, string>("sensor_type", sourceSensorType.ToString()),
                                                                                    new KeyValuePair<string, string>("logic_operation", sourceOperationType.ToString()),
-                                                                                   new KeyValuePair<string, string>("value", sourceValue.ToString()),
+                                                                                   new KeyValuePair<string, string>("value", sourceValue.ToString(CultureInfo.InvariantCulture)),
                                                                                    new KeyValuePair<string, string>("target_id", targetActionType.ToString()),
                                                                                    new KeyValuePair<string, string>("t_controller_id", targetControllerId.ToString()),
                                                                                    new KeyValuePair<string, string>("t_device_id", targetDeviceId.ToString()),
