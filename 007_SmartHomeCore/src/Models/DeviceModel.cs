@@ -26,13 +26,14 @@ namespace SmartHome.Core.Models
 
 		/// <summary>
 		/// Derived from TypeId through its numeric string; DeviceType.Other is returned when
-		/// parsing fails.
+		/// the number names no DeviceType.
 		/// </summary>
 		public DeviceType Type
 		{
 			get
 			{
-				if (Enum.TryParse(TypeId.ToString(), out DeviceType deviceType))
+				if (Enum.TryParse(TypeId.ToString(), out DeviceType deviceType)
+					&& Enum.IsDefined(typeof(DeviceType), deviceType))
 				{
 					return deviceType;
 				}

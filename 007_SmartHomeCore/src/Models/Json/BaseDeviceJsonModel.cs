@@ -27,7 +27,8 @@ namespace SmartHome.Core.Models.Json
             {
                 // Parses the number's text as an enum name or value; unknown numbers fall back to
                 // Other.
-                if (System.Enum.TryParse(TypeId.ToString(), out DeviceType type))
+                if (System.Enum.TryParse(TypeId.ToString(), out DeviceType type)
+                    && System.Enum.IsDefined(typeof(DeviceType), type))
                 {
                     return type;
                 }

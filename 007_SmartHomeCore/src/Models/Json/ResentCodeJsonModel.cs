@@ -73,7 +73,8 @@ namespace SmartHome.Core.Models.Json
             {
                 // Unknown ids fall back to Alarm here, while BaseDeviceJsonModel falls back to
                 // Other.
-                if (System.Enum.TryParse(DeviceTypeId.ToString(), out DeviceType type))
+                if (System.Enum.TryParse(DeviceTypeId.ToString(), out DeviceType type)
+                    && System.Enum.IsDefined(typeof(DeviceType), type))
                 {
                     return type;
                 }
@@ -86,7 +87,8 @@ namespace SmartHome.Core.Models.Json
             get
             {
                 // Ids that are not in DeviceSubType map to Unknown.
-                if (System.Enum.TryParse(DeviceSubTypeId.ToString(), out DeviceSubType type))
+                if (System.Enum.TryParse(DeviceSubTypeId.ToString(), out DeviceSubType type)
+                    && System.Enum.IsDefined(typeof(DeviceSubType), type))
                 {
                     return type;
                 }
