@@ -97,7 +97,7 @@ namespace SmartHome.Core.Models
 		{
 			lock (collection)
 			{
-				return collection.GetEnumerator();
+				return new List<T>(collection).GetEnumerator();
 			}
 		}
 
@@ -137,7 +137,7 @@ namespace SmartHome.Core.Models
 		{
 			lock (collection)
 			{
-				return collection.GetEnumerator();
+				return new List<T>(collection).GetEnumerator();
 			}
 		}
 
