@@ -268,7 +268,7 @@ namespace SmartHome.Core.ViewModels
                 // The device type is derived from the device's own kind. A weather station makes
                 // the source a sensor, and any other device makes it a plain device. The backing
                 // field is assigned first, so the getter here returns the new value.
-                this.SelectedSourceDeviceType = this.SelectedSourceDevice.Type == DeviceType.WeatherStation
+                this.SelectedSourceDeviceType = this.SelectedSourceDevice?.Type == DeviceType.WeatherStation
                     ? ActionDeviceType.WeatherStation
                     : ActionDeviceType.Code;
             }
@@ -720,10 +720,18 @@ namespace SmartHome.Core.ViewModels
             };
 
             // The controller list stays empty until this await completes. Because the method is
-            // async void, a failure here cannot be caught by the caller.
-            var controllers = await this.tlsManager.GetControllersAsync();
-            this.ControllerList = new List<ControllerModel>(controllers);
-            // Both configuration models are created only after the controllers arrive, so bindings
+            // async void, a failure is caught here, where the caller cannot catch it.
+            try
+            {
+                var controllers = await this.tlsManager.GetControllersAsync();
+                this.ControllerList = new List<ControllerModel>(controllers);
+            }
+            catch (Exception)
+            {
+                // The controller list is left unset when the request fails.
+            }
+
+            // Both configuration models are created only after the controller request completes, so bindings
             // see them as null until then.
             this.SourceConfigurationModel = new ConfigurationModel();
             this.TargetConfigurationModel = new ConfigurationModel();
