@@ -235,7 +235,10 @@ namespace SmartHome.Tests
             job.Do("run NextCommand");
             Assert.Equal("Enter the name", job.WaitFor<ActionAddInfoViewModel>(i => !string.IsNullOrEmpty(i.NameError)).NameError);
 
-            job.Do("set ActionName Night", "set SelectedActionMode 2", "run NextCommand");
+            job.Do("set ActionName Night", "run NextCommand", "wait 300");
+            Assert.IsType<ActionAddInfoViewModel>(job.Presenter.Top);
+
+            job.Do("set SelectedActionMode 2", "run NextCommand");
             var source = job.WaitFor<ActionAddSourceViewModel>();
             job.Do("set SourceModel.Event 4", "run SourceEventSelectedCommand", "set SourceModel.Time 07:30:00", "run RepetitionCommand");
             job.WaitFor<RepetitionSelectViewModel>();

@@ -47,7 +47,7 @@ namespace SmartHome.Core.ViewModels.Actions
         {
             if (IsValid())
             {
-                // SelectedActionMode may still be null here; the target step reads Mode.Type when
+                // IsValid ensures SelectedActionMode is set; the target step reads Mode.Type when
                 // saving.
                 var action = new ActionForAddModel()
                 {
@@ -72,6 +72,9 @@ namespace SmartHome.Core.ViewModels.Actions
                 NameError = TextSource.GetText("NameEmptyString");
                 isValid = false;
             }
+
+            if (selectedActionMode == null)
+                isValid = false;
 
             return isValid;
         }
