@@ -105,10 +105,14 @@ namespace SmartHome.Core.ViewModels.Actions
         {
             if (IsValid())
             {
-                // With NoAction the Source stays unset, so the rule is saved without a trigger.
+                // With NoAction the Source is cleared, so the rule is saved without a trigger.
                 if (SourceModel.Event.Type != EventType.NoAction)
                 {
                     action.Source = SourceModel;
+                }
+                else
+                {
+                    action.Source = null;
                 }
 
                 // Navigation happens only after validation passes; a failed check leaves the user
