@@ -178,17 +178,22 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// A device whose Id is already listed is skipped, and its LastUpdate is not refreshed.
-        /// Only newly added devices get the current time stamp.
+        /// A device whose Id is already listed is not added again, but its LastUpdate is refreshed.
+        /// Newly added devices also get the current time stamp.
         /// </summary>
         private void AddOrUpdateDevice(DeviceModel device)
         {
             lock (devices)
             {
-                if (devices.FirstOrDefault(d => d.Id == device.Id) == null)
+                var existing = devices.FirstOrDefault(d => d.Id == device.Id);
+                if (existing == null)
                 {
                     device.LastUpdate = DateTime.Now;
                     Devices.Add(device);
+                }
+                else
+                {
+                    existing.LastUpdate = DateTime.Now;
                 }
             }
         }
