@@ -49,9 +49,16 @@ namespace SmartHome.Core.ViewModels
 
             // The boiler comes from the navigation parameters; it is the key for the history
             // request.
-            boilerInfo = parameters.Read<BoilerInfo>();
+            try
+            {
+                boilerInfo = parameters.Read<BoilerInfo>();
 
-            HistoryList = await boilerService.GetHistoryByBoilerAsync(boilerInfo);
+                HistoryList = await boilerService.GetHistoryByBoilerAsync(boilerInfo);
+            }
+            catch (Exception ex)
+            {
+                System.Diagnostics.Debug.WriteLine(ex);
+            }
         }
 
         #endregion Methods
