@@ -94,6 +94,9 @@ namespace SmartHome.Tests
             job.WaitFor<SelectValueViewModel>(v => v.Values.Count() == 41);
             job.Do("run SelectItemCommand 25");
             job.WaitUntil(() => boiler.BoilerInfo.SetRadiatorTemperature == 25f, "the set-point kept");
+            job.Do("run SetWaterTemperatureCommand");
+            job.WaitFor<SelectValueViewModel>(v => v.Values.Count() == 61);
+            job.Do("back", "wait 300");
             job.Do("show BoilerInfoViewModel");
             Assert.Contains("SetRadiatorTemperature=25,", job.Output.ToString());
         }

@@ -147,7 +147,7 @@ namespace SmartHome.Core.ViewModels
 
         /// <summary>
         /// Loads the boiler with the fixed id "1" whatever the bundle holds. When the service
-        /// returns null, BoilerInfo becomes null and the dereferences below throw.
+        /// returns null, BoilerInfo becomes null and nothing more is loaded.
         /// </summary>
         protected async override void InitFromBundle(IMvxBundle parameters)
         {
@@ -155,6 +155,10 @@ namespace SmartHome.Core.ViewModels
 
             var result = await boilerService.GetBoilerInfoByIdAsync("1");
             BoilerInfo = result?.ToBoilerInfoModel();
+            if (boilerInfo == null)
+            {
+                return;
+            }
             
             // Setting the properties rather than the fields runs the setters. Because the selected
             // fields start null, these first assignments do not call the change handlers.
@@ -223,7 +227,12 @@ namespace SmartHome.Core.ViewModels
 
             var result = await navigationService.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(controller);
 
-            // Writes only to the local model and assumes the navigation returned a result.
+            // Writes only to the local model, and only when the navigation returned a result.
+            if (result == null)
+            {
+                return;
+            }
+
             boilerInfo.SetRadiatorTemperature = result.FirstValue.Value;
         }
 
@@ -243,6 +252,11 @@ namespace SmartHome.Core.ViewModels
             };
 
             var result = await navigationService.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(controller);
+
+            if (result == null)
+            {
+                return;
+            }
 
             boilerInfo.SetWaterTemperature = result.FirstValue.Value;
         }
