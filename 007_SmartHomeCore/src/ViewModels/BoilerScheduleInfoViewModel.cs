@@ -73,8 +73,9 @@ namespace SmartHome.Core.ViewModels
             // day properties stay null until the schedule arrives.
             ScheduleInfo = await boilerService.GetScheduleByBoilerAsync(boilerInfo);
 
-            // Runs before the null check in UpdateTime, so a null schedule throws here.
-            SelectedScenarios = new ScenarioModel(scheduleInfo.Scenario);
+            // Set only when a schedule was returned; UpdateTime also checks for null.
+            if (scheduleInfo != null)
+                SelectedScenarios = new ScenarioModel(scheduleInfo.Scenario);
 
             UpdateTime();
         }
