@@ -13,7 +13,7 @@ namespace SmartHome.Core.ViewModels
 {
     /// <summary>
     /// Screen for one camera: connects on resume, retries rejected connections for up to 30 seconds
-    /// after the last connect attempt, then shows a localized reject reason.
+    /// after the first connect attempt, then shows a localized reject reason.
     /// </summary>
     public class CameraInfoViewModel : BaseViewModel
     {
@@ -218,9 +218,9 @@ namespace SmartHome.Core.ViewModels
         private async void OnCameraReject(object sender, RejectResult e)
         {
             logger.Trace("[CameraInfoViewModel][OnCameraReject] start...");
-            // connectionTime is reset by every retry, so the 30-second window runs from the latest
-            // attempt, not the first; rejects keep retrying while each one arrives within 30
-            // seconds of the previous connect.
+            // Retries keep the original connectionTime, so the 30-second window runs from the first
+            // attempt, not the latest; rejects keep retrying until 30 seconds have passed since
+            // that attempt.
             if (TimeSpan.FromTicks(DateTime.Now.Ticks - connectionTime).TotalSeconds <= CONNECTION_TIME_OUT)
             {
                 // Rejects that arrive while a retry is pending are dropped, so only one delayed
@@ -231,7 +231,10 @@ namespace SmartHome.Core.ViewModels
                 // Short pause before reconnecting so a reject is not answered by an immediate new
                 // attempt.
                 await Task.Delay(300);
-                await OnRefreshCamera();
+                var startTime = connectionTime;
+                var refreshTask = OnRefreshCamera();
+                connectionTime = startTime;
+                await refreshTask;
                 // Cleared only after the connect call's task completes; if it throws, the flag
                 // stays set and later rejects inside the window are ignored.
                 isRefresh = false;
