@@ -118,9 +118,10 @@ namespace SmartHome.Core.ViewModels
 
         private void OnWifiListUpdated(object sender, WifiListInfo wifiInfo)
         {
-            // Networks are appended without clearing, so repeated list replies add entries on top
-            // of the existing ones.
+            // The list is cleared before the networks are added, so repeated list replies replace
+            // the existing entries.
             IsAvailableWifi = true;
+            this.WifiList.Clear();
 
             foreach (var wifi in wifiInfo.Wifies)
             {
