@@ -339,6 +339,12 @@ namespace SmartHome.Tests
                 job.Do($"pick ChannelList {added}", "run ClearCommand");
                 WaitForText(job, mark, "! Successfully cleared");
                 Assert.Equal(count, sensors.ChannelList.Count);
+
+                var remotes = sensors.RemoteList.Count;
+                mark = Text(job).Length;
+                job.Do("run AddRemoteCommand");
+                WaitForText(job, mark, "! Successfully added");
+                Reopen<CameraSettingsSensorsViewModel>(job, "SensorsCommand", s => s != sensors && s.RemoteList.Count == remotes + 1 && s.ChannelList.Count == count);
             }
         }
 

@@ -516,8 +516,10 @@ namespace SmartHome.Core.ViewModels
         {
             // Channels are offset by one group, past the remote group. For example, defenceIndex
             // 10 gives 18, so group 2, item 2.
-            this.currentGroup = (defenceIndex + 8) / 8;
-            this.currentItem = (defenceIndex + 8) % 8;
+            // Remotes start at group 0 and special sensors at group 8 (index 64).
+            int offset = type == DefenceAreaType.Remote ? 0 : (type == DefenceAreaType.SpecialChannel ? 64 : 8);
+            this.currentGroup = (defenceIndex + offset) / 8;
+            this.currentItem = (defenceIndex + offset) % 8;
             this.currentType = DefenceAreaSet.Learn;
             this.currentDefenceType = type;
 
@@ -628,13 +630,15 @@ namespace SmartHome.Core.ViewModels
             // The position is recorded now so the matching row can be removed when the result 0
             // reply arrives.
             this.deleteIndex = this.GetIndex(defenceArea);
+            this.currentGroup = defenceArea.Group;
+            this.currentItem = defenceArea.Item;
 
             this.p2pService.SetDefenceAreaState
                 (
                 this.camera.CameraIdString,
                 this.camera.Password,
-                defenceArea.Group,
-                defenceArea.Item,
+                this.currentGroup,
+                this.currentItem,
                 (int)this.currentType
                 );
         }
