@@ -111,6 +111,7 @@ namespace SmartHome.Core.ViewModels
             // The list is filled here, and it is filled again whenever the wifi manager raises
             // AccessPointListUpdated.
             UpdateAccesPointList(this.wifiManager.GetAccessPoints());
+            InProgress = false;
         }
 
         public override void OnPause()
@@ -190,7 +191,7 @@ namespace SmartHome.Core.ViewModels
 
         private void OnConnect()
         {
-            if (!IsValid())
+            if (!IsValid() || SelectedAccessPoint == null)
                 return;
 
             // The password is stored on the selected model itself, which is the object handed to
@@ -213,6 +214,7 @@ namespace SmartHome.Core.ViewModels
 
             InProgress = HasInternetConnection = true;
             UpdateAccesPointList(this.wifiManager.GetAccessPoints());
+            InProgress = false;
         }
 
         #endregion
