@@ -18,6 +18,7 @@ namespace SmartHome.Core.ViewModels.Codes
 		private readonly ITlsManager tlsManager;
 		private readonly IDataProvider dataProvider;
 		private DeviceForAddModel device;
+		private bool creationStarted;
 
 		public CodeWizardScanViewModel(
 			ITlsManager tlsManager, 
@@ -44,9 +45,13 @@ namespace SmartHome.Core.ViewModels.Codes
 		{
 			base.OnResume();
 
-			// Creation runs on every resume, so returning to this screen attempts to create the
-			// device again.
-			CreateDevice();
+			// Creation starts on the first resume only, so returning to this screen does not
+			// create the device again.
+			if (!this.creationStarted)
+			{
+				this.creationStarted = true;
+				CreateDevice();
+			}
 		}
 
 		public override void OnBackPressed(BackHandler backHandler)
