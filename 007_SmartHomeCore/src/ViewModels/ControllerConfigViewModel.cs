@@ -189,7 +189,7 @@ namespace SmartHome.Core.ViewModels
         private void OnConnectToAccessPoint()
         {
             // An empty password stops the flow before the phone leaves its current network.
-            if (this.IsValid())
+            if (this.IsValid() && this.controllerAccessPoint != null)
             {
                 // The state is set before connecting so the hotspot-change event that follows is
                 // recognised as reaching the controller.
@@ -224,8 +224,9 @@ namespace SmartHome.Core.ViewModels
                 return;
             }
 
-            // Items are appended, never replaced, so each refresh can add the same access point
-            // again.
+            // The list is replaced with the latest scan, so each refresh shows every access point
+            // once.
+            this.AccessPointList.Clear();
             foreach (var accessPoint in accessPoints)
             {
                 this.AccessPointList.Add(accessPoint);

@@ -208,7 +208,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 
         private void OnConnectToAccessPoint()
         {
-            if (IsValid())
+            if (IsValid() && controllerAccessPoint != null)
             {
                 applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
