@@ -206,15 +206,13 @@ namespace SmartHome.Core.ViewModels
                         Mvx.TaggedTrace(nameof(ControllerInfoViewModel), $"[ReloadData] controllerId: {controller.Id}");
 
                         AddOrUpdateDevices(devices, updateId);
+                        // Devices missing from the online list still have an old id and are removed.
+                        RemoveOldDevice(updateId);
 
                         await UpdateDevicesWidgetStatusAsync();
                         Mvx.TaggedTrace(nameof(ControllerInfoViewModel), $"[ReloadData] device count: {Devices?.Count}");
                     }
                 }
-
-                // Runs even when the online fetch failed or the controller was null, so in that
-                // case every device, cached ones included, has an old id and is removed.
-                RemoveOldDevice(updateId);
             }
         }
 
@@ -328,6 +326,7 @@ namespace SmartHome.Core.ViewModels
         async Task OnDeviceLongClickedAsync(DeviceModel device)
         {
             var widgets = await this.tlsManager.GetWidgetsAsync();
+            if (widgets == null) return;
             if (widgets.FirstOrDefault(w => w.Id == device.Id) == null)
             {
                 if (await this.tlsManager.AddWidgetByDeveice(device))

@@ -166,14 +166,10 @@ namespace SmartHome.Core.ViewModels.Controllers
 
             if (tlsManager.IsOnline)
             {
-                // The id is made before the null check, so RemoveOldDevice still runs with it when
-                // controller is null. In that case every listed device is dropped.
                 var updateId = Guid.NewGuid();
                 if (controller != null)
                 {
                     var devices = await tlsManager.GetDevicesByControllerAsync(controller);
-                    // A failed fetch still reaches RemoveOldDevice, so no device carries updateId
-                    // and the whole list is cleared, along with its stored copies.
                     if (devices == null)
                     {
                         applicationManager.ShowNotification(TextSource.GetText(nameof(Strings.CanNotGetDevicesString)));
@@ -186,14 +182,15 @@ namespace SmartHome.Core.ViewModels.Controllers
                         // Stamping server devices with updateId marks them as current. Anything
                         // still holding Guid.Empty or an older id is stale.
                         AddOrUpdateDevices(devices, updateId);
+                        // Only a fetched list removes the devices missing from it, so a failed
+                        // fetch keeps the listed devices and their stored copies.
+                        RemoveOldDevice(updateId);
 
                         await UpdateDevicesWidgetStatusAsync();
 
                         logger.Debug($"[{nameof(ControllerDevicesViewModel)}][ReloadDataAsync] device count: {Devices?.Count}");
                     }
                 }
-
-                RemoveOldDevice(updateId);
             }
         }
 
@@ -328,8 +325,11 @@ namespace SmartHome.Core.ViewModels.Controllers
         async Task OnDeviceLongClickedAsync(DeviceModel device)
         {
             var widgets = await tlsManager.GetWidgetsAsync();
-            // If GetWidgetsAsync returns null, this line throws, because FirstOrDefault is called
-            // on null.
+            if (widgets == null)
+            {
+                return;
+            }
+
             var dashBoardDevice = widgets.FirstOrDefault(w => w.Id == device.Id);
             if (dashBoardDevice == null)
             {
