@@ -102,7 +102,7 @@ namespace SmartHome.Core.ViewModels
 
                 if (await tlsManager.SaveControllerSmsParamsAsync(parameter))
                 {
-                    lz.ShowNotification("SettingsSavedString");
+                    lz.ShowNotification(TextSource.GetText("SettingsSavedString"));
                     lz.HideVirtualKeyboard();
                     // The screen closes only after a confirmed save; on failure it stays open with
                     // the entered values.
@@ -110,7 +110,7 @@ namespace SmartHome.Core.ViewModels
                 }
                 else
                 {
-                    lz.ShowNotification("CanNotSaveSettingsString");
+                    lz.ShowNotification(TextSource.GetText("CanNotSaveSettingsString"));
                 }
             }
         }

@@ -97,14 +97,13 @@ namespace SmartHome.Core.ViewModels.Controllers
 				parameter.SmsPin = smsPin;
 				if (await tlsManager.SaveControllerInfoAsync(parameter))
 				{
-					// These are passed as raw text, not looked up through TextSource.
-					applicationManager.ShowNotification("SettingsSavedString");
+					applicationManager.ShowNotification(TextSource.GetText("SettingsSavedString"));
 					applicationManager.HideVirtualKeyboard();
 					base.Close(this);
 				}
 				else
 				{
-					applicationManager.ShowNotification("CanNotSaveSettingsString");
+					applicationManager.ShowNotification(TextSource.GetText("CanNotSaveSettingsString"));
 				}
 			}
 		}
