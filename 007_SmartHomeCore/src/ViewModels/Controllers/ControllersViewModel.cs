@@ -248,7 +248,10 @@ namespace SmartHome.Core.ViewModels.Controllers
                 foreach (var removeController in removeControllers)
                 {
                     logger.Trace($"[ControllersViewModel][RemoveOldControllers] remove old controller " + removeController.Controller.Name);
-                    controllerList.Remove(removeController);
+                    lock (controllerList)
+                    {
+                        controllerList.Remove(removeController);
+                    }
                     dataProvider.RemoveControllerAsync(removeController.Controller);
                 }
             }
