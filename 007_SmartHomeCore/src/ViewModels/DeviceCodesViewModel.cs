@@ -129,11 +129,10 @@ namespace SmartHome.Core.ViewModels
                 {
                     AddOrUpdateCodes(codes, updateGuid);
                     Mvx.TaggedTrace(nameof(DeviceCodesViewModel), $"[Initialize] code count: {Codes.Count()}");
+                    // Runs only when the service returned a list, so a failed call keeps the stored
+                    // codes in the view.
+                    RemoveOldCodes(updateGuid);
                 }
-
-                // Runs even when the service returned null, in which case no item carries the new
-                // tag and the whole list is cleared.
-                RemoveOldCodes(updateGuid);
             }
 
             this.applicationManager.DialogManager.CloseDialog();
