@@ -39,10 +39,6 @@ namespace SmartHome.Core.ViewModels.Devices {
 
         public override Task Initialize ()
         {
-            // The handler is attached here and never detached in this class, so every later scan
-            // result reaches OnResult while this instance lives.
-            qrCodeReader.ScannerResult += OnResult;
-
             // Fields filled in earlier by the caller are kept; only the fields set after a scan
             // are overwritten.
             if (parameter != null)
@@ -65,6 +61,8 @@ namespace SmartHome.Core.ViewModels.Devices {
 
         void OnResult(object sender, QrCodeResult result)
         {
+            qrCodeReader.ScannerResult -= OnResult;
+
             // A null result or empty text is ignored, so nothing navigates.
             if (result == null || string.IsNullOrEmpty(result.Result))
                 return;
@@ -202,7 +200,9 @@ namespace SmartHome.Core.ViewModels.Devices {
         void OnNextClick()
         {
             // Only starts the scanner; the result comes back later through the ScannerResult
-            // handler attached in Initialize.
+            // handler attached here for this one scan.
+            qrCodeReader.ScannerResult -= OnResult;
+            qrCodeReader.ScannerResult += OnResult;
             qrCodeReader.StartScanner ();
         }
     }
