@@ -157,7 +157,13 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         private async Task OnDeviceLongClickedAsync(DeviceModel device)
         {
-            var widget = (await tlsManager.GetWidgetsAsync()).FirstOrDefault(w => w.Id == device.Id);
+            var widgets = await tlsManager.GetWidgetsAsync();
+            if (widgets == null)
+            {
+                return;
+            }
+
+            var widget = widgets.FirstOrDefault(w => w.Id == device.Id);
 
             if (widget == null)
             {

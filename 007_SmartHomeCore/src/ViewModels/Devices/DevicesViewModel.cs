@@ -158,6 +158,7 @@ namespace SmartHome.Core.ViewModels.Devices
 			// Shared by every controller in this pass, so a device seen under any controller
 			// survives the removal step.
 			Guid updateId = Guid.NewGuid();
+			var allFetched = true;
 
 			foreach (var controller in controllers)
 			{
@@ -167,14 +168,21 @@ namespace SmartHome.Core.ViewModels.Devices
 				{
 					AddOrUpdateDevices(devices, updateId);
 				}
+				else
+				{
+					allFetched = false;
+				}
 			}
 
 			// Runs before the removal so widget flags are set on the merged list.
 			await UpdateDevicesWidgetStatusAsync();
 
-			// If any controller lookup returned null, its devices keep the old update id and are
-			// dropped here.
-			RemoveOldDevice(updateId);
+			// If any controller lookup returned null, its devices keep the old update id, so
+			// nothing is removed in this pass.
+			if (allFetched)
+			{
+				RemoveOldDevice(updateId);
+			}
 		}
 
 		private async void OnDeviceClicked(DeviceModel device)
@@ -192,6 +200,11 @@ namespace SmartHome.Core.ViewModels.Devices
 		private async Task OnDeviceLongClickedAsync(DeviceModel device)
 		{
 			var widgets = await tlsManager.GetWidgetsAsync();
+
+			if (widgets == null)
+			{
+				return;
+			}
 
 			// A device counts as pinned when a widget with its Id exists; the click toggles that
 			// state.
