@@ -199,33 +199,44 @@ namespace SmartHome.Core.ViewModels
 
         private async void OnWidgetDateUpdate(object state)
         {
-            await UpdateWidgetsAsync();
+            try
+            {
+                await UpdateWidgetsAsync();
+            }
+            catch (Exception ex)
+            {
+                logger.Trace($"[HomeViewModel][OnWidgetDateUpdate] {ex.Message}");
+            }
         }
 
         private async Task UpdateWidgetsAsync()
         {
             // The flag is a plain bool with no lock, so it only guards against overlapping calls
-            // in the common case. If GetWidgetsAsync throws, the flag stays set and later
-            // refreshes are skipped.
+            // in the common case. The flag is cleared even if GetWidgetsAsync throws.
             if (isDeviceLoading)
             {
                 return;
             }
             isDeviceLoading = true;
 
-            // The list is emptied before the await, so readers during the fetch see no devices.
-            devices.Clear();
-
-            var widgets = await tlsManager.GetWidgetsAsync();
-            if (widgets != null)
+            try
             {
-                lock (devices)
+                // The list is emptied before the await, so readers during the fetch see no devices.
+                devices.Clear();
+
+                var widgets = await tlsManager.GetWidgetsAsync();
+                if (widgets != null)
                 {
-                    devices.AddRange(widgets);
+                    lock (devices)
+                    {
+                        devices.AddRange(widgets);
+                    }
                 }
             }
-
-            isDeviceLoading = false;
+            finally
+            {
+                isDeviceLoading = false;
+            }
         }
 
         private void AddOrUpdateWidget(BaseWidget newWidget)
@@ -274,122 +285,126 @@ namespace SmartHome.Core.ViewModels
                 return;
             }
             isWidgetLoading = true;
-
-            logger.Trace($"[{nameof(HomeViewModel)}][OnWidgetDateUpdateAsync] Device count: {devices.Count}");
-
-            // Every widget built in this pass is stamped with this guid. CheckOldWidgets then
-            // removes the widgets that lack it.
-            var guid = Guid.NewGuid();
-            // A snapshot is taken, so a timer refresh that clears devices does not break the
-            // enumeration.
-            foreach (var device in devices.ToArray())
+            try
             {
-                BaseWidget widget = null;
+                logger.Trace($"[{nameof(HomeViewModel)}][OnWidgetDateUpdateAsync] Device count: {devices.Count}");
 
-                switch (device.Type)
+                // Every widget built in this pass is stamped with this guid. CheckOldWidgets then
+                // removes the widgets that lack it.
+                var guid = Guid.NewGuid();
+                // A snapshot is taken, so a timer refresh that clears devices does not break the
+                // enumeration.
+                foreach (var device in devices.ToArray())
                 {
-                    case DeviceType.WeatherStation:
+                    BaseWidget widget = null;
 
-                        var meteoLogModel = await tlsManager.GetLastMeteoLogAsync(device);
-                        if (meteoLogModel == null)
-                        {
-                            // Here continue skips this device. Its widget is then left unstamped,
-                            // so CheckOldWidgets removes it at the end of this pass.
-                            continue;
-                        }
-                        widget = new WidgetMeteoModel
-                        {
-                            Temperature = meteoLogModel.Temperature / 10f,
-                            Pressure = meteoLogModel.Pressure,
-                            Illumination = meteoLogModel.Illumination,
-                            Humidity = meteoLogModel.Humidity / 10f,
-                            Voltage = meteoLogModel.Voltage / 10f,
-                            UpdateTime = meteoLogModel.DateString
-                        };
+                    switch (device.Type)
+                    {
+                        case DeviceType.WeatherStation:
 
-                        break;
-
-                    case DeviceType.Electro:
-                        var electroLogModel = await tlsManager.GetLastElectroLogAsync(device);
-                        if (electroLogModel == null)
-                        {
-                            continue;
-                        }
-                        widget = new WidgetElectroModel
-                        {
-                            Voltage = electroLogModel.Voltage / 10f,
-                            SupplyVoltage = electroLogModel.SupplyVoltage / 10f,
-                            UpdateTime = electroLogModel.DateString
-                        };
-                        break;
-
-                    case DeviceType.BoilerAriston:
-                        widget = new WidgetBoilerModel();
-                        break;
-
-                    default:
-
-                        if (IsSensor(device.Type))
-                        {
-                            var deviceLogModel = await tlsManager.GetLastDeviceLogAsync(device);
-                            if (deviceLogModel != null)
+                            var meteoLogModel = await tlsManager.GetLastMeteoLogAsync(device);
+                            if (meteoLogModel == null)
                             {
-                                widget = new WidgetDeviceSensorModel
-                                {
-                                    LatestCodeName = deviceLogModel.Name,
-                                    LatestCodeDateString = deviceLogModel.DateString,
-                                    HasLastCode = true
-                                };
+                                // Here continue skips this device. Its widget is then left unstamped,
+                                // so CheckOldWidgets removes it at the end of this pass.
+                                continue;
                             }
-                            else
+                            widget = new WidgetMeteoModel
                             {
-                                // A sensor always gets a widget, even with no log, so it stays on
-                                // the dashboard.
-                                widget = new WidgetDeviceSensorModel
-                                {
-                                    HasLastCode = false
-                                };
-                            }
-                        }
-                        else
-                        {
-                            var deviceCodes = await tlsManager.GetCodesByDeviceAsync(device);
-                            logger.Trace($"[HomeViewModel][OnWidgetDateUpdateAsync] GetCodesByDeviceAsync...");
-                            if (deviceCodes == null)
+                                Temperature = meteoLogModel.Temperature / 10f,
+                                Pressure = meteoLogModel.Pressure,
+                                Illumination = meteoLogModel.Illumination,
+                                Humidity = meteoLogModel.Humidity / 10f,
+                                Voltage = meteoLogModel.Voltage / 10f,
+                                UpdateTime = meteoLogModel.DateString
+                            };
+
+                            break;
+
+                        case DeviceType.Electro:
+                            var electroLogModel = await tlsManager.GetLastElectroLogAsync(device);
+                            if (electroLogModel == null)
                             {
                                 continue;
                             }
-
-                            logger.Trace($"[{nameof(HomeViewModel)}][OnWidgetDateUpdateAsync] deviceCodes: {deviceCodes.Count()}");
-
-                            widget = new WidgetDeviceModel(OnCodeClick)
+                            widget = new WidgetElectroModel
                             {
-                                Codes = deviceCodes
+                                Voltage = electroLogModel.Voltage / 10f,
+                                SupplyVoltage = electroLogModel.SupplyVoltage / 10f,
+                                UpdateTime = electroLogModel.DateString
                             };
-                        }
+                            break;
 
-                        break;
+                        case DeviceType.BoilerAriston:
+                            widget = new WidgetBoilerModel();
+                            break;
+
+                        default:
+
+                            if (IsSensor(device.Type))
+                            {
+                                var deviceLogModel = await tlsManager.GetLastDeviceLogAsync(device);
+                                if (deviceLogModel != null)
+                                {
+                                    widget = new WidgetDeviceSensorModel
+                                    {
+                                        LatestCodeName = deviceLogModel.Name,
+                                        LatestCodeDateString = deviceLogModel.DateString,
+                                        HasLastCode = true
+                                    };
+                                }
+                                else
+                                {
+                                    // A sensor always gets a widget, even with no log, so it stays on
+                                    // the dashboard.
+                                    widget = new WidgetDeviceSensorModel
+                                    {
+                                        HasLastCode = false
+                                    };
+                                }
+                            }
+                            else
+                            {
+                                var deviceCodes = await tlsManager.GetCodesByDeviceAsync(device);
+                                logger.Trace($"[HomeViewModel][OnWidgetDateUpdateAsync] GetCodesByDeviceAsync...");
+                                if (deviceCodes == null)
+                                {
+                                    continue;
+                                }
+
+                                logger.Trace($"[{nameof(HomeViewModel)}][OnWidgetDateUpdateAsync] deviceCodes: {deviceCodes.Count()}");
+
+                                widget = new WidgetDeviceModel(OnCodeClick)
+                                {
+                                    Codes = deviceCodes
+                                };
+                            }
+
+                            break;
+                    }
+
+                    // The common fields are set here; every branch that reaches this line has assigned
+                    // widget.
+                    widget.Id = device.Id;
+                    widget.ControllerId = device.ControllerId;
+                    widget.Name = device.Name;
+                    widget.TypeId = device.TypeId;
+                    widget.UpdateGuid = guid;
+
+                    AddOrUpdateWidget(widget);
                 }
 
-                // The common fields are set here; every branch that reaches this line has assigned
-                // widget.
-                widget.Id = device.Id;
-                widget.ControllerId = device.ControllerId;
-                widget.Name = device.Name;
-                widget.TypeId = device.TypeId;
-                widget.UpdateGuid = guid;
+                // This must run after the loop, so that only widgets not refreshed in this pass are
+                // dropped.
+                CheckOldWidgets(guid);
 
-                AddOrUpdateWidget(widget);
+                RaisePropertyChanged(() => IsEmpty);
             }
-
-            // This must run after the loop, so that only widgets not refreshed in this pass are
-            // dropped.
-            CheckOldWidgets(guid);
-
-            RaisePropertyChanged(() => IsEmpty);
-            // An exception thrown before this line leaves isWidgetLoading set, and later passes
-            // then return early.
-            isWidgetLoading = false;
+            finally
+            {
+                // The flag is cleared even when a fetch throws, so later passes still run.
+                isWidgetLoading = false;
+            }
         }
 
         private bool IsSensor(DeviceType type)
