@@ -43,6 +43,7 @@ namespace SmartHome.Core.ViewModels
         public override Task Initialize()
         {
             Controller = parameter;
+            Location = parameter?.Location;
 
             return base.Initialize();
         }
