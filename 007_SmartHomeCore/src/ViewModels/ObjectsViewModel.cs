@@ -134,6 +134,7 @@ namespace SmartHome.Core.ViewModels
                 return;
             }
 
+            CurrentRoom = null;
             mainRoomList = RoomList = new MvxObservableCollection<RoomModel>(rooms);
         }
 
