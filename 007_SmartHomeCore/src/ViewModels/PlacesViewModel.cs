@@ -121,8 +121,9 @@ namespace SmartHome.Core.ViewModels
 				return;
             }
 
-			// Both lists are reset together, so a reload always returns the view to the top level
-			// even if CurrentRoom still points at a nested room.
+			// Both lists are reset together and CurrentRoom is cleared, so a reload always returns
+			// the view to the top level.
+			CurrentRoom = null;
 			mainRoomList = RoomList = new MvxObservableCollection<RoomModel>(rooms);
 		}
         #endregion
