@@ -75,6 +75,11 @@ namespace SmartHome.Core.ViewModels
                 {
                     // The result's FirstValue is copied into this result's SecondValue.
                     var innerResult = await navigationService.Navigate<SelectValueViewModel, SelectValueResultModel>();
+                    if (innerResult == null)
+                    {
+                        return;
+                    }
+
                     result.SecondValue = innerResult.FirstValue;
                 }
 
