@@ -97,13 +97,23 @@ namespace SmartHome.Core.ViewModels
             }
         }
 
-        private void OnSave()
+        private async void OnSave()
         {
             if (IsValid())
             {
-                // The returned task is compared, not awaited, so the success message reflects
-                // whether a task came back, not whether the server saved.
-                if(this.tlsManager.UpdateUserInfoAsync(this.userProfile) != null)
+                // The returned task is awaited, so the success message is shown only when the
+                // server returns the updated profile.
+                bool saved;
+                try
+                {
+                    saved = await this.tlsManager.UpdateUserInfoAsync(this.userProfile) != null;
+                }
+                catch (Exception)
+                {
+                    saved = false;
+                }
+
+                if(saved)
                 {
                     applicationManager.ShowNotification(this.TextSource.GetText("UserProfileSavedString"));
                 }
