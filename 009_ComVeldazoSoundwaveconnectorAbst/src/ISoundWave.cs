@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Com.Veldazo.Soundwaveconnector.Abstractions
 {
     [Register("com/veldazo/soundwaveconnector/Abstractions/ISoundWave", "", "Com.Veldazo.Soundwaveconnector.Abstractions.ISoundWaveInvoker")]
-    public interface ISoundWave : IJavaObject
+    public partial interface ISoundWave : IJavaObject
     {
         /// <summary>
         /// The JNI signature must match the Java method exactly. The "Z" return type maps to bool.
