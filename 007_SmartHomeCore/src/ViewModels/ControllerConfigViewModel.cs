@@ -90,7 +90,7 @@ namespace SmartHome.Core.ViewModels
             InitializeHandlers();
 
             // With no connection the list is not loaded and the progress indicator is turned off.
-            if (lz.IsNetworkConnected)
+            if (applicationManager.IsNetworkConnected)
             {
                 InProgress = HasInternetConnection = true;
 
@@ -132,7 +132,7 @@ namespace SmartHome.Core.ViewModels
 
             if (selectedAccessPoint != null)
             {
-                lz.DialogManager.ShowProgress("Wait please");
+                applicationManager.DialogManager.ShowProgress("Wait please");
 
                 // The password is copied onto the selected network just before sending, so edits
                 // made after pressing Connect are still used.
@@ -156,18 +156,18 @@ namespace SmartHome.Core.ViewModels
                         // the selected network.
                         wifiManager.Connect(new AccessPointModel() { Ssid = selectedAccessPoint.Ssid, Password = selectedAccessPoint.Password });
 
-                        lz.ShowNotification("Success");
+                        applicationManager.ShowNotification("Success");
                     }
                     else
                     {
-                        lz.ShowNotification("Some error");
-                        lz.DialogManager.CloseDialog();
+                        applicationManager.ShowNotification("Some error");
+                        applicationManager.DialogManager.CloseDialog();
                     }
                 }
                 catch (Exception)
                 {
-                    lz.ShowNotification("Some error");
-                    lz.DialogManager.CloseDialog();
+                    applicationManager.ShowNotification("Some error");
+                    applicationManager.DialogManager.CloseDialog();
                 }
             }
 
@@ -258,7 +258,7 @@ namespace SmartHome.Core.ViewModels
             }
             else if (configState == APConfigState.ConnectToAP && ssid.Contains(this.selectedAccessPoint.Ssid))
             {
-                lz.DialogManager.CloseDialog();
+                applicationManager.DialogManager.CloseDialog();
                 Close(this);
             }
         }
@@ -280,7 +280,7 @@ namespace SmartHome.Core.ViewModels
 
         private void OnRefresh() 
         {
-            if (lz.IsNetworkConnected)
+            if (applicationManager.IsNetworkConnected)
             {
                 InProgress = HasInternetConnection = true;
 
@@ -288,7 +288,7 @@ namespace SmartHome.Core.ViewModels
             }
             else
             {
-                lz.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 HasInternetConnection = false;
             }
         }

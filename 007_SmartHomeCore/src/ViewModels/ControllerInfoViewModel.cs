@@ -173,8 +173,8 @@ namespace SmartHome.Core.ViewModels
             Mvx.TaggedTrace(nameof(ControllerInfoViewModel), "[ReloadData]");
 
             // No return here: offline, the cached controller and devices are still loaded below.
-            if (!lz.IsNetworkConnected) {
-                lz.ShowNotification(TextSource.GetText(LanguageResources.NoInternetConnectionString));
+            if (!applicationManager.IsNetworkConnected) {
+                applicationManager.ShowNotification(TextSource.GetText(LanguageResources.NoInternetConnectionString));
             }
 
             // Fresh controller details are copied onto the bound controller and saved locally, so
@@ -200,7 +200,7 @@ namespace SmartHome.Core.ViewModels
 
                     IEnumerable<DeviceModel> devices = await tlsManager.GetDevicesByControllerAsync(controller);
                     if (devices == null) {
-                        lz.ShowNotification(TextSource.GetText(LanguageResources.CanNotGetDevicesString));
+                        applicationManager.ShowNotification(TextSource.GetText(LanguageResources.CanNotGetDevicesString));
                     } else {
                         Mvx.TaggedTrace(nameof(ControllerInfoViewModel), $"[ReloadData] devices.Count: {(devices.Count())}");
                         Mvx.TaggedTrace(nameof(ControllerInfoViewModel), $"[ReloadData] controllerId: {controller.Id}");
@@ -290,13 +290,13 @@ namespace SmartHome.Core.ViewModels
             base.OnMenuItemSelected(menuItem);
 
             // Both menu actions, Update and Settings, are blocked when offline.
-            if (!lz.IsNetworkConnected) {
-                lz.ShowNotification(TextSource.GetText(LanguageResources.NoInternetConnectionString));
+            if (!applicationManager.IsNetworkConnected) {
+                applicationManager.ShowNotification(TextSource.GetText(LanguageResources.NoInternetConnectionString));
                 return;
             }
 
             if (menuItem == MenuItem.Update) {
-                lz.DialogManager.ShowProgress(TextSource.GetText(LanguageResources.PleaseWaitingString));
+                applicationManager.DialogManager.ShowProgress(TextSource.GetText(LanguageResources.PleaseWaitingString));
                 // Asks the controller to refresh its devices before reloading; the progress dialog
                 // stays up during the reload.
                 if (await tlsManager.UpdateControllerDeviceAsync(controller))
@@ -305,13 +305,13 @@ namespace SmartHome.Core.ViewModels
                 }
                 else
                 {
-                    lz.ShowNotification(TextSource.GetText(LanguageResources.CanNotGetDevicesString));
+                    applicationManager.ShowNotification(TextSource.GetText(LanguageResources.CanNotGetDevicesString));
                     // On failure CloseDialog runs here and again just below, so it is called
                     // twice.
-                    lz.DialogManager.CloseDialog();
+                    applicationManager.DialogManager.CloseDialog();
                 }
 
-                lz.DialogManager.CloseDialog();
+                applicationManager.DialogManager.CloseDialog();
             } else if (menuItem == MenuItem.Settings) {
                 await ma.Navigate<ControllerSettingsViewModel, ControllerModel>(this.controller);
             }
@@ -331,7 +331,7 @@ namespace SmartHome.Core.ViewModels
             {
                 if (await this.tlsManager.AddWidgetByDeveice(device))
                 {
-                    lz.ShowNotification(TextSource.GetText(LanguageResources.AddedToHomeString));
+                    applicationManager.ShowNotification(TextSource.GetText(LanguageResources.AddedToHomeString));
                     device.IsWidget = true;
                 }
             }
@@ -339,7 +339,7 @@ namespace SmartHome.Core.ViewModels
             {
                 if (await this.tlsManager.RemoveWidgetByDeveice(device))
                 {
-                    lz.ShowNotification(TextSource.GetText(LanguageResources.RemovedFromHomeString));
+                    applicationManager.ShowNotification(TextSource.GetText(LanguageResources.RemovedFromHomeString));
                     device.IsWidget = false;
                 }
             }
@@ -351,7 +351,7 @@ namespace SmartHome.Core.ViewModels
 
             if (device != null) {
                 // The progress dialog stays open until navigation to the device screen completes.
-                var progressDialog = lz.DialogManager.ShowProgress(TextSource.GetText(LanguageResources.PleaseWaitingString));
+                var progressDialog = applicationManager.DialogManager.ShowProgress(TextSource.GetText(LanguageResources.PleaseWaitingString));
                 Mvx.TaggedTrace(nameof(ControllerInfoViewModel), $"[OnDeviceClicked] deviceId: {device.Id}");
                 await ma.Navigate<DeviceInfoViewModel, DeviceModel>(device);
                 progressDialog.Close();
@@ -375,7 +375,7 @@ namespace SmartHome.Core.ViewModels
             // The home page opens only for a local controller with a HomeUrl; otherwise the
             // command does nothing.
             if (this.controller.IsLocal && this.controller.HomeUrl != null) {
-                lz.OpenUrl(this.controller.HomeUrl);
+                applicationManager.OpenUrl(this.controller.HomeUrl);
             }
         }
 

@@ -163,21 +163,21 @@ namespace SmartHome.Core.ViewModels
         void OnAddPhone()
         {
             if (Valid()) {
-                lz.ShowNotification($"Added {phone}.");
+                applicationManager.ShowNotification($"Added {phone}.");
                 // Duplicates are not checked, so the same number can be added twice.
                 this.phoneList.Add(new PhoneModel(phone, OnRemovePhone));
                 // Clearing through the property updates the bound entry field.
                 Phone = string.Empty;
-                lz.HideVirtualKeyboard();
+                applicationManager.HideVirtualKeyboard();
             }
         }
 
         void OnRemovePhone(PhoneModel phone)
         {
             // Removal waits for a Yes answer in the confirmation dialog.
-            lz.DialogManager.ShowYesNoMessage(TextSource.GetText(LanguageResources.RemoveAllowedPhoneStringFormat, phone?.Phone), new Action<DialogResult>((DialogResult result) => {
+            applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText(LanguageResources.RemoveAllowedPhoneStringFormat, phone?.Phone), new Action<DialogResult>((DialogResult result) => {
                 if (result == DialogResult.Yes) {
-                    lz.ShowNotification($"Removed {phone}.");
+                    applicationManager.ShowNotification($"Removed {phone}.");
                     // == compares references here, since PhoneModel does not overload it, so only
                     // this exact item matches, not an equal number.
                     var phoneExist = phoneList.FirstOrDefault(p => p == phone);

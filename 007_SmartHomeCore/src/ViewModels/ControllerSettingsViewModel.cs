@@ -102,15 +102,15 @@ namespace SmartHome.Core.ViewModels
 
                 if (await tlsManager.SaveControllerSmsParamsAsync(parameter))
                 {
-                    lz.ShowNotification(TextSource.GetText("SettingsSavedString"));
-                    lz.HideVirtualKeyboard();
+                    applicationManager.ShowNotification(TextSource.GetText("SettingsSavedString"));
+                    applicationManager.HideVirtualKeyboard();
                     // The screen closes only after a confirmed save; on failure it stays open with
                     // the entered values.
                     base.Close(this);
                 }
                 else
                 {
-                    lz.ShowNotification(TextSource.GetText("CanNotSaveSettingsString"));
+                    applicationManager.ShowNotification(TextSource.GetText("CanNotSaveSettingsString"));
                 }
             }
         }

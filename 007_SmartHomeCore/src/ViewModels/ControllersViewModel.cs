@@ -279,16 +279,16 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         public virtual async Task ReloadDataAsync()
         {
-            if (!lz.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                lz.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
             }
 
             var dataControllers = await dataProvider.GetControllersAsync();
 
             if (dataControllers == null)
             {
-                lz.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
 
                 return;
             }
@@ -304,7 +304,7 @@ namespace SmartHome.Core.ViewModels
 
             if (devices == null)
             {
-                lz.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
 
                 return;
             }
@@ -332,7 +332,7 @@ namespace SmartHome.Core.ViewModels
                 return;
             }
 
-            lz.OpenUrl(controller.HomeUrl);
+            applicationManager.OpenUrl(controller.HomeUrl);
         }
 
         /// <summary>
@@ -396,20 +396,20 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         private async void AddNewController()
         {
-            lz.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
             var controllerinfo = await tlsManager.GetControllerAddInfoAsync();
 
             if (string.IsNullOrEmpty(controllerinfo))
             {
-                lz.ShowNotification(TextSource.GetText("CanNotAddControllerString"));
+                applicationManager.ShowNotification(TextSource.GetText("CanNotAddControllerString"));
             }
             else
             {
                 await ma.Navigate<ControllerAddViewModel, string>(controllerinfo);
             }
 
-            lz.DialogManager.CloseDialog();
+            applicationManager.DialogManager.CloseDialog();
         }
 
         /// <summary>
@@ -482,7 +482,7 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         private async void OnArmed(ControllerModel controller)
         {
-            lz.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
             if (await tlsManager.ArmedControllerAsync(controller))
             {
@@ -495,27 +495,27 @@ namespace SmartHome.Core.ViewModels
                     controller.ArmedFlag = updController.ArmedFlag;
                     if (controller.IsArmed)
                     {
-                        lz.ShowNotification(TextSource.GetText("ControllerArmedString"));
+                        applicationManager.ShowNotification(TextSource.GetText("ControllerArmedString"));
 
                     }
                     else
                     {
-                        lz.ShowNotification(TextSource.GetText("ControllerDisarmedString"));
+                        applicationManager.ShowNotification(TextSource.GetText("ControllerDisarmedString"));
 
                     }
                 }
                 else
                 {
-                    lz.ShowNotification(TextSource.GetText("CanNotUpdateControllerString"));
+                    applicationManager.ShowNotification(TextSource.GetText("CanNotUpdateControllerString"));
 
                 }
             }
             else
             {
-                lz.ShowNotification(TextSource.GetText("ArmedFailedString"));
+                applicationManager.ShowNotification(TextSource.GetText("ArmedFailedString"));
             }
 
-            lz.DialogManager.CloseDialog();
+            applicationManager.DialogManager.CloseDialog();
         }
 
         /// <summary>
@@ -524,12 +524,12 @@ namespace SmartHome.Core.ViewModels
         /// <param name="controller"></param>
         private void OnRemove(ControllerModel controller)
         {
-            lz.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveControllerMessageString"), async result =>
+            applicationManager.DialogManager.ShowYesNoMessage(TextSource.GetText("DoYouWantRemoveControllerMessageString"), async result =>
             {
 
                 if (result == DialogResult.Yes)
                 {
-                    lz.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                    applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
                     if (await tlsManager.RemoveControllerAsync(controller))
                     {
@@ -548,10 +548,10 @@ namespace SmartHome.Core.ViewModels
                     }
                     else
                     {
-                        lz.ShowNotification(TextSource.GetText("CanNotRemoveControllerString"));
+                        applicationManager.ShowNotification(TextSource.GetText("CanNotRemoveControllerString"));
                     }
 
-                    lz.DialogManager.CloseDialog();
+                    applicationManager.DialogManager.CloseDialog();
                 }
             });
 
@@ -563,7 +563,7 @@ namespace SmartHome.Core.ViewModels
         /// <param name="controller"></param>
         private async void OnAddLocalController(ControllerModel controller)
         {
-            lz.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+            applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
             var key = await tlsManager.GetControllerAddInfoAsync();
 
@@ -575,7 +575,7 @@ namespace SmartHome.Core.ViewModels
                 await ReloadAsyncCommand.ExecuteAsync();
             }
 
-            lz.DialogManager.CloseDialog();
+            applicationManager.DialogManager.CloseDialog();
         }
         #endregion
     }

@@ -176,9 +176,9 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         public virtual async Task ReloadData()
         {
-            if (!lz.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                lz.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
 
                 return;
             }
@@ -207,7 +207,7 @@ namespace SmartHome.Core.ViewModels
 
             if (device != null)
             {
-                var dialogProgress = lz.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                var dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
 
                 Mvx.TaggedTrace("DevicesViewModel", $"[OnDeviceClicked] deviceId: {device.Id}");
 
@@ -231,7 +231,7 @@ namespace SmartHome.Core.ViewModels
 
                 if (result)
                 {
-                    lz.ShowNotification(TextSource.GetText("AddedToHomeString"));
+                    applicationManager.ShowNotification(TextSource.GetText("AddedToHomeString"));
 
                     device.IsWidget = true;
                 }
@@ -242,7 +242,7 @@ namespace SmartHome.Core.ViewModels
 
                 if (result)
                 {
-                    lz.ShowNotification(TextSource.GetText("RemovedFromHomeString"));
+                    applicationManager.ShowNotification(TextSource.GetText("RemovedFromHomeString"));
 
                     device.IsWidget = false;
                 }
