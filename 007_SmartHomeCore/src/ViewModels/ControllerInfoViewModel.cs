@@ -313,7 +313,7 @@ namespace SmartHome.Core.ViewModels
 
                 applicationManager.DialogManager.CloseDialog();
             } else if (menuItem == MenuItem.Settings) {
-                await ma.Navigate<ControllerSettingsViewModel, ControllerModel>(this.controller);
+                await navigationService.Navigate<ControllerSettingsViewModel, ControllerModel>(this.controller);
             }
         }
         #endregion
@@ -353,7 +353,7 @@ namespace SmartHome.Core.ViewModels
                 // The progress dialog stays open until navigation to the device screen completes.
                 var progressDialog = applicationManager.DialogManager.ShowProgress(TextSource.GetText(LanguageResources.PleaseWaitingString));
                 Mvx.TaggedTrace(nameof(ControllerInfoViewModel), $"[OnDeviceClicked] deviceId: {device.Id}");
-                await ma.Navigate<DeviceInfoViewModel, DeviceModel>(device);
+                await navigationService.Navigate<DeviceInfoViewModel, DeviceModel>(device);
                 progressDialog.Close();
             }
         }

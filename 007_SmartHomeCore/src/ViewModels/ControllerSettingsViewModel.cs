@@ -88,7 +88,7 @@ namespace SmartHome.Core.ViewModels
         private void OnAllowedPhones()
         {
             IMvxBundle bundle = null;
-            ma.Navigate<ControllerSettingsAllowedPhonesViewModel>(bundle);
+            navigationService.Navigate<ControllerSettingsAllowedPhonesViewModel>(bundle);
         }
 
         private async void OnSaveSettings()

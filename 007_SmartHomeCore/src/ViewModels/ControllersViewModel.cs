@@ -328,7 +328,7 @@ namespace SmartHome.Core.ViewModels
 
             if (controller.IsFull)
             {
-                ma.Navigate<ControllerInfoViewModel, ControllerModel>(controller);
+                navigationService.Navigate<ControllerInfoViewModel, ControllerModel>(controller);
                 return;
             }
 
@@ -406,7 +406,7 @@ namespace SmartHome.Core.ViewModels
             }
             else
             {
-                await ma.Navigate<ControllerAddViewModel, string>(controllerinfo);
+                await navigationService.Navigate<ControllerAddViewModel, string>(controllerinfo);
             }
 
             applicationManager.DialogManager.CloseDialog();

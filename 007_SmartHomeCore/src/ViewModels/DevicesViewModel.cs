@@ -211,7 +211,7 @@ namespace SmartHome.Core.ViewModels
 
                 Mvx.TaggedTrace("DevicesViewModel", $"[OnDeviceClicked] deviceId: {device.Id}");
 
-                await ma.Navigate<DeviceInfoViewModel, DeviceModel>(device);
+                await navigationService.Navigate<DeviceInfoViewModel, DeviceModel>(device);
 
                 dialogProgress.Close();
             }

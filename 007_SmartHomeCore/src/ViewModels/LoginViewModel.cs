@@ -90,15 +90,15 @@ namespace SmartHome.Core.ViewModels
 
         private async void OnLogin()
         {
-            if (!IAppUtils.IsNetworkConnected)
+            if (!applicationManager.IsNetworkConnected)
             {
-                IAppUtils.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
+                applicationManager.ShowNotification(TextSource.GetText("NoInternetConnectionString"));
                 return;
             }
 
             if (IsValid())
             {
-                var dialogProgress = IAppUtils.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
+                var dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
                 if (await tlsManager.LoginAsync(model))
                 {
                     dataContainer.AddValue(LOGIN_KEY, model.Login);
@@ -106,7 +106,7 @@ namespace SmartHome.Core.ViewModels
                     ShowViewModel<HomeViewModel>();
                 }
                 else
-                    IAppUtils.ShowNotification(TextSource.GetText("CanNotLoginString"));
+                    applicationManager.ShowNotification(TextSource.GetText("CanNotLoginString"));
                 dialogProgress.Close();
             }
         }
