@@ -62,17 +62,17 @@ namespace SmartHome.Core.Abstractions
         /// <summary>
         /// Обновить информацию об устройстве
         /// </summary>
-        Task AddOrUpdateDeviceAsync(DeviceModel newController);
+        Task AddOrUpdateDeviceAsync(DeviceModel newDevice);
 
         /// <summary>
         /// Добавить устройство
         /// </summary>
-        Task AddDeviceAsync(DeviceModel newController);
+        Task AddDeviceAsync(DeviceModel newDevice);
 
         /// <summary>
         /// Удалить устройство
         /// </summary>
-        Task RemoveDeviceAsync(DeviceModel controller);
+        Task RemoveDeviceAsync(DeviceModel device);
 
         /*****************************************/
         /// <summary>

@@ -92,11 +92,11 @@ namespace SmartHome.Core.Implementations
         {
             // Both CameraId and Name must match; a camera that was renamed after saving is not
             // found, and the method then returns false.
-            var dbController = (await sqliteRepository.GetCamerasAsync()).FirstOrDefault(c => c.CameraId == camera.CameraId && c.Name == camera.Name);
+            var dbCamera = (await sqliteRepository.GetCamerasAsync()).FirstOrDefault(c => c.CameraId == camera.CameraId && c.Name == camera.Name);
 
-            if (dbController != null)
+            if (dbCamera != null)
             {
-                await sqliteRepository.RemoveCameraAsync(dbController);
+                await sqliteRepository.RemoveCameraAsync(dbCamera);
                 return true;
             }
 
@@ -184,10 +184,10 @@ namespace SmartHome.Core.Implementations
 
         public async Task RemoveCodeAsync(CodeModel code)
         {
-            var dbDevice = (await sqliteRepository.GetCodesByDeviceIdAsync(code.DeviceId)).FirstOrDefault(d => d.Id == code.Id);
-            if (dbDevice != null)
+            var dbCode = (await sqliteRepository.GetCodesByDeviceIdAsync(code.DeviceId)).FirstOrDefault(d => d.Id == code.Id);
+            if (dbCode != null)
             {
-                await sqliteRepository.RemoveCodeAsync(dbDevice);
+                await sqliteRepository.RemoveCodeAsync(dbCode);
             }
         }
 

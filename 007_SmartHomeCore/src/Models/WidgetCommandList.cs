@@ -26,13 +26,13 @@ namespace SmartHome.Core.Models
 			: base(new System.Collections.Generic.List<MenuCommand<object>>())
 		{
 			this.removeAction = removeAction;
-			commands.Add(new MenuCommand<object>(SomeAction, "DeleteString"));
+			commands.Add(new MenuCommand<object>(OnRemoveAction, "DeleteString"));
 		}
 
 		/// <summary>
 		/// Non-BaseWidget arguments reach removeAction as null; a null removeAction is skipped.
 		/// </summary>
-		private void SomeAction(object obj)
+		private void OnRemoveAction(object obj)
 		{
 			removeAction?.Invoke(obj as BaseWidget);
 		}

@@ -213,7 +213,7 @@ namespace SmartHome.Core.ViewModels
         private async void OnSetRadiatorTemperature()
         {
             // Radiator target can be set from 10 to 30 in steps of 0.5, giving 41 possible values.
-            SelectValueModel controller = new SelectValueModel()
+            SelectValueModel valueRange = new SelectValueModel()
             {
                 FirstValue = new SelectValueModel.SelectValue()
                 {
@@ -225,7 +225,7 @@ namespace SmartHome.Core.ViewModels
                 }
             };
 
-            var result = await navigationService.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(controller);
+            var result = await navigationService.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(valueRange);
 
             // Writes only to the local model, and only when the navigation returned a result.
             if (result == null)
@@ -239,7 +239,7 @@ namespace SmartHome.Core.ViewModels
         private async void OnSetWaterTemperature()
         {
             // Water target can be set from 30 to 90 in steps of 1, giving 61 possible values.
-            SelectValueModel controller = new SelectValueModel()
+            SelectValueModel valueRange = new SelectValueModel()
             {
                 FirstValue = new SelectValueModel.SelectValue()
                 {
@@ -251,7 +251,7 @@ namespace SmartHome.Core.ViewModels
                 }
             };
 
-            var result = await navigationService.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(controller);
+            var result = await navigationService.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(valueRange);
 
             if (result == null)
             {

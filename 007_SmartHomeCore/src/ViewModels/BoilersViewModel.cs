@@ -121,15 +121,15 @@ namespace SmartHome.Core.ViewModels
             // duplicate ids within a single response.
             ControllerList.Clear();
 
-            var boilerList = await tlsManager.GetControllersAsync();
+            var controllers = await tlsManager.GetControllersAsync();
 
-            if (boilerList == null)
+            if (controllers == null)
             {
                 applicationManager.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
                 return;
             }
 
-            foreach (var controller in boilerList)
+            foreach (var controller in controllers)
             {
                 AddOrUpdateController(controller);
             }

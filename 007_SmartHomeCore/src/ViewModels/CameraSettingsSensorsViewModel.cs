@@ -460,15 +460,15 @@ namespace SmartHome.Core.ViewModels
         {
             for (int index = 0; index < this.channelList.Count; index++)
             {
-                int num1 = this.channelList[index].GetItemIndex() - 8;
-                int[] intArray = data[num1 / 8];
-                this.channelList[index].State = intArray[7 - num1 % 8];
+                int channelPosition = this.channelList[index].GetItemIndex() - 8;
+                int[] row = data[channelPosition / 8];
+                this.channelList[index].State = row[7 - channelPosition % 8];
             }
             for (int index = 0; index < this.specialList.Count; index++)
             {
-                int num1 = this.specialList[index].GetItemIndex() - 8;
-                int[] intArray = data[num1 / 8];
-                this.specialList[index].State = intArray[7 - num1 % 8];
+                int channelPosition = this.specialList[index].GetItemIndex() - 8;
+                int[] row = data[channelPosition / 8];
+                this.specialList[index].State = row[7 - channelPosition % 8];
             }
         }
 

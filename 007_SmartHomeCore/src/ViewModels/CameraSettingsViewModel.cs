@@ -54,7 +54,7 @@ namespace SmartHome.Core.ViewModels
         private IMvxCommand mediaCommand;
 
         public IMvxCommand MediaCommand => mediaCommand ??
-            (mediaCommand = new MvxCommand(() => OneMediaSettings()));
+            (mediaCommand = new MvxCommand(() => OnMediaSettings()));
 
         private IMvxCommand safetyCommand;
 
@@ -166,7 +166,7 @@ namespace SmartHome.Core.ViewModels
             ShowViewModel<CameraSettingsTimeViewModel>(this.model);
         }
 
-        private void OneMediaSettings()
+        private void OnMediaSettings()
         {
             ShowViewModel<CameraSettingsMediaViewModel>(this.model);
         }

@@ -17,7 +17,7 @@ namespace SmartHome.Core.ViewModels
         private const String SSID_1 = "QUADROBASE";
         private const String CONTROLLER_PASSWORD = "00000000";
         
-        private readonly IControllerManager controllerService;
+        private readonly IControllerManager controllerManager;
         private readonly IWifiManager wifiManager;
 
         private string password;
@@ -77,9 +77,9 @@ namespace SmartHome.Core.ViewModels
             set => SetProperty(ref passwordError, value);
         }
 
-        public ControllerConfigViewModel(IControllerManager controllerService, IWifiManager wifiManager)
+        public ControllerConfigViewModel(IControllerManager controllerManager, IWifiManager wifiManager)
         {
-            this.controllerService = controllerService ?? throw new ArgumentNullException(nameof(controllerService));
+            this.controllerManager = controllerManager ?? throw new ArgumentNullException(nameof(controllerManager));
             this.wifiManager = wifiManager ?? throw new ArgumentNullException(nameof(wifiManager));
         }
 
@@ -146,7 +146,7 @@ namespace SmartHome.Core.ViewModels
 
                 try
                 {
-                    if (await controllerService.SendAccessPointSettingAsync(model, selectedAccessPoint))
+                    if (await controllerManager.SendAccessPointSettingAsync(model, selectedAccessPoint))
                     {
                         // On success the state moves on before the reconnect, so the following
                         // hotspot-change event is handled as the return to the home network.

@@ -204,7 +204,7 @@ namespace SmartHome.Core.ViewModels
                     }
                 }
 
-                AddOrUpdateElectroLog(deviceLog);
+                AddOrUpdateDeviceLog(deviceLog);
             }
         }
 
@@ -212,7 +212,7 @@ namespace SmartHome.Core.ViewModels
         /// An entry whose Id is already listed is skipped, so overlapping pages do not add
         /// duplicates.
         /// </summary>
-        private void AddOrUpdateElectroLog(DeviceLogModel log)
+        private void AddOrUpdateDeviceLog(DeviceLogModel log)
         {
             if (logsList.FirstOrDefault(l => l.Id == log.Id) == null)
             {

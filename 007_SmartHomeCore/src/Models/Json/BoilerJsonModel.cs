@@ -22,21 +22,21 @@ namespace SmartHome.Core.Models.Json
 		[JsonProperty(PropertyName = "mode_dhw")]
 		public int HotWaterFlag
 		{
-			get { return this.GetIntMagic(HotWaterOn); }
-			set { this.HotWaterOn = this.GetBoolMagic(value); }
+			get { return this.ToModeFlag(HotWaterOn); }
+			set { this.HotWaterOn = this.IsModeFlagOn(value); }
 		}
 		[JsonProperty(PropertyName = "mode_heating")]
 		public int HeatingFlag
 		{
-			get { return this.GetIntMagic(HeatingOn); }
-			set { this.HeatingOn = this.GetBoolMagic(value); }
+			get { return this.ToModeFlag(HeatingOn); }
+			set { this.HeatingOn = this.IsModeFlagOn(value); }
 		}
 
 		[JsonProperty(PropertyName = "mode_therm")]
 		public int ThermoregulationFlag
 		{
-			get { return this.GetIntMagic(ThermoregulationOn); }
-			set { this.ThermoregulationOn = this.GetBoolMagic(value); }
+			get { return this.ToModeFlag(ThermoregulationOn); }
+			set { this.ThermoregulationOn = this.IsModeFlagOn(value); }
 		}
 		[JsonProperty(PropertyName = "dhw_comfort")]
 		public BoilerValue HotWaterComfort { get; set; }
@@ -78,7 +78,7 @@ namespace SmartHome.Core.Models.Json
 		/// <summary>
 		/// Maps true to 2 and false to 1, the on/off encoding used in the payload.
 		/// </summary>
-		int GetIntMagic(bool value)
+		int ToModeFlag(bool value)
 		{
 			if (value)
 			{
@@ -89,9 +89,9 @@ namespace SmartHome.Core.Models.Json
 
 
 		/// <summary>
-		/// Inverse of GetIntMagic: only 2 is true.
+		/// Inverse of ToModeFlag: only 2 is true.
 		/// </summary>
-		bool GetBoolMagic(int value)
+		bool IsModeFlagOn(int value)
 		{
 			if(value == 2)
 			{

@@ -22,7 +22,7 @@ namespace SmartHome.Core.ViewModels.Controllers
         private const string CONTROLLER_PASSWORD = "00000000";
         private static readonly string CONTORLLER_AP_IP = Environment.GetEnvironmentVariable("SMARTHOME_CONTROLLER_AP_ADDRESS") ?? "192.168.4.1";
 
-        private readonly IControllerManager controllerService;
+        private readonly IControllerManager controllerManager;
         private readonly IWifiManager wifiManager;
 
         private int connectionErrorCount;
@@ -95,9 +95,9 @@ namespace SmartHome.Core.ViewModels.Controllers
 
         #endregion
 
-        public ControllerConfigViewModel(IControllerManager controllerService, IWifiManager wifiManager)
+        public ControllerConfigViewModel(IControllerManager controllerManager, IWifiManager wifiManager)
         {
-            this.controllerService = controllerService ?? throw new ArgumentNullException(nameof(controllerService));
+            this.controllerManager = controllerManager ?? throw new ArgumentNullException(nameof(controllerManager));
             this.wifiManager = wifiManager ?? throw new ArgumentNullException(nameof(wifiManager));
         }
 
@@ -405,7 +405,7 @@ namespace SmartHome.Core.ViewModels.Controllers
                 PrintStatus($"[SendAPSettingsAsync]Send AP info to controller. ssid:{accessPoint.Ssid}, Ip:{accessPoint.IpAddress}");
                 // On success, the phone rejoins the selected home network. That change is then
                 // handled in OnAccessPointChanged under ConnectToAP.
-                if (await controllerService.SendAccessPointSettingAsync(accessPoint, SelectedAccessPoint))
+                if (await controllerManager.SendAccessPointSettingAsync(accessPoint, SelectedAccessPoint))
                 {
                     PrintStatus("[SendAPSettingsAsync]AP info send success");
                     this.configState = APConfigState.ConnectToAP;

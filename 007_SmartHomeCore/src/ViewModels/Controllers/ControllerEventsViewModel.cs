@@ -139,12 +139,12 @@ namespace SmartHome.Core.ViewModels.Controllers
 
                 foreach (var deviceLog in deviceLogs)
                 {
-                    var eleControllerInfo = controllers.FirstOrDefault(c => c.Id == deviceLog.ControllerId);
-                    if (eleControllerInfo != null)
+                    var logController = controllers.FirstOrDefault(c => c.Id == deviceLog.ControllerId);
+                    if (logController != null)
                     {
-                        deviceLog.ControllerName = eleControllerInfo.HostName;
+                        deviceLog.ControllerName = logController.HostName;
 
-                        var devices = await dataProvider.GetDevicesByControllerIdAsync(eleControllerInfo.Id);
+                        var devices = await dataProvider.GetDevicesByControllerIdAsync(logController.Id);
                         if (devices != null)
                         {
                             var device = devices.FirstOrDefault(d => d.Id == deviceLog.DeviceId);
@@ -180,7 +180,7 @@ namespace SmartHome.Core.ViewModels.Controllers
                             }
                         }
                     }
-                    AddOrUpdateElectroLog(deviceLog);
+                    AddOrUpdateDeviceLog(deviceLog);
                 }
             }
         }
@@ -189,10 +189,10 @@ namespace SmartHome.Core.ViewModels.Controllers
         /// Ensures each log Id is listed once. Pages that overlap do not duplicate entries, and
         /// existing entries are not updated.
         /// </summary>
-        void AddOrUpdateElectroLog(DeviceLogModel log)
+        void AddOrUpdateDeviceLog(DeviceLogModel log)
         {
-            var existElectroLog = logsList.FirstOrDefault(l => l.Id == log.Id);
-            if (existElectroLog == null)
+            var existingLog = logsList.FirstOrDefault(l => l.Id == log.Id);
+            if (existingLog == null)
             {
                 logsList.Add(log);
             }

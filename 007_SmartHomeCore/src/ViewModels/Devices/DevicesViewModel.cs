@@ -270,9 +270,9 @@ namespace SmartHome.Core.ViewModels.Devices
 			{
 				// Materialised with ToArray so the collection is not changed while it is being
 				// enumerated.
-				var oldWidgets = devices.Where((w) => w.UpdateId != updateId).ToArray();
+				var oldDevices = devices.Where((w) => w.UpdateId != updateId).ToArray();
 
-				devices.RemoveItems(oldWidgets);
+				devices.RemoveItems(oldDevices);
 			}
 		}
 
