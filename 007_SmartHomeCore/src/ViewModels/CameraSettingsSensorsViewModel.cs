@@ -167,12 +167,12 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// Result 9998 makes the same request be sent again with the stored arguments; 9997 only
+        /// Result NetError makes the same request be sent again with the stored arguments; Success only
         /// clears the spinner of a pending alarm switch.
         /// </summary>
         private void OnAckResult(object sender, AckResult e)
         {
-            if ((int)e.Result == 9998)
+            if (e.Result == ResultType.NetError)
             {
                 if (e.Message == MessageType.GetDefenceArea)
                 {
@@ -213,7 +213,7 @@ namespace SmartHome.Core.ViewModels
                         );
                 }
             }
-            else if ((int)e.Result == 9997)
+            else if (e.Result == ResultType.Success)
             {
                 if (e.Message == MessageType.SetSensorSwitches)
                 {

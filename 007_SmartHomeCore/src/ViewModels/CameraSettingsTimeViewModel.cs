@@ -174,39 +174,39 @@ namespace SmartHome.Core.ViewModels
         {
             if (e.Message == MessageType.GetTime)
             {
-                // A 9998 for the time query resends the time query.
-                if ((int)e.Result == 9998)
+                // A NetError for the time query resends the time query.
+                if (e.Result == ResultType.NetError)
                 {
                     this.p2pService.GetDeviceTime(this.model.CameraIdString, this.model.Password);
                 }
             }
             else if (e.Message == MessageType.GetNpcSettings)
             {
-                if ((int)e.Result == 9998)
+                if (e.Result == ResultType.NetError)
                 {
                     this.p2pService.GetNpcSettings(this.model.CameraIdString, this.model.Password);
                 }
             }
             else if (e.Message == MessageType.SetTime)
             {
-                if ((int)e.Result == 9998)
+                if (e.Result == ResultType.NetError)
                 {
                     // A retry resends the current Time value, so edits made while waiting go out
                     // in the retry.
                     this.OnSaveTime();
                 }
-                else if ((int)e.Result == 9997)
+                else if (e.Result == ResultType.Success)
                 {
                     this.TimeInProgress = false;
                 }
             }
             else if (e.Message == MessageType.SetTimeZone)
             {
-                if ((int)e.Result == 9998)
+                if (e.Result == ResultType.NetError)
                 {
                     this.OnSaveTimeZone();
                 }
-                else if ((int)e.Result == 9997)
+                else if (e.Result == ResultType.Success)
                 {
                     this.TimeZoneInProgress = false;
                 }

@@ -231,7 +231,7 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         private void OnAckResult(object sender, AckResult e)
         {
-            if ((int)e.Result == (int)ResultType.NetError)
+            if (e.Result == ResultType.NetError)
             {
                 switch (e.Message)
                 {
@@ -258,7 +258,7 @@ namespace SmartHome.Core.ViewModels
                         break;
                 }
             }
-            else if ((int)e.Result == (int)ResultType.Success)
+            else if (e.Result == ResultType.Success)
             {
                 // After a Success the flag is cleared; the value shown stays at what the user
                 // picked.

@@ -126,7 +126,7 @@ namespace SmartHome.Core.ViewModels
         {
             // A NetError FTP or defence-group acknowledgement sends the matching get request
             // again. Other messages and failures are ignored.
-            if ((int)e.Result == (int)ResultType.NetError)
+            if (e.Result == ResultType.NetError)
             {
                 switch (e.Message)
                 {
