@@ -69,7 +69,7 @@ namespace SmartHome.Core.ViewModels
             camera = parameters.Read<CameraModel>();
             // The current guest password arrives in the bundle under VisitorPassword and passes
             // through the "0" mapping above.
-            VisitorPassword = parameters.Data["VisitorPassword"];
+            VisitorPassword = parameters.Data[CameraSettingsSafetyViewModel.VisitorPasswordKey];
         }
 
         private void InitializeHandlers()

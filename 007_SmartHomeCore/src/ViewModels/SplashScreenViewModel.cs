@@ -29,8 +29,8 @@ namespace SmartHome.Core.ViewModels
 
             var loginModel = new LoginModel()
             {
-                Login = this.dataContainer.GetValue("LoginKey"),
-                Password = this.dataContainer.GetValue("PasswordKey"),
+                Login = this.dataContainer.GetValue(LoginViewModel.LOGIN_KEY),
+                Password = this.dataContainer.GetValue(LoginViewModel.PASSWORD_KEY),
             };
 
             // Both stored values must hold text; otherwise the login screen is shown.

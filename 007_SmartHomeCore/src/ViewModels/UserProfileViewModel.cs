@@ -135,7 +135,7 @@ namespace SmartHome.Core.ViewModels
                     await this.tlsManager.LogoutAsync();
                     // Only the password is cleared; the login stays stored, and the splash screen
                     // needs both to sign in on its own.
-                    this.dataContainer.AddValue("PasswordKey", string.Empty);
+                    this.dataContainer.AddValue(LoginViewModel.PASSWORD_KEY, string.Empty);
 
                     // The login screen is opened before this one closes.
                     await this.navigationService.Navigate<LoginViewModel>();

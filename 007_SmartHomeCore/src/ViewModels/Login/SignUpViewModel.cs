@@ -133,7 +133,7 @@ namespace SmartHome.Core.ViewModels.Login
 					{
 						// Stores the email under "LoginKey" before navigating so the login screen
 						// can read it.
-						this.dataContainer.AddValue("LoginKey", model.Email);
+						this.dataContainer.AddValue(LoginViewModel.LOGIN_KEY, model.Email);
 
 						this.applicationManager.ShowNotification(this.TextSource.GetText("UserRegistrationSuccessString"));
 						await this.navigationService.Navigate<LoginViewModel>();
