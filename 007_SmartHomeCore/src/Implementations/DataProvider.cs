@@ -154,9 +154,7 @@ namespace SmartHome.Core.Implementations
 
         public async Task<IEnumerable<CodeModel>> GetCodesByDeviceIdAsync(int deviceId)
         {
-            var dbCodeList = await sqliteRepository.GetCodesByDeviceIdAsync(deviceId);
-
-            return dbCodeList.ToCodeModelList();
+            return (await sqliteRepository.GetCodesByDeviceIdAsync(deviceId)).ToCodeModelList();
         }
 
         public async Task AddOrUpdateCodeAsync(CodeModel code)

@@ -713,9 +713,7 @@ namespace SmartHome.Core.Implementations
                 throw new NeedAuthenticationException();
             }
 
-            IEnumerable<CameraModel> result = new List<CameraModel>();
-
-            return result;
+            return new List<CameraModel>();
         }
 
         public async Task<string> GetControllerAddInfoAsync()
@@ -1045,15 +1043,13 @@ namespace SmartHome.Core.Implementations
                 var res = await this.tlsService.GetDevicesByControllerIdAsync(this.currentSession, controller.Id);
 
                 // Each returned device is tagged with the requesting controller before conversion,
-                // so the converted models and the local copies carry it. This relies on every item
-                // being a DeviceJsonModel; any other type throws InvalidCastException, which is
-                // handled as an offline failure.
+                // so the converted models and the local copies carry it.
                 if (res != null)
                 {
                     foreach (var device in res)
                     {
-                        ((DeviceJsonModel)device).Controller = controller;
-                        ((DeviceJsonModel)device).ControllerId = controller.Id;
+                        device.Controller = controller;
+                        device.ControllerId = controller.Id;
                     }
 
                     result = res.ToDeviceModelList();

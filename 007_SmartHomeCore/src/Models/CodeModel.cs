@@ -32,6 +32,6 @@ namespace SmartHome.Core.Models
         /// <summary>
         /// Returns null when Name is null, so display code should not assume a string.
         /// </summary>
-        public override string ToString() => Name?.ToString();
+        public override string ToString() => Name;
     }
 }

@@ -88,7 +88,7 @@ namespace SmartHome.Core.Models
 		/// </summary>
 		public override string ToString()
 		{
-			return Name?.ToString();
+			return Name;
 		}
 	}
 }

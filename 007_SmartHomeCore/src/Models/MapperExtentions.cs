@@ -205,10 +205,9 @@ namespace SmartHome.Core.Models
                 ShowAtHome = device.ShowAtHome
             };
 
-            var deviceCodes = device.Codes;
             // A device without codes keeps Codes as null rather than an empty list. Readers must
             // check for null.
-            deviceModel.Codes = deviceCodes?.ToCodeModelList();
+            deviceModel.Codes = device.Codes?.ToCodeModelList();
             return deviceModel;
         }
 

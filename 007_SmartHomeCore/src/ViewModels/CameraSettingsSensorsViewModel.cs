@@ -667,8 +667,6 @@ namespace SmartHome.Core.ViewModels
         /// </summary>
         private DefenceAreaModel FindDefenceArea(int index, DefenceAreaType defenceType)
         {
-            DefenceAreaModel defenceArea = null;
-
             switch (defenceType)
             {
                 case DefenceAreaType.Channel:
@@ -681,7 +679,7 @@ namespace SmartHome.Core.ViewModels
                     return this.specialList[index];
             }
 
-            return defenceArea;
+            return null;
         }
 
         private void OnDefenceChanged(DefenceAreaModel defenceArea, bool newValue)
