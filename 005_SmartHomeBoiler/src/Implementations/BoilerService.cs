@@ -43,16 +43,16 @@ namespace SmartHome.Boiler.Implementations
                 }
 
                 // Type is never set here, so every entry carries the default HistoryType value.
-                var h = new List<HistoryInfo>();
-                h.Add(new HistoryInfo {Message = "bla-bla"});
-                h.Add(new HistoryInfo { Message = "dla-dla" });
-                h.Add(new HistoryInfo { Message = "bla-dla" });
-                h.Add(new HistoryInfo { Message = "dla-bla" });
-                h.Add(new HistoryInfo { Message = "ala-bda" });
+                var history = new List<HistoryInfo>();
+                history.Add(new HistoryInfo {Message = "bla-bla"});
+                history.Add(new HistoryInfo { Message = "dla-dla" });
+                history.Add(new HistoryInfo { Message = "bla-dla" });
+                history.Add(new HistoryInfo { Message = "dla-bla" });
+                history.Add(new HistoryInfo { Message = "ala-bda" });
 
                 // AsEnumerable only retypes the list, so a caller could cast it back to List and
                 // add entries.
-                return h.AsEnumerable();
+                return history.AsEnumerable();
             });
         }
 
@@ -67,7 +67,7 @@ namespace SmartHome.Boiler.Implementations
 
                 // TemperatureType is left unset and so defaults to Celsius, the first enum member.
                 // The range is 24 to 30.
-                var h = new ScheduleInfo
+                return new ScheduleInfo
                 {
                     MinTemperature = 24,
                     MaxTemperature = 30,
@@ -78,8 +78,6 @@ namespace SmartHome.Boiler.Implementations
                         new ScheduleDayInfo {Day = DayType.Wednesday, StartTime = TimeSpan.FromHours(14), EndTime = TimeSpan.FromHours(16)}
                     }
                 };
-                
-                return h;
             });
         }
 

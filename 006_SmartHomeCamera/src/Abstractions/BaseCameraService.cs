@@ -43,18 +43,18 @@ namespace SmartHome.Camera.Abstractions
                 }
 
 
-                using (var responce = await request.GetResponseAsync())
+                using (var webResponse = await request.GetResponseAsync())
                 {
-                    using (var sr = new System.IO.StreamReader(responce.GetResponseStream()))
+                    using (var sr = new System.IO.StreamReader(webResponse.GetResponseStream()))
                     {
                         var json = await sr.ReadLineAsync();
-                        var response = Newtonsoft.Json.JsonConvert.DeserializeObject<ResultLoginJsonModel>(json);
+                        var loginResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ResultLoginJsonModel>(json);
 
-                        isConnectToServer = (response.ErrorCode == "0");
+                        isConnectToServer = (loginResult.ErrorCode == "0");
 
                         if (isConnectToServer)
                         {
-                            serverSession = new ServerSessionModel(response);
+                            serverSession = new ServerSessionModel(loginResult);
                         }
                     }
                 }

@@ -48,10 +48,9 @@ namespace SmartHome.Camera.Implementations
             networkTransport.Receive += this.OnReceive;
 
             Refresh();
-            CameraDevice camera;
             while (!cameras.IsEmpty)
             {
-                cameras.TryTake(out camera);
+                cameras.TryTake(out _);
             }
             isNeedUpdate = true;
         }
@@ -113,13 +112,13 @@ namespace SmartHome.Camera.Implementations
             isNeedUpdate = false;
             lock (cameras)
             {
-                var m = DevicesUpdated;
-                if (m == null)
+                var handler = DevicesUpdated;
+                if (handler == null)
                 {
                     return;
                 }
 
-                m(this, new DiscoveryArgs<CameraDevice>(cameras.ToArray()));
+                handler(this, new DiscoveryArgs<CameraDevice>(cameras.ToArray()));
             }
         }
 

@@ -19,7 +19,7 @@ namespace SmartHome.Camera.Models
 
             public static int[] getCmds()
             {
-                return new[] { 1, 2 };
+                return new[] { GET_DEVICE_LIST, RECEIVE_DEVICE_LIST };
             }
         }
 

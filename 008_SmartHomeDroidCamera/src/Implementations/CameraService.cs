@@ -145,7 +145,7 @@ namespace SmartHome.Droid.Camera.Implementations
 
 			try
 			{
-				var handler = new MyHandler(context, deviceId, autoResetEvent);
+				var handler = new ApReplyHandler(context, deviceId, autoResetEvent);
 
 				PrintLog($"[SendApInfoAsync] Create SetHandler");
 
@@ -174,9 +174,9 @@ namespace SmartHome.Droid.Camera.Implementations
 
 			return Task.Run(() =>
 			{
-				PrintLog($"[SendApInfoAsync] WaitOne for signal of MyHandler");
+				PrintLog($"[SendApInfoAsync] WaitOne for signal of ApReplyHandler");
 
-				// Waits at most 10 seconds for MyHandler to signal success. Sending and listening
+				// Waits at most 10 seconds for ApReplyHandler to signal success. Sending and listening
 				// stop whether or not a reply arrived, and a timeout returns false.
 				bool isReceived = autoResetEvent.WaitOne(TimeSpan.FromSeconds(10));
 
@@ -196,7 +196,7 @@ namespace SmartHome.Droid.Camera.Implementations
 		/// Receives UDP replies from the access-point exchange and signals the waiting task only
 		/// for the expected device.
 		/// </summary>
-		private class MyHandler : Handler
+		private class ApReplyHandler : Handler
 		{
 			private readonly Context context;
 			private readonly string deviceId;
@@ -204,7 +204,7 @@ namespace SmartHome.Droid.Camera.Implementations
 
 			public Task CompleatTask { get; }
 
-			public MyHandler(Context context, string deviceId, AutoResetEvent autoResetEvent)
+			public ApReplyHandler(Context context, string deviceId, AutoResetEvent autoResetEvent)
 			{
 				this.context = context;
 				this.deviceId = deviceId;
@@ -221,7 +221,7 @@ namespace SmartHome.Droid.Camera.Implementations
 
 				if (devId == deviceId)
 				{
-					PrintLog($"[HandleMessage] AP MyHandler. device Id: {devId}, result: {result}");
+					PrintLog($"[HandleMessage] AP ApReplyHandler. device Id: {devId}, result: {result}");
 
 					// Only result 100 sets the event; replies with any other result are logged and
 					// the wait goes on until its timeout.
@@ -234,7 +234,7 @@ namespace SmartHome.Droid.Camera.Implementations
 
 			private void PrintLog(string message)
 			{
-				Log.Debug(nameof(MyHandler), $"[MvxLog] {message}");
+				Log.Debug(nameof(ApReplyHandler), $"[MvxLog] {message}");
 			}
 		}
 	}
