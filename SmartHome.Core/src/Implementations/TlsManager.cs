@@ -1621,7 +1621,7 @@ namespace SmartHome.Core.Implementations
             try
             {
                 var res = await this.tlsService.GetDeviceLogsByPeriodAsync(this.currentSession, device.Id, period);
-                result = res?.ToDeviceModelList();
+                result = res?.ToDeviceLogModelList();
 
                 this.IsOnline = true;
             }
@@ -1652,7 +1652,7 @@ namespace SmartHome.Core.Implementations
             try
             {
                 var res = await this.tlsService.GetDeviceLogsByPageAsync(this.currentSession, device.Id, page, itemsCount);
-                result = res?.ToDeviceModelList();
+                result = res?.ToDeviceLogModelList();
 
                 this.IsOnline = true;
             }
@@ -1678,7 +1678,7 @@ namespace SmartHome.Core.Implementations
             try
             {
                 var res = await this.tlsService.GetDevicesLogsByPageAsync(this.currentSession, page, itemsCount);
-                result = res?.ToDeviceModelList();
+                result = res?.ToDeviceLogModelList();
 
                 this.IsOnline = true;
             }

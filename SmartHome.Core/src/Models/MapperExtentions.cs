@@ -312,11 +312,7 @@ namespace SmartHome.Core.Models
             };
         }
 
-        /// <summary>
-        /// This has the same name as the IDevice overload above. The compiler chooses by element
-        /// type, and the result is DeviceLogModel, not DeviceModel.
-        /// </summary>
-        public static IEnumerable<DeviceLogModel> ToDeviceModelList(this IEnumerable<IDeviceLog> deviceLogs)
+        public static IEnumerable<DeviceLogModel> ToDeviceLogModelList(this IEnumerable<IDeviceLog> deviceLogs)
         {
             return deviceLogs.Select(d => d.ToDeviceLogModel());
         }

@@ -282,10 +282,10 @@ namespace SmartHome.Core.ViewModels
 
             // Ids are deduplicated so a camera that is both stored and discovered is queried once;
             // the request is skipped when the list is empty.
-            var ss = camerasList.Select(c => c.Camera.CameraIdString).Distinct()?.ToArray();
-            if (ss.Length > 0)
+            var cameraIds = camerasList.Select(c => c.Camera.CameraIdString).Distinct()?.ToArray();
+            if (cameraIds.Length > 0)
             {
-                p2pService.GetFriendStatus(ss);
+                p2pService.GetFriendStatus(cameraIds);
             }
         }
 

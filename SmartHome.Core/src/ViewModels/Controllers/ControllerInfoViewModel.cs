@@ -54,18 +54,18 @@ namespace SmartHome.Core.ViewModels.Controllers
 
 		public override Task Initialize()
 		{
-			logger.Debug($"[{nameof(ControllerViewModel)}][{nameof(Initialize)}] Start...");
+			logger.Debug($"[{nameof(ControllerInfoViewModel)}][{nameof(Initialize)}] Start...");
 
 			Controller = parameter;
 
-			logger.Debug($"[{nameof(ControllerViewModel)}][{nameof(Initialize)}] Controller name: {controller?.Name}");
+			logger.Debug($"[{nameof(ControllerInfoViewModel)}][{nameof(Initialize)}] Controller name: {controller?.Name}");
 
 			return base.Initialize();
 		}
 
 		public override async void OnResume()
 		{
-			logger.Debug($"[{nameof(ControllerViewModel)}][{nameof(OnResume)}] Start...");
+			logger.Debug($"[{nameof(ControllerInfoViewModel)}][{nameof(OnResume)}] Start...");
 
 			base.OnResume();
 			await ReloadAsyncCommand.ExecuteAsync();
@@ -73,7 +73,7 @@ namespace SmartHome.Core.ViewModels.Controllers
 
 		public virtual async Task ReloadDataAsync()
 		{
-			logger.Debug($"[{nameof(ControllerViewModel)}][{nameof(ReloadDataAsync)}] Start...");
+			logger.Debug($"[{nameof(ControllerInfoViewModel)}][{nameof(ReloadDataAsync)}] Start...");
 
 			// Offline only shows a notice; the fetch below is still attempted.
 			if (!applicationManager.IsNetworkConnected)

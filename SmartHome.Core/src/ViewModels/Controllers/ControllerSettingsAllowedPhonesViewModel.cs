@@ -110,10 +110,10 @@ namespace SmartHome.Core.ViewModels.Controllers
 				 if (result == Common.Enums.DialogResult.Yes)
 				 {
 					 applicationManager.ShowNotification($"Removed {phone}.");
-					 var p = phoneList.FirstOrDefault(_ => _ == phone);
-					 if (p != null)
+					 var existing = phoneList.FirstOrDefault(item => item == phone);
+					 if (existing != null)
 					 {
-						 phoneList.Remove(p);
+						 phoneList.Remove(existing);
 					 }
 				 }
 			 });

@@ -173,10 +173,8 @@ namespace SmartHome.Core.ViewModels.Controllers
 
             logger.Trace("[ControllersViewModel][ReloadDataAsync] Get Controllers from dataProvider");
 
-            // This local variable shadows the localControllers field, which holds discovered
-            // devices and not cached entries.
-            var localControllers = await dataProvider.GetControllersAsync();
-            if (localControllers == null)
+            var savedControllers = await dataProvider.GetControllersAsync();
+            if (savedControllers == null)
             {
                 logger.Trace("[ControllersViewModel][ReloadDataAsync] Controllers not found");
                 applicationManager.ShowNotification(TextSource.GetText("CanNotGetControllersString"));
@@ -184,11 +182,11 @@ namespace SmartHome.Core.ViewModels.Controllers
                 return;
             }
 
-            logger.Trace($"[{nameof(ControllersViewModel)}][ReloadDataAsync] Local Controllers count: {localControllers.Count()}");
+            logger.Trace($"[{nameof(ControllersViewModel)}][ReloadDataAsync] Local Controllers count: {savedControllers.Count()}");
 
-            foreach (var localController in localControllers)
+            foreach (var savedController in savedControllers)
             {
-                AddOrUpdateController(localController, Guid.Empty);
+                AddOrUpdateController(savedController, Guid.Empty);
             }
 
             logger.Trace($"[ControllersViewModel][ReloadDataAsync] ControllerDiscovery Refresh");

@@ -200,16 +200,16 @@ namespace SmartHome.Core.ViewModels.Devices
                 var dialog = this.applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
                 try
                 {
-                    var device = await this.tlsManager.AddDeviceAsync(this.deviceModel);
-                    if (device != null)
+                    var deviceId = await this.tlsManager.AddDeviceAsync(this.deviceModel);
+                    if (deviceId != null)
                     {
                         // The added device is reloaded by its id, and the chosen controller is
                         // copied onto it before moving to code entry.
-                        var deviceModel = await this.tlsManager.GetDevicesByDeviceIdAsync(device.Value);
-                        if (deviceModel != null)
+                        var addedDevice = await this.tlsManager.GetDevicesByDeviceIdAsync(deviceId.Value);
+                        if (addedDevice != null)
                         {
-                            deviceModel.Controller = this.deviceModel.Controller;
-                            await this.navigationService.Navigate<CodeAddInfoViewModel, DeviceModel>(deviceModel);
+                            addedDevice.Controller = this.deviceModel.Controller;
+                            await this.navigationService.Navigate<CodeAddInfoViewModel, DeviceModel>(addedDevice);
                         }
                     }
                     else
