@@ -68,7 +68,7 @@ namespace SmartHome.Core.ViewModels
 
         private IMvxAsyncCommand refreshCameraCommand = null;
         public IMvxAsyncCommand RefreshCameraCommand =>
-            refreshCameraCommand ?? (refreshCameraCommand = new MvxAsyncCommand(OnRefreshCamera));
+            refreshCameraCommand ?? (refreshCameraCommand = new MvxAsyncCommand(OnStartConnection));
 
         private IMvxCommand fullscreenCommand = null;
         public IMvxCommand FullscreenCommand =>
@@ -115,7 +115,7 @@ namespace SmartHome.Core.ViewModels
             // Handlers are attached on every resume and detached on pause, so they must stay
             // paired to avoid duplicate subscriptions.
             InitializeHandlers();
-            await OnRefreshCamera();
+            await OnStartConnection();
         }
 
         public override void OnPause()
@@ -191,13 +191,18 @@ namespace SmartHome.Core.ViewModels
         {
         }
 
+        private Task OnStartConnection()
+        {
+            // Marks the start of the retry window checked in OnCameraReject; retries do not move it.
+            connectionTime = DateTime.Now.Ticks;
+            return OnRefreshCamera();
+        }
+
         private Task OnRefreshCamera()
         {
             logger.Trace("[CameraInfoViewModel][OnRefreshCamera] start...");
             InProgress = true;
             IsError = false;
-            // Marks the start of the retry window checked in OnCameraReject.
-            connectionTime = DateTime.Now.Ticks;
             logger.Trace($"[CameraInfoViewModel][OnRefreshCamera] connect to camera {model.CameraId}");
             return cameraService.ConnectToCameraAsync(model.CameraId, model.Password);
         }
@@ -231,10 +236,7 @@ namespace SmartHome.Core.ViewModels
                 // Short pause before reconnecting so a reject is not answered by an immediate new
                 // attempt.
                 await Task.Delay(300);
-                var startTime = connectionTime;
-                var refreshTask = OnRefreshCamera();
-                connectionTime = startTime;
-                await refreshTask;
+                await OnRefreshCamera();
                 // Cleared only after the connect call's task completes; if it throws, the flag
                 // stays set and later rejects inside the window are ignored.
                 isRefresh = false;
