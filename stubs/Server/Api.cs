@@ -190,6 +190,7 @@ namespace SmartHome.StubServer
                 ["wizard/create-flood-sensor"] = (u, f) => WizardCreate(u, f, 12),
                 ["wizard/create-console"] = (u, f) => WizardCreate(u, f, 3),
                 ["wizard/create-siren"] = (u, f) => WizardCreate(u, f, 2),
+                ["wizard/create-camera"] = (u, f) => WizardCreate(u, f, 5),
                 ["wizard/create-crane-by-codes"] = (u, f) => WizardCreate(u, f, WaterTap),
                 ["wizard/create-socket"] = (u, f) => WizardCreate(u, f, Socket),
                 ["wizard/create-meteo"] = (u, f) => WizardCreate(u, f, WeatherStation),

@@ -178,6 +178,7 @@ namespace SmartHome.Tests
                 JobHarness.Server.WizardPolls = 5;
                 var siren = await tls.AddWizardDeviceAsync(controller, "Siren", WizardType.Alarm);
                 Assert.Equal("Siren", siren.Name);
+                Assert.Equal(DeviceType.Camera, (await tls.AddWizardDeviceAsync(controller, "Camera", WizardType.Camera)).Type);
 
                 JobHarness.Server.WizardPolls = int.MaxValue;
                 var clock = Stopwatch.StartNew();

@@ -1951,7 +1951,7 @@ namespace SmartHome.Core.Implementations
                                                                                                                                   new KeyValuePair<string, string>("device_name", deviceName)
                                                                                                                               };
 
-                                                                       responseJson = await PostRequestAsync<ResponseJsonModel<WizardSeqJsonModel>>($"{apiUri}wizard/create-siren", requestValuesList);
+                                                                       responseJson = await PostRequestAsync<ResponseJsonModel<WizardSeqJsonModel>>($"{apiUri}wizard/create-camera", requestValuesList);
 
                                                                        if (responseJson.Error != null || responseJson.Data == null)
                                                                        {
