@@ -243,6 +243,13 @@ namespace SmartHome.Tests
 
             job.Do("set SelectedActionMode 2", "run NextCommand");
             var source = job.WaitFor<ActionAddSourceViewModel>();
+            // The controller has no device with codes yet: none is preselected.
+            job.Do("set SourceModel.Event 1", "run SourceEventSelectedCommand");
+            job.WaitUntil(() => source.SourceModel.Controller != null, "the controllers loaded");
+            job.Do("run SourceControllerSelectedCommand");
+            job.WaitUntil(() => source.SourceDeviceList?.Any() == false, "the controller's devices");
+            job.Do("wait 300");
+            Assert.Null(source.SourceModel.Device);
             job.Do("set SourceModel.Event 4", "run SourceEventSelectedCommand", "set SourceModel.Time 07:30:00", "run RepetitionCommand");
             job.WaitFor<RepetitionSelectViewModel>();
             job.Do("run RepetitionClickCommand 1", "run RepetitionClickCommand 5", "run DoneCommand");

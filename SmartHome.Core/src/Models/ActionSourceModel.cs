@@ -67,10 +67,9 @@ namespace SmartHome.Core.Models
             set
             {
                 SetProperty(ref device, value, nameof(Device));
-                // Setting Device to null throws here after the change has already been stored and
-                // notified. A weather-station device switches the source to weather-station mode;
-                // every other type switches it to code mode.
-                ActionDeviceType = Device.Type == DeviceType.WeatherStation ? ActionDeviceType.WeatherStation : ActionDeviceType.Code;
+                // A weather-station device switches the source to weather-station mode; every
+                // other type, and no device, switches it to code mode.
+                ActionDeviceType = Device?.Type == DeviceType.WeatherStation ? ActionDeviceType.WeatherStation : ActionDeviceType.Code;
             }
         }
 
