@@ -172,15 +172,20 @@ namespace SmartHome.Tests
                 job.Do("run AccessPointCommand");
                 var ap = job.WaitFor<CameraConfigAPViewModel>();
                 job.WaitUntil(() => Text(job).TrimEnd().Split('\n').Last(l => l.StartsWith("? ")).Contains("Wi-Fi networks"), "the Wi-Fi scan");
-                job.Do($"answer HomeNet GW_IPC_{CameraId}", "set SelectedAccessPoint 0", "set Password wifipass", "run ConnectCommand");
+                job.Do($"answer HomeNet GW_IPC_{CameraId}", "set Password wifipass", "run ConnectCommand");
                 Assert.Equal("Enter the password", ap.CameraPasswordError);
 
-                job.Do("set CameraPassword 123456", "run ConnectCommand");
+                // Nothing starts with no home network picked, nor with no camera hotspot in range.
+                var mark = Text(job).Length;
+                job.Do("set CameraPassword 123456", "run ConnectCommand", "run RefreshCommand", "answer HomeNet", "set SelectedAccessPoint 0", "run ConnectCommand");
+                Assert.DoesNotContain("Please wait", Text(job).Substring(mark));
+
+                job.Do("run RefreshCommand", $"answer HomeNet GW_IPC_{CameraId}", "set SelectedAccessPoint 0", "run ConnectCommand");
                 job.WaitFor<CameraConfigAPLastStepViewModel>();
                 Assert.Contains($"(Wi-Fi: join GW_IPC_{CameraId})", Text(job));
                 Assert.Contains("(Wi-Fi: join HomeNet)", Text(job));
                 // The camera is on the LAN already, so discovery reports no new one: the user confirms.
-                var mark = Text(job).Length;
+                mark = Text(job).Length;
                 job.Do("run SuccessCommand");
                 WaitForText(job, mark, "! Success");
                 job.WaitFor<CameraChooseConnectionViewModel>();
@@ -255,6 +260,7 @@ namespace SmartHome.Tests
                 var media = job.WaitFor<CameraSettingsMediaViewModel>(m => m.SelectedVideoFormat != null && m.IsPictureInversion != null && !m.VolumeInProgress);
                 var (volume, format, reverse) = (media.Volume < 9 ? media.Volume + 1 : media.Volume - 1, media.SelectedVideoFormat.Type == VideoFormatType.NTSC ? VideoFormatType.PAL : VideoFormatType.NTSC, !media.IsPictureInversion.Value);
                 job.Do(media.Volume < 9 ? "run VolumeUpCommand" : "run VolumeDownCommand", $"set SelectedVideoFormat {(int)format}", $"set IsPictureInversion {reverse}");
+                job.WaitUntil(() => !media.VolumeInProgress && !media.VideoFormatInProgress && !media.PictureInProgress, "the camera's acknowledgements");
                 media = Reopen<CameraSettingsMediaViewModel>(job, "MediaCommand", m => m != media && m.SelectedVideoFormat != null && m.IsPictureInversion != null && !m.VolumeInProgress);
                 Assert.Equal((volume, format, reverse), (media.Volume, media.SelectedVideoFormat.Type, media.IsPictureInversion.Value));
             }
@@ -299,12 +305,15 @@ namespace SmartHome.Tests
                 Assert.Equal("Not bound", alarm.AlarmMailbox);
                 var motion = !alarm.IsMotionDetection.Value;
                 job.Do("set IsReceiveInfo true", $"set IsMotionDetection {motion}");
+                job.WaitUntil(() => !alarm.ReceiveInfoInProgress && !alarm.MotionInProgress, "the camera's acknowledgements");
                 alarm = Reopen<CameraSettingsAlarmViewModel>(job, "AlarmCommand", a => a != alarm && a.IsReceiveInfo == true && a.IsMotionDetection == motion);
 
                 job.Do("run AlarmSendingAccountCommand");
                 var accounts = job.WaitFor<CameraSettingsAlarmAccountsViewModel>();
                 Assert.Single(accounts.AlarmBindIdList);
-                job.Do("run RemoveCommand 0", "wait 300", "back");
+                job.Do("run RemoveCommand 0");
+                Assert.Empty(accounts.AlarmBindIdList);
+                job.Do("wait 300", "back");
                 Reopen<CameraSettingsAlarmViewModel>(job, "AlarmCommand", a => a != alarm && a.IsReceiveInfo == false);
             }
         }

@@ -205,12 +205,13 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// When the phone is already on the camera hotspot the settings are sent at once. Otherwise
-        /// it connects first and OnAccessPointChanged continues.
+        /// Starts only once a camera hotspot is found and a home network is selected. When the
+        /// phone is already on the camera hotspot the settings are sent at once. Otherwise it
+        /// connects first and OnAccessPointChanged continues.
         /// </summary>
         private void OnConnectToAccessPoint()
         {
-            if (IsValid())
+            if (IsValid() && targetAccessPoint != null && selectedAccessPoint != null)
             {
                 applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
                 connectionErrorCount = 0;
@@ -320,10 +321,10 @@ namespace SmartHome.Core.ViewModels
             }
             else if (configState == APConfigState.SendAPInfo)
             {
-                if (!ssid.Contains(SSID1) || ssid.Contains(SSID2))
+                if (!ssid.Contains(SSID1) && !ssid.Contains(SSID2))
                 {
                     PrintStatus("[OnAccessPointChanged] Reconnect");
-                    wifiManager.Connect(new AccessPointModel { Ssid = targetAccessPoint.Ssid, Password = GetCameraPassword(ssid) });
+                    wifiManager.Connect(new AccessPointModel { Ssid = targetAccessPoint.Ssid, Password = GetCameraPassword(targetAccessPoint.Ssid) });
                 }
             }
         }

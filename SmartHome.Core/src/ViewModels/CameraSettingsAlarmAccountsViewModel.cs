@@ -100,11 +100,11 @@ namespace SmartHome.Core.ViewModels
             this.alarmBindInfo = parameters.Read<AlarmBindIdInfo>();
 
             var ids = parameters.Data["Ids"];
-            // Close does not stop this method; an empty or null "Ids" still reaches the Split
-            // below.
+            // An empty or null "Ids" closes the screen before the Split below.
             if (string.IsNullOrEmpty(ids))
             {
                 this.Close(this);
+                return;
             }
 
             // Datas is replaced by the split ids, so it is the list later sent back to the camera.
@@ -174,8 +174,8 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// The id is removed from the local list before the camera confirms it, so a failed reply
-        /// leaves the local list without it.
+        /// The id is removed from the local and shown lists before the camera confirms it, so a
+        /// failed reply leaves them without it.
         /// </summary>
         private void OnRemoveAlarmId(AlarmIdModel id)
         {
@@ -185,6 +185,7 @@ namespace SmartHome.Core.ViewModels
             if (current != null)
             {
                 this.alarmBindInfo.Datas.Remove(id.Title);
+                this.AlarmBindIdList = this.alarmBindInfo.Datas.Select(d => new AlarmIdModel { Title = d }).ToList();
                 this.RemoveAlarmInProgress = true;
 
                 this.p2pService.SetBindAlarmId(

@@ -59,8 +59,8 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// The first assignment, made while the field is still null, only stores the state read
-        /// from the camera; later assignments also send the change to the camera.
+        /// An assignment made while the field is still null, before the camera's state is read,
+        /// is only stored; later assignments also send the change to the camera.
         /// </summary>
         public bool? IsReceiveInfo
         {
@@ -81,8 +81,7 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// Follows the same rule as IsReceiveInfo: the first value from the camera is stored
-        /// without being sent back.
+        /// Follows the same rule as IsReceiveInfo.
         /// </summary>
         public bool? IsMotionDetection
         {
@@ -103,8 +102,7 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// Follows the same rule: the first value from the camera is stored, and later toggles call
-        /// ChangeBuzzer.
+        /// Follows the same rule: later toggles call ChangeBuzzer.
         /// </summary>
         public bool? IsBuzzer
         {
@@ -190,7 +188,7 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// The first duration set from a camera reply is stored only; later selections are sent to
+        /// A duration set while none is known yet is stored only; later selections are sent to
         /// the camera through ChangeBuzzerSet.
         /// </summary>
         public BuzzerSetModel Buzzer
@@ -287,14 +285,14 @@ namespace SmartHome.Core.ViewModels
 
         /// <summary>
         /// Storing the info before setting IsReceiveInfo matters, because HasAlarm reads
-        /// alarmBindInfo.
+        /// alarmBindInfo. The state read from the camera is stored without being sent back.
         /// </summary>
         private void OnAlarmBindIdUpdaed(object sender, AlarmBindIdInfo e)
         {
             this.ReceiveInfoInProgress = false;
             this.alarmBindInfo = e;
             this.AlarmSendingAccountCommand.RaiseCanExecuteChanged();
-            this.IsReceiveInfo = this.HasAlarm();
+            this.SetProperty(ref this.isReceiveInfo, this.HasAlarm(), nameof(this.IsReceiveInfo));
         }
 
         /// <summary>
@@ -306,8 +304,8 @@ namespace SmartHome.Core.ViewModels
         }
 
         /// <summary>
-        /// On NetError, some messages repeat the request or read the value back; on PassworError,
-        /// the matching progress flag is cleared.
+        /// On NetError, some messages repeat the request or read the value back; on Success or
+        /// PassworError, the matching progress flag is cleared.
         /// </summary>
         private void OnAckResult(object sender, AckResult e)
         {
@@ -348,6 +346,7 @@ namespace SmartHome.Core.ViewModels
 
                 break;
 
+                case ResultType.Success:
                 case ResultType.PassworError:
                 {
                     switch (e.Message)
@@ -489,7 +488,8 @@ namespace SmartHome.Core.ViewModels
 
         /// <summary>
         /// Values that are not defined MotionSet names or numbers are ignored and leave the
-        /// progress flag set; a defined value other than On or Off only clears the flag.
+        /// progress flag set; a defined value other than On or Off only clears the flag. The
+        /// reported state is stored without being sent back, as is the buzzer's below.
         /// </summary>
         private void OnMotionUpdated(object sender, int state)
         {
@@ -497,11 +497,11 @@ namespace SmartHome.Core.ViewModels
             {
                 if (value == MotionSet.On)
                 {
-                    this.IsMotionDetection = true;
+                    this.SetProperty(ref this.isMotionDetection, true, nameof(this.IsMotionDetection));
                 }
                 else if (value == MotionSet.Off)
                 {
-                    this.IsMotionDetection = false;
+                    this.SetProperty(ref this.isMotionDetection, false, nameof(this.IsMotionDetection));
                 }
 
                 this.MotionInProgress = false;
@@ -517,11 +517,11 @@ namespace SmartHome.Core.ViewModels
                     case BuzzerSet.OneMinute:
                     case BuzzerSet.TwoMinute:
                     case BuzzerSet.ThreeMinute:
-                        this.IsBuzzer = true;
-                        this.Buzzer = new BuzzerSetModel(value);
+                        this.SetProperty(ref this.isBuzzer, true, nameof(this.IsBuzzer));
+                        this.SetProperty(ref this.buzzer, new BuzzerSetModel(value), nameof(this.Buzzer));
                         break;
                     case BuzzerSet.Off:
-                        this.IsBuzzer = false;
+                        this.SetProperty(ref this.isBuzzer, false, nameof(this.IsBuzzer));
                         break;
                 }
 

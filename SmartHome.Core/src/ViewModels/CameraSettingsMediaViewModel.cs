@@ -25,7 +25,7 @@ namespace SmartHome.Core.ViewModels
 
         /// <summary>
         /// Each in-progress flag is raised when a request goes out and cleared when the camera
-        /// reports the matching update or an error ack.
+        /// reports the matching update, a Success ack or an error ack.
         /// </summary>
         private bool videoFormatInProgress;
         private bool volumeInProgress;
@@ -97,8 +97,8 @@ namespace SmartHome.Core.ViewModels
             get { return selectedVideoFormat; }
             set 
             {
-                // While the field is still null the first value is taken as the camera's current
-                // state and not sent back; only later changes issue a SetVideoFormat request.
+                // A value set while the field is still null is not sent; only later changes issue
+                // a SetVideoFormat request.
                 if (selectedVideoFormat != null)
                 {
                     ChangeVideoFormat(value);
@@ -211,7 +211,8 @@ namespace SmartHome.Core.ViewModels
 
         /// <summary>
         /// On a NetError ack the last request is sent again using the current view-model values; on a
-        /// PassworError ack only the matching busy flag is cleared so the control becomes usable again.
+        /// Success or PassworError ack only the matching busy flag is cleared so the control becomes
+        /// usable again.
         /// </summary>
         private void OnAckResult(object sender, AckResult e)
         {
@@ -234,7 +235,7 @@ namespace SmartHome.Core.ViewModels
                         break;
                 }
             }
-            else if (e.Result == ResultType.PassworError)
+            else if (e.Result == ResultType.PassworError || e.Result == ResultType.Success)
             {
                 switch (e.Message)
                 {
@@ -301,9 +302,8 @@ namespace SmartHome.Core.ViewModels
         {
             this.VideoFormatInProgress = false;
 
-            // Goes through the property setter, so once a format has been selected this also calls
-            // ChangeVideoFormat and sends the reported format back to the camera.
-            this.SelectedVideoFormat = new VideoFormatModel(e);
+            // Stored past the property setter, so the reported format is not sent back to the camera.
+            SetProperty(ref selectedVideoFormat, new VideoFormatModel(e), nameof(SelectedVideoFormat));
         }
 
         private void OnVideoVolumeUpdated(object sender, int volume)
@@ -315,9 +315,8 @@ namespace SmartHome.Core.ViewModels
         private void OnImageReverseUpdated(object sender, bool isReverse)
         {
             this.PictureInProgress = false;
-            // Goes through the property setter, so after the first value this also calls
-            // InversePicture and sends the reported state back.
-            this.IsPictureInversion = isReverse;
+            // Stored past the property setter, so the reported state is not sent back.
+            SetProperty(ref isPictureInversion, isReverse, nameof(IsPictureInversion));
         }
     }
 }

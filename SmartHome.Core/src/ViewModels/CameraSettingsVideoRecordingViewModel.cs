@@ -53,8 +53,8 @@ namespace SmartHome.Core.ViewModels
             get => selectedVideoRecordType;
             set
             {
-                // The first assignment, while the field is still null, only records the value the
-                // camera reported. Only later assignments send a command.
+                // An assignment made while the field is still null, before the camera's report, is
+                // only stored. Only later assignments send a command.
                 if (selectedVideoRecordType != null)
                     ChangeVideoRecording(value);
                 SetProperty(ref selectedVideoRecordType, value);
@@ -72,8 +72,8 @@ namespace SmartHome.Core.ViewModels
             get => selectedVideoRecordTime;
             set
             {
-                // Same rule as the record type: the first assignment from the camera's report
-                // sends nothing, later ones send the new interval.
+                // Same rule as the record type: an assignment before the camera's report sends
+                // nothing, later ones send the new interval.
                 if (selectedVideoRecordTime != null)
                     ChangeVideoRecordTime(value);
                 SetProperty(ref selectedVideoRecordTime, value);
@@ -183,7 +183,7 @@ namespace SmartHome.Core.ViewModels
             this.InitializeHandlers();
 
             // Marks the record type as busy until the camera's settings response arrives through
-            // OnRecordTypeUpdate or OnRecordTimeUpdate.
+            // OnRecordTypeUpdate.
             this.RecordingInProccess = true;
             this.RecordingSettingsUpdate();
         }
@@ -289,12 +289,9 @@ namespace SmartHome.Core.ViewModels
             // member. Such a value is still assigned.
             if (Enum.TryParse(type.ToString(), out VideoRecordType recordType))
             {
-                // Clears the busy flag before assigning, because the assignment below goes through
-                // the setter and can send a new command.
                 RecordingInProccess = false; // falsed of command in process
-                // After the first report this goes through the setter, so a reported value is also
-                // sent back to the camera as a set command.
-                SelectedVideoRecordType = new VideoRecordTypeModel(recordType);
+                // Stored past the setter, so the reported value is not sent back to the camera.
+                SetProperty(ref selectedVideoRecordType, new VideoRecordTypeModel(recordType), nameof(SelectedVideoRecordType));
             }
         }
 
@@ -302,9 +299,8 @@ namespace SmartHome.Core.ViewModels
         {
             if (Enum.TryParse(time.ToString(), out VideoRecordTimeType recordTimeType))
             {
-                // This clears the record type flag, not RecordTimeInProccess.
-                RecordingInProccess = false; // falsed of command in process
-                SelectedVideoRecordTime = new VideoRecordTimeModel(recordTimeType);
+                RecordTimeInProccess = false; // falsed of command in process
+                SetProperty(ref selectedVideoRecordTime, new VideoRecordTimeModel(recordTimeType), nameof(SelectedVideoRecordTime));
             }
         }
 
