@@ -2,6 +2,7 @@ using System;
 using MvvmCross.Core.ViewModels;
 using SmartHome.Core.Abstractions;
 using SmartHome.Core.Common;
+using SmartHome.Core.Exceptions;
 using SmartHome.Core.Models;
 
 namespace SmartHome.Core.ViewModels
@@ -99,7 +100,17 @@ namespace SmartHome.Core.ViewModels
             if (IsValid())
             {
                 var dialogProgress = applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
-                if (await tlsManager.LoginAsync(model))
+                var isLogin = false;
+                try
+                {
+                    isLogin = await tlsManager.LoginAsync(model);
+                }
+                catch (LoginException)
+                {
+                    // A rejected login is shown as one that failed.
+                }
+
+                if (isLogin)
                 {
                     dataContainer.AddValue(LOGIN_KEY, model.Login);
                     dataContainer.AddValue(PASSWORD_KEY, model.Password);

@@ -73,8 +73,9 @@ namespace SmartHome.Core.ViewModels
 
                 if (this.model.SecondValue != null)
                 {
-                    // The result's FirstValue is copied into this result's SecondValue.
-                    var innerResult = await navigationService.Navigate<SelectValueViewModel, SelectValueResultModel>();
+                    // The inner picker offers SecondValue's range; its FirstValue is copied into this
+                    // result's SecondValue.
+                    var innerResult = await navigationService.Navigate<SelectValueViewModel, SelectValueModel, SelectValueResultModel>(new SelectValueModel { FirstValue = this.model.SecondValue });
                     if (innerResult == null)
                     {
                         return;

@@ -63,12 +63,9 @@ namespace SmartHome.Core.ViewModels.Controllers
         {
             applicationManager.DialogManager.ShowProgress(TextSource.GetText("PleaseWaitingString"));
             
-            // The pin is fetched before the try block, so a failure here escapes this async void
-            // method and the progress dialog is never closed.
-            var pin = await tlsManager.GetControllerAddInfoAsync();
-
             try
             {
+                var pin = await tlsManager.GetControllerAddInfoAsync();
                 var result = await controllerManager.SendPinAsync(controller.IpAddress, pin);
 
                 if (result)
