@@ -195,6 +195,23 @@ namespace SmartHome.Tests
         }
 
         [Fact]
+        public void AddByAccessPoint_GoesOnWhenResumedWhileJoiningTheCameraHotspot()
+        {
+            using (var job = OnCameras())
+            {
+                job.Do("run AddCameraCommand");
+                job.WaitFor<CameraChooseConnectionViewModel>();
+                job.Do("run AccessPointCommand");
+                job.WaitFor<CameraConfigAPViewModel>();
+                job.WaitUntil(() => Text(job).Contains("? Wi-Fi networks"), "the Wi-Fi scan");
+                // The phone leaves the app while it joins the hotspot, so the screen misses the change.
+                job.Do($"answer HomeNet GW_IPC_{CameraId}", "set Password wifipass", "set CameraPassword 123456",
+                    "set SelectedAccessPoint 0", "call OnPause", "run ConnectCommand", "call OnResume");
+                job.WaitFor<CameraConfigAPLastStepViewModel>();
+            }
+        }
+
+        [Fact]
         public void AddBySoundWave_PlaysTheHomeWifiAndReportsSuccess()
         {
             using (var job = OnCameras())

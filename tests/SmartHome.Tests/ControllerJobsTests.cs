@@ -199,6 +199,12 @@ namespace SmartHome.Tests
             }
         }
 
+        private class FailingDevicesViewModel : ControllerDevicesViewModel
+        {
+            public FailingDevicesViewModel() : base(Mvx.Resolve<ITlsManager>(), Mvx.Resolve<IDataProvider>()) { }
+            public override Task ReloadDataAsync() => Task.FromException(new System.IO.IOException("disk full"));
+        }
+
         [Fact]
         public void ControllerTabs_ShowDevicesAfterSyncAndTheActionsAndEventTabs()
         {
@@ -216,6 +222,11 @@ namespace SmartHome.Tests
                     { Controller = devices.Controller, Name = "Lamp", Type = DeviceType.Socket, SubType = DeviceSubType.Radio }).Wait();
                 job.Do("call OnMenuItemSelected Synchronization");
                 job.WaitUntil(() => devices.Devices.Any(d => d.Name == "Lamp"), "the synced device");
+
+                // A reload that fails (storage, say) ends the refresh instead of leaving it spinning.
+                var failing = new FailingDevicesViewModel();
+                failing.ReloadAsyncCommand.ExecuteAsync().Wait();
+                Assert.False(failing.IsRefreshing);
 
                 job.Do("tab 2");
                 var actions = job.WaitFor<ControllerActionsViewModel>();

@@ -128,7 +128,7 @@ namespace SmartHome.Core.ViewModels
 
             // Resuming during a camera connection or send restarts the connect flow instead of
             // rescanning.
-            if (configState == APConfigState.ConnectedToDevice || configState == APConfigState.SendAPInfo)
+            if (configState == APConfigState.ConnectToDevice || configState == APConfigState.SendAPInfo)
             {
                 OnConnectToAccessPoint();
             }

@@ -115,12 +115,19 @@ namespace SmartHome.Core.ViewModels.Controllers
 
         /// <summary>
         /// A new command is built on each read, so two reloads (resume and pull-to-refresh) can
-        /// overlap. IsRefreshing is not reset if ReloadDataAsync throws.
+        /// overlap. A failed reload is logged and still resets IsRefreshing.
         /// </summary>
         public IMvxAsyncCommand ReloadAsyncCommand => new MvxAsyncCommand(async () =>
         {
             IsRefreshing = true;
-            await ReloadDataAsync();
+            try
+            {
+                await ReloadDataAsync();
+            }
+            catch (Exception ex)
+            {
+                logger.Debug($"[{nameof(ControllerDevicesViewModel)}][ReloadAsyncCommand] {ex.Message}");
+            }
             IsRefreshing = false;
         });
 
