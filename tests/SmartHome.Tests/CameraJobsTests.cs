@@ -162,16 +162,23 @@ namespace SmartHome.Tests
             }
         }
 
+        /// <summary>Add camera, AP mode: the screen open and asking for the networks in range.</summary>
+        private static CameraConfigAPViewModel OpenAccessPoint(JobHarness job)
+        {
+            job.Do("run AddCameraCommand");
+            job.WaitFor<CameraChooseConnectionViewModel>();
+            job.Do("run AccessPointCommand");
+            var ap = job.WaitFor<CameraConfigAPViewModel>();
+            job.WaitUntil(() => Text(job).TrimEnd().Split('\n').Last(l => l.StartsWith("? ")).Contains("Wi-Fi networks"), "the Wi-Fi scan");
+            return ap;
+        }
+
         [Fact]
         public void AddByAccessPoint_SendsTheHomeWifiAndSavesTheCamera()
         {
             using (var job = OnCameras())
             {
-                job.Do("run AddCameraCommand");
-                job.WaitFor<CameraChooseConnectionViewModel>();
-                job.Do("run AccessPointCommand");
-                var ap = job.WaitFor<CameraConfigAPViewModel>();
-                job.WaitUntil(() => Text(job).TrimEnd().Split('\n').Last(l => l.StartsWith("? ")).Contains("Wi-Fi networks"), "the Wi-Fi scan");
+                var ap = OpenAccessPoint(job);
                 job.Do($"answer HomeNet GW_IPC_{CameraId}", "set Password wifipass", "run ConnectCommand");
                 Assert.Equal("Enter the password", ap.CameraPasswordError);
 
@@ -199,11 +206,7 @@ namespace SmartHome.Tests
         {
             using (var job = OnCameras())
             {
-                job.Do("run AddCameraCommand");
-                job.WaitFor<CameraChooseConnectionViewModel>();
-                job.Do("run AccessPointCommand");
-                job.WaitFor<CameraConfigAPViewModel>();
-                job.WaitUntil(() => Text(job).Contains("? Wi-Fi networks"), "the Wi-Fi scan");
+                OpenAccessPoint(job);
                 // The phone leaves the app while it joins the hotspot, so the screen misses the change.
                 job.Do($"answer HomeNet GW_IPC_{CameraId}", "set Password wifipass", "set CameraPassword 123456",
                     "set SelectedAccessPoint 0", "call OnPause", "run ConnectCommand", "call OnResume");
